@@ -1,0 +1,22 @@
+namespace S50cPrint18
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+
+
+    /// <summary>
+    /// ComImport class: the extern members are dispatched to the COM object by DispId, so those IDs
+    /// must stay as they are.
+    /// </summary>
+    [ComSourceInterfaces("S50cPrint18.__BSOPrintChecks\0\0"), ComImport, ClassInterface(ClassInterfaceType.None), Guid("5990FB06-8633-4BCD-A330-BBA0F1675168"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class BSOPrintChecksClass : _BSOPrintChecks, BSOPrintChecks, __BSOPrintChecks_Event
+    {
+
+        [DispId(1610809348)]
+        public virtual extern bool PrintCheck();
+
+        [DispId(1610809349)]
+        public virtual extern bool InitPrinterCheckValid();
+    }
+}

@@ -1,0 +1,60 @@
+namespace DranoTo {
+    using System.Runtime.InteropServices;
+    using System;
+    
+    
+    /// <summary>
+    /// COM coclass wrapper for a company record; the GUID must match the registered class.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.GuidAttribute("99A993CF-6344-42B5-BB77-A48F7C98C5A2")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class CompanyTypeClass : _CompanyType, CompanyType {
+        
+        /// <summary>
+        /// Sign-in and sign-out of the cash accounting scheme take a date and report the outcome as
+        /// a boolean.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
+        public virtual extern bool SetCashAccountingSchemeSignIn([System.Runtime.InteropServices.InAttribute()] System.DateTime Value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
+        public virtual extern bool SetCashAccountingSchemeSignOut([System.Runtime.InteropServices.InAttribute()] System.DateTime Value);
+        
+        /// <summary>
+        /// Returns a separate company object through the COM interface.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809358)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern CompanyType Clone();
+        
+        /// <summary>
+        /// Returns an ADODB recordset owned by the COM side; the caller must close it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern ADODB.Recordset GetCAEListRs();
+        
+        /// <summary>
+        /// Looks up a description by integer code, returned as a BSTR string.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809360)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetCAEDescription(
+                    [System.Runtime.InteropServices.InAttribute()] int EACode);
+
+        /// <summary>
+        /// Asks whether the cash accounting scheme applies on the given date; the sign-in and
+        /// sign-out dates above are expected to bound it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
+        public virtual extern bool CashAccountingSchemeActiveOnDate([System.Runtime.InteropServices.InAttribute()] System.DateTime Value);
+    }
+}

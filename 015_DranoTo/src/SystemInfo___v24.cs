@@ -1,0 +1,679 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DranoTo
+{
+    /// <summary>
+    /// Native settings interface. Because of [ComImport], declaration order is the vtable order,
+    /// and each property takes a getter slot followed by a setter slot. Members may not be
+    /// reordered or removed, and new ones may not be inserted between others. The Guid must equal
+    /// the IID the native object accepts in QueryInterface, otherwise the cast to this interface
+    /// throws InvalidCastException. FHidden only hides the interface from type-library browsers.
+    /// </summary>
+    [ComImport]
+    [Guid("F23A9772-F927-4C6C-A0BA-5C385AEC8CDF")]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface SystemInfo___v24
+    {
+        // Properties
+        [DispId(1073938435)]
+        string BaseCurrency { get; set; }
+        [DispId(1073938436)]
+        string AlternativeCurrency { get; set; }
+        [DispId(1073938437)]
+        short SystemFiscalStatusID { get; set; }
+        [DispId(1073938438)]
+        short SupplierFiscalStatusID { get; set; }
+        [DispId(1073938439)]
+        short DefaultTaxableGroupID { get; set; }
+        [DispId(1073938440)]
+        string DefaultCountryID { get; set; }
+        [DispId(1073938441)]
+        string TaxRegionID { get; set; }
+        [DispId(1073938442)]
+        string DefaultLanguageID { get; set; }
+        [DispId(1073938443)]
+        string DefaultProvinceID { get; set; }
+        [DispId(1073938444)]
+        string DefaultLocalityID { get; set; }
+        /// <summary>
+        /// Customer and supplier code ranges are doubles across COM, as is DefaultCustomerID. A
+        /// code such as 1000 arrives as 1000.0, and range checks compare floating values.
+        /// </summary>
+        [DispId(1073938445)]
+        double CustomerRangeStart { get; set; }
+        [DispId(1073938446)]
+        double CustomerRangeEnd { get; set; }
+        [DispId(1073938447)]
+        double SupplierRangeStart { get; set; }
+        [DispId(1073938448)]
+        double SupplierRangeEnd { get; set; }
+        [DispId(1073938449)]
+        short CustomerDefaultTaxablePersonType { get; set; }
+        [DispId(1073938450)]
+        bool ValidateFederalTaxID { get; set; }
+        [DispId(1073938451)]
+        string ItemDefaultUnit { get; set; }
+        [DispId(1073938452)]
+        ItemProfitRateEnum ItemProfitRateType { get; set; }
+        [DispId(1073938453)]
+        short ProdBarCodeTypeDefault { get; set; }
+        [DispId(1073938454)]
+        string ProdBarCodeProducer1 { get; set; }
+        [DispId(1073938455)]
+        string CheckEntityEndorsement { get; set; }
+        [DispId(1073938456)]
+        string CheckLocalityEndorsement { get; set; }
+        [DispId(1073938457)]
+        bool ItemExtraFieldsActive { get; set; }
+        [DispId(1073938458)]
+        string ItemExtraField1Caption { get; set; }
+        [DispId(1073938459)]
+        string ItemExtraField2Caption { get; set; }
+        [DispId(1073938460)]
+        string ItemExtraField3Caption { get; set; }
+        [DispId(1073938461)]
+        bool AplySalesRetentionTax { get; set; }
+        [DispId(1073938462)]
+        double RetentionTax { get; set; }
+        [DispId(1073938463)]
+        bool ForceRetentionOnTaxableCustomer { get; set; }
+        [DispId(1073938464)]
+        short AgeBalanceDays1 { get; set; }
+        [DispId(1073938465)]
+        short AgeBalanceDays2 { get; set; }
+        [DispId(1073938466)]
+        short AgeBalanceDays3 { get; set; }
+        [DispId(1073938467)]
+        double DefaultCustomerID { get; set; }
+        [DispId(1073938468)]
+        double QuantityMaximum { get; set; }
+        [DispId(1073938469)]
+        short QuantityDecimals { get; set; }
+        [DispId(1073938470)]
+        AddressTypeEnum UnloadPlaceType { get; set; }
+        [DispId(1073938471)]
+        string ReceiptAdvertising1 { get; set; }
+        [DispId(1073938472)]
+        string ReceiptAdvertising2 { get; set; }
+        [DispId(1073938473)]
+        string ReceiptAdvertising3 { get; set; }
+        [DispId(1073938474)]
+        string LineDisplayAdvertising { get; set; }
+        [DispId(1073938475)]
+        short ItemTransactionIdleTime { get; set; }
+        [DispId(1073938476)]
+        short WndDelayMoneyChange { get; set; }
+        [DispId(1073938477)]
+        string ExternalApp1 { get; set; }
+        [DispId(1073938478)]
+        string ExternalApp2 { get; set; }
+        [DispId(1073938479)]
+        string ExternalApp3 { get; set; }
+        [DispId(1073938480)]
+        string DescFieldVRef { get; set; }
+        [DispId(1073938481)]
+        StockControlEnum StockControlType { get; set; }
+        [DispId(1073938482)]
+        bool WarningMinimumStock { get; set; }
+        [DispId(1073938483)]
+        bool PermitSaleBelowCost { get; set; }
+        [DispId(1073938484)]
+        bool PermitInputNegativeQuantity { get; set; }
+        [DispId(1073938485)]
+        bool PermitInputNegativePrice { get; set; }
+        [DispId(1073938486)]
+        bool UseUnitWithFormulaItems { get; set; }
+        [DispId(1073938487)]
+        bool UseUnitOfMeasureItems { get; set; }
+        [DispId(1073938488)]
+        bool UseLaundryItems { get; set; }
+        [DispId(1073938489)]
+        bool UsePropertyItems { get; set; }
+        [DispId(1073938490)]
+        string ColorSizeItemBarCode { get; set; }
+        [DispId(1073938491)]
+        bool UseCompositeItems { get; set; }
+        [DispId(1073938492)]
+        bool UseContractItems { get; set; }
+        [DispId(1073938493)]
+        bool UseDigitalArchive { get; set; }
+        [DispId(1073938494)]
+        short PrintSortOrder { get; set; }
+        [DispId(1073938495)]
+        string BlackListFile { get; set; }
+        [DispId(1073938496)]
+        string ImportDataPath { get; set; }
+        [DispId(1073938497)]
+        string ExportDataPath { get; set; }
+        [DispId(1073938498)]
+        FrontOfficePermissionEnum FrontOfficePermissionType { get; set; }
+        [DispId(1073938499)]
+        bool OperatorTenderStatement { get; set; }
+        /// <summary>
+        /// DateTime properties marshal as the COM DATE type. For StartTime and EndTime only the
+        /// time-of-day part is meaningful when compared against a day's clock, and the date part
+        /// carries whatever the native side stored.
+        /// </summary>
+        [DispId(1073938500)]
+        DateTime StartTime { get; set; }
+        [DispId(1073938501)]
+        DateTime EndTime { get; set; }
+        [DispId(1073938502)]
+        string TurnaraundDetailComments { get; set; }
+        [DispId(1073938503)]
+        string TurnaraundFooterComments { get; set; }
+        /// <summary>
+        /// DispId jumps here from 1073938503 to 1073938505. Ids cannot be worked out from position,
+        /// so copy the exact value when touching a member.
+        /// </summary>
+        [DispId(1073938505)]
+        string ItemNamesLanguages { get; set; }
+        [DispId(1073938506)]
+        string ItemIDFormat { get; set; }
+        [DispId(1073938507)]
+        short ItemIDCharCopy { get; set; }
+        [DispId(1073938508)]
+        bool UseSalesmanOnDetails { get; set; }
+        [DispId(1073938509)]
+        short CustomerLimitType { get; set; }
+        [DispId(1073938510)]
+        short CustomerLimitPurchaseDays { get; set; }
+        [DispId(1073938511)]
+        double CustomerLimitPurchaseValue { get; set; }
+        [DispId(1073938512)]
+        bool GesBranchesActive { get; set; }
+        [DispId(1073938513)]
+        int TenderStatementTentatives { get; set; }
+        [DispId(1073938514)]
+        CalcFieldUnitDiscountValueEnum CalcFieldUnitDiscountValue { get; set; }
+        [DispId(1073938515)]
+        bool ShowSchedulerReminders { get; set; }
+        [DispId(1073938516)]
+        string TransDocForReturnOrder { get; set; }
+        [DispId(1073938517)]
+        string TransDocForOrders { get; set; }
+        [DispId(1073938518)]
+        string TransDocForTillSignOn { get; set; }
+        [DispId(1073938519)]
+        bool UseOffLineMode { get; set; }
+        [DispId(1073938520)]
+        string TransDocForVoucherGift { get; set; }
+        [DispId(1073938521)]
+        StockAdjustBehaviorEnum StockAdjustBehavior { get; set; }
+        [DispId(1073938522)]
+        CustomerImputeTypeEnum CustomerImputeType { get; set; }
+        [DispId(1073938523)]
+        string TransDocForItemLack { get; set; }
+        [DispId(1073938524)]
+        string TransDocForItemReception { get; set; }
+        [DispId(1073938525)]
+        string ItemLackFilter { get; set; }
+        [DispId(1073938526)]
+        bool NewPartyNumeration { get; set; }
+        [DispId(1073938527)]
+        double TextFocusColor { get; set; }
+        [DispId(1073938528)]
+        string CustomerContractFilter { get; set; }
+        [DispId(1073938529)]
+        bool CanRestoreTempTranOnAll { get; set; }
+        [DispId(1073938530)]
+        string IndexCaptionToTempTran { get; set; }
+        [DispId(1073938531)]
+        bool UseSecondHandTaxRegimen { get; set; }
+        [DispId(1073938532)]
+        CalculateDiscountPlanOnEnum CalculateDiscountPlanOn { get; set; }
+        [DispId(1073938533)]
+        string Registration { get; set; }
+        [DispId(1073938534)]
+        string Tax2010Registration { get; set; }
+        [DispId(1073938535)]
+        string Tax2012Registration { get; set; }
+        [DispId(1073938536)]
+        string Tax2012MARegistration { get; set; }
+        [DispId(1073938537)]
+        string Tax2014ACRegistration { get; set; }
+        [DispId(1073938538)]
+        string Tax2015ACRegistration { get; set; }
+        [DispId(1073938539)]
+        DateTime ClosureDay { get; set; }
+        [DispId(1073938540)]
+        string TaxTableIDSToSwapOnPrint { get; set; }
+        [DispId(1073938541)]
+        TouchFamilySortOrderEnum TouchFamilySortOrder { get; set; }
+        [DispId(1073938542)]
+        TouchItemSortOrderEnum TouchItemSortOrder { get; set; }
+        [DispId(1073938543)]
+        string OfferTicketDescription { get; set; }
+        [DispId(1073938544)]
+        string CustomerImputeDescription { get; set; }
+        [DispId(1073938545)]
+        string ContractItemsDocumentID { get; set; }
+        [DispId(1073938546)]
+        short SchedulerSMSWorkstation { get; set; }
+        [DispId(1073938547)]
+        DateTime SageSearchTrialStartDate { get; set; }
+        [DispId(1073938548)]
+        SageSearhIndexType SageSearchIndexMode { get; set; }
+        [DispId(1073938549)]
+        string FrontOfficeLogo { get; set; }
+        [DispId(1073938550)]
+        ExtendedAssemblyExecutionType ExtendedExecutionFlags { get; set; }
+        [DispId(1073938551)]
+        string ExtendedAssemblyClass { get; set; }
+        [DispId(1073938552)]
+        DateTime TimeBeginBusinessDay { get; set; }
+        [DispId(1073938553)]
+        FinancialDiscountPercentBaseEnum FinancialDiscountPercentBase { get; set; }
+        [DispId(1073938554)]
+        string StampDutyInterest { get; set; }
+        [DispId(1073938555)]
+        string GlobalShipmentDocumentID { get; set; }
+        [DispId(1073938556)]
+        GlobalShipmentControlTypes GlobalShipmentControlType { get; set; }
+        [DispId(1073938557)]
+        bool CheckGlobalShipmentsBeforeDate { get; set; }
+        [DispId(1073938558)]
+        string BalconyScaleBarcodePrefix { get; set; }
+        /// <summary>
+        /// Another jump, from 1073938558 to 1073938564, with no gap method, because DispIds and
+        /// vtable slots are numbered independently.
+        /// </summary>
+        [DispId(1073938564)]
+        short DaysToTakeBackPackaging { get; set; }
+        [DispId(1073938565)]
+        bool UseBillToParty { get; set; }
+        [DispId(1073938566)]
+        string TransDocForCreditNote { get; set; }
+        [DispId(1073938567)]
+        string CustomerPaidDeductibleItemID { get; set; }
+        [DispId(1073938568)]
+        bool HasLetterOfAmendmentIssued { get; set; }
+        [DispId(1073938569)]
+        string ColorSizeItemBarCodeList { get; set; }
+        [DispId(1073938570)]
+        int MaxAllowedDetails { get; set; }
+        [DispId(1073938571)]
+        bool UsePlantProtectionItems { get; set; }
+        [DispId(1073938572)]
+        string PlantProtectionActivityAuth { get; set; }
+        [DispId(1073938573)]
+        bool UseMixAndMatchPromotions { get; set; }
+        [DispId(1073938574)]
+        bool UseStockRawMaterialsConsumption { get; set; }
+        [DispId(1073938575)]
+        bool UseEInvoicing { get; set; }
+        [DispId(1073938576)]
+        bool UseEInvoicingCertificateSAGE { get; set; }
+        [DispId(1073938577)]
+        string EInvoicingCertificatePass { get; set; }
+        [DispId(1073938578)]
+        string EInvoicingCertificateFile { get; set; }
+        [DispId(1073938579)]
+        string EInvoicingDate { get; set; }
+        [DispId(1073938580)]
+        bool EInvoicingActivate { get; set; }
+        [DispId(1073938581)]
+        string EInvoicingUserID { get; set; }
+        [DispId(1073938582)]
+        string EInvoicingEmail { get; set; }
+        [DispId(1073938583)]
+        string EInvoicingCertificateSerieNum { get; set; }
+        [DispId(1073938584)]
+        string EInvoicingEFATUserID { get; set; }
+        [DispId(1073938585)]
+        string EInvoicingEFATUserCode { get; set; }
+        [DispId(1073938586)]
+        string EInvoicingEFATPassword { get; set; }
+        [DispId(1073938587)]
+        bool UseSEQRPayment { get; set; }
+        [DispId(1073938588)]
+        string SEQRResellerUser { get; set; }
+        [DispId(1073938589)]
+        string SEQRUser { get; set; }
+        [DispId(1073938590)]
+        string SEQRPass { get; set; }
+        [DispId(1073938591)]
+        string SEQREndPoint { get; set; }
+        [DispId(1073938592)]
+        short AccountingExportTemplate { get; set; }
+        [DispId(1073938593)]
+        string DocumentStockDecompose { get; set; }
+        [DispId(1073938594)]
+        EInvoicingCertificateEnum EInvoicingCertificateType { get; set; }
+        [DispId(1073938595)]
+        string DefaultFormattedDAN { get; set; }
+
+        /// <summary>
+        /// The runtime treats a [SpecialName] method named _VtblGap&lt;start&gt;_&lt;count&gt; as
+        /// reserved vtable slots with no managed entry point, here three. Deleting it, or any
+        /// member above it, moves every later member onto the wrong native slot, and early-bound
+        /// calls then run a different native function with no error.
+        /// </summary>
+        [SpecialName]
+        void _VtblGap317_3();
+
+        /// <summary>
+        /// From here DispIds count down, from 1745027084 to 1745027079, while slots count up.
+        /// Late-bound callers resolve members by DispId and early-bound callers by position, so an
+        /// edit must keep both the attribute value and the place in the list.
+        /// </summary>
+        [DispId(1745027084)]
+        short MovementStartTimeThreshold { get; set; }
+        [DispId(1745027083)]
+        bool UseColorSizeItems { get; set; }
+        [DispId(1745027082)]
+        bool UseFishingItems { get; set; }
+        /// <summary>
+        /// UseKiosksItems and UseKioskItems (further down) are separate members with different
+        /// DispIds and slots. Renaming either one to match the other would make two declarations
+        /// collide.
+        /// </summary>
+        [DispId(1745027081)]
+        bool UseKiosksItems { get; set; }
+        /// <summary>
+        /// Read-only here: the list is obtained from the settings and changed through its own
+        /// members. It cannot be swapped through this interface.
+        /// </summary>
+        [DispId(1745027080)]
+        ExtendedPropertyList ExtendedProperties { get; }
+
+        [DispId(1610809357)]
+        bool HasExtendedProperties();
+        [DispId(1610809358)]
+        SystemInfo Clone();
+
+        /// <summary>
+        /// Native parameterized property exposed as the C# indexer. IndexerName keeps its accessor
+        /// names as get_UnitOfMeasureDesc and set_UnitOfMeasureDesc. A C# type can declare only one
+        /// indexer, so the other indexed properties below appear as plain methods.
+        /// </summary>
+        [IndexerName("UnitOfMeasureDesc")]
+        [DispId(1745027079)]
+        string this[short Index] { get; set; }
+
+        [DispId(1745027078)]
+        AddTypeEnum ItemGroupCriteria { get; set; }
+        [DispId(1745027077)]
+        bool ItemGroupClassificationConfigured { get; }
+
+        /// <summary>
+        /// Getter and setter of one indexed property, sharing a DispId and written as two methods.
+        /// They must stay adjacent and in get-then-set order to match their two vtable slots.
+        /// Callers write get_ItemGroupClassification(i) instead of using indexer syntax.
+        /// </summary>
+        [DispId(1745027076)]
+        string get_ItemGroupClassification(short Index);
+        [DispId(1745027076)]
+        void set_ItemGroupClassification(short Index, string p1);
+        /// <summary>
+        /// Same get/set pair layout as ItemGroupClassification, on its own DispId.
+        /// </summary>
+        [DispId(1745027075)]
+        string get_ItemDetailGroupClassification(short Index);
+        [DispId(1745027075)]
+        void set_ItemDetailGroupClassification(short Index, string p1);
+        [DispId(1610809363)]
+        string GetColorSizeItemBarCodeByLenght(short iLenght);
+        [DispId(1610809364)]
+        short GetCodeLenghtOnColorSizeItemBarCode();
+
+        [DispId(1073938605)]
+        bool UseQERO { get; set; }
+        [DispId(1073938606)]
+        string QEROApiKey { get; set; }
+        [DispId(1073938607)]
+        string QEROStoreId { get; set; }
+        [DispId(1073938608)]
+        string QEROEndpoint { get; set; }
+        [DispId(1073938609)]
+        int QERORequestTimeout { get; set; }
+        [DispId(1073938610)]
+        short QEROBatchSize { get; set; }
+        [DispId(1073938611)]
+        LoyaltySystemTypeEnum LoyaltySystemType { get; set; }
+        [DispId(1073938621)]
+        bool Connector100cIsAvailable { get; set; }
+        [DispId(1073938631)]
+        string QEROFiscalNumber { get; set; }
+        [DispId(1073938632)]
+        string QEROName { get; set; }
+        [DispId(1073938633)]
+        string QEROAddress { get; set; }
+        [DispId(1073938634)]
+        string QEROEmailAddress { get; set; }
+        [DispId(1073938635)]
+        string QEROPassword { get; set; }
+        [DispId(1073938645)]
+        string QEROMobilePhone { get; set; }
+        [DispId(1073938655)]
+        DateTime O365InitialSyncPeriod { get; set; }
+        [DispId(1073938665)]
+        bool UseOnlineReceipts { get; set; }
+        [DispId(1073938666)]
+        string OnlineReceiptsMerchantHash { get; set; }
+        [DispId(1073938667)]
+        string OnlineReceiptsMachineToken { get; set; }
+        [DispId(1073938668)]
+        bool OnlineReceiptsDevConfigLoaded { get; set; }
+
+        /// <summary>
+        /// Three reserved slots between the online receipts flags and the OAuth settings. Without
+        /// them the URL properties below would bind to the wrong native accessors.
+        /// </summary>
+        [SpecialName]
+        void _VtblGap380_3();
+
+        [DispId(1745027103)]
+        string OnlineReceiptsOauthBaseUrl { get; set; }
+        [DispId(1745027102)]
+        string OnlineReceiptsOauthDiscoveryUrl { get; set; }
+        [DispId(1745027101)]
+        string OnlineReceiptsOauthClientId { get; set; }
+        [DispId(1745027100)]
+        string OnlineReceiptsOauthClientSecret { get; set; }
+        [DispId(1745027099)]
+        string OnlineReceiptsOauthGrantType { get; set; }
+        [DispId(1745027098)]
+        string OnlineReceiptsOauthScope { get; set; }
+        [DispId(1745027097)]
+        string OnlineReceiptsOauthTokenEntryPoint { get; set; }
+        [DispId(1745027096)]
+        string OnlineReceiptsApiBaseUrl { get; set; }
+
+        /// <summary>
+        /// Reserves three slots ahead of GDPR so it and ExtensibilityList stay aligned.
+        /// </summary>
+        [SpecialName]
+        void _VtblGap399_3();
+
+        [DispId(1745027107)]
+        ConfGDPR GDPR { get; set; }
+        [DispId(1073938673)]
+        XDefinitionList ExtensibilityList { get; set; }
+
+        /// <summary>
+        /// Without a count suffix the gap reserves exactly one slot.
+        /// </summary>
+        [SpecialName]
+        void _VtblGap405();
+
+        [DispId(1073938692)]
+        bool ShopConnectionActive { get; set; }
+        [DispId(1073938693)]
+        string ShopConnectionEndPoint { get; set; }
+        [DispId(1073938694)]
+        int ShopConnectionTimeout { get; set; }
+        [DispId(1073938713)]
+        int ShopConnectionPollingInterval { get; set; }
+        [DispId(1073938714)]
+        string ShopConnectionServiceHostName { get; set; }
+        [DispId(1073938715)]
+        int ShopConnectionUploadPageSize { get; set; }
+        [DispId(1073938716)]
+        bool ShopConnectionAutoSync { get; set; }
+        [DispId(1073938735)]
+        string ShopConnectionReset { get; set; }
+        [DispId(1073938754)]
+        bool ShopConnectionSyncStoreSales { get; set; }
+        [DispId(1073938773)]
+        bool SyncOnlyMyWarehousesInOffLineMode { get; set; }
+
+        /// <summary>
+        /// From here on, gap methods alternate with the grouped Conf* sections and ShopConnection
+        /// flags. Each gap holds the slots the next member sits after, so leave every one in place
+        /// when adding settings.
+        /// </summary>
+        [SpecialName]
+        void _VtblGap427_3();
+
+        [DispId(1745027417)]
+        ConfShopConnection ShopConnection { get; set; }
+
+        [SpecialName]
+        void _VtblGap432_3();
+
+        [DispId(1745027421)]
+        ConfItemExtraFields ItemExtraFields { get; set; }
+        [DispId(1073938789)]
+        bool UseEInvoicingFinalConsumer { get; set; }
+
+        [SpecialName]
+        void _VtblGap439_3();
+
+        [DispId(1745027425)]
+        ConfGlobalTransportSettings GlobalTransportSettings { get; set; }
+
+        [SpecialName]
+        void _VtblGap444_3();
+
+        [DispId(1745027430)]
+        bool ShopConnectionOnlineServices { get; set; }
+        [DispId(1073938810)]
+        bool UseUnitOfMeasurePrices { get; set; }
+
+        [SpecialName]
+        void _VtblGap451_3();
+
+        [DispId(1745027435)]
+        int ShopConnectionOnlineServicesKeepAliveTimerInterval { get; set; }
+
+        [SpecialName]
+        void _VtblGap456_3();
+
+        [DispId(1745027440)]
+        bool ShopConnectionMoveAllWarehouses { get; set; }
+
+        [SpecialName]
+        void _VtblGap461_3();
+
+        [DispId(1745027444)]
+        ConfMoveAllWarehouses MoveAllWarehousesSettings { get; set; }
+
+        [SpecialName]
+        void _VtblGap466_3();
+
+        [DispId(1745027450)]
+        bool ShopConnectionAccountTransactionActive { get; set; }
+        /// <summary>
+        /// Declared after ShopConnectionAccountTransactionActive although its DispId is lower
+        /// (1745027448 against 1745027450). Position follows the vtable, not the id.
+        /// </summary>
+        [DispId(1745027448)]
+        ConfAccountTransaction AccountTransactionSettings { get; set; }
+
+        [SpecialName]
+        void _VtblGap473_3();
+
+        [DispId(1745027458)]
+        ConfCurrency CurrencySettings { get; set; }
+        [DispId(1745027457)]
+        ConfWorkSchedule WorkScheduleSettings { get; set; }
+        [DispId(1745027456)]
+        ConfLocalDefinitions LocalDefinitionsSettings { get; set; }
+        [DispId(1745027455)]
+        ConfItemDefaults ItemDefaultsSettings { get; set; }
+        [DispId(1745027454)]
+        ConfParty PartySettings { get; set; }
+
+        [SpecialName]
+        void _VtblGap486_3();
+
+        [DispId(1745027472)]
+        ConfAutoTillOpenDocument AutoTillOpenDocumentSettings { get; set; }
+        [DispId(1745027471)]
+        ConfConversionAssistant ConversionAssistantSettings { get; set; }
+        [DispId(1745027470)]
+        ConfCustomerContracts CustomerContractsSettings { get; set; }
+        [DispId(1745027469)]
+        ConfCustomerInputation CustomerInputationSettings { get; set; }
+        [DispId(1745027468)]
+        ConfFieldEditColour FieldEditColourSettings { get; set; }
+        [DispId(1745027467)]
+        ConfGeneralMovPermissions GeneralMovPermissionsSettings { get; set; }
+        [DispId(1745027466)]
+        ConfLinkToAcconting LinkToAccontingSettings { get; set; }
+        [DispId(1745027465)]
+        ConfMovements MovementsSettings { get; set; }
+        [DispId(1745027464)]
+        ConfStockDocument StockDocumentSettings { get; set; }
+        [DispId(1745027463)]
+        ConfTaxRetention TaxRetentionSettings { get; set; }
+        [DispId(1745027462)]
+        ConfTransformationDocument TransformationDocumentSettings { get; set; }
+
+        [SpecialName]
+        void _VtblGap511_3();
+
+        [DispId(1745027478)]
+        ConfFunctionalAreasNoAction FunctionalAreasNoAction { get; set; }
+        [DispId(1745027477)]
+        bool UseKioskItems { get; set; }
+
+        [SpecialName]
+        void _VtblGap518_3();
+
+        [DispId(1745027483)]
+        ConfFunctionalAreasWithAction FunctionalAreasWithAction { get; set; }
+        [DispId(1073938845)]
+        string DefaultTicketLogo { get; set; }
+        [DispId(1073938881)]
+        string DefaultExportFolder { get; set; }
+        [DispId(1073938882)]
+        string DefaultImportFolder { get; set; }
+
+        [SpecialName]
+        void _VtblGap529_3();
+
+        /// <summary>
+        /// The folder argument is passed to the native side as a BSTR, and the company folder comes
+        /// back as a new string. The import and export lookups are separate calls with separate
+        /// slots.
+        /// </summary>
+        [DispId(1610809764)]
+        string GetCompanyImportFolder(string DefaultFolder);
+        [DispId(1610809765)]
+        string GetCompanyExportFolder(string DefaultFolder);
+
+        [SpecialName]
+        void _VtblGap534_3();
+
+        /// <summary>
+        /// Declared after the gap at 582 and before EInvoiceFEAPCertificateList. The two sit in
+        /// different DispId ranges (1745027498 and 1073938884), so neither id can be inferred from
+        /// the other.
+        /// </summary>
+        [DispId(1745027498)]
+        short OSSFiscalStatusID { get; set; }
+        [DispId(1073938884)]
+        EInvoiceFEAPCertificateList EInvoiceFEAPCertificateList { get; set; }
+
+        /// <summary>
+        /// Trailing single reserved slot. It still counts toward layout, so a member declared after
+        /// it takes the slot following it.
+        /// </summary>
+        [SpecialName]
+        void _VtblGap540();
+    }
+}

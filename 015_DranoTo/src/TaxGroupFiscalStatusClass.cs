@@ -1,0 +1,20 @@
+namespace DranoTo
+{
+    using MSXML2;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The ToXML class name is passed through as a BSTR and the result is an MSXML2 element, not a
+    /// string.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2E341AF9-811F-46CA-B64A-777A2F558C17"), ClassInterface(ClassInterfaceType.None)]
+    public class TaxGroupFiscalStatusClass : _TaxGroupFiscalStatus, TaxGroupFiscalStatus
+    {
+        // Methods
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern IXMLDOMElement ToXML([In, MarshalAs(UnmanagedType.BStr)] string ClassName);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace DranoTo
+{
+    /// <summary>
+    /// Dual COM interface for one document debited by a tender.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("D950B6BF-121F-4050-9365-D0F3A90CBE8B")]
+    public interface _TenderDebitedDocument
+    {
+        /// <summary>
+        /// The key comes back as a BSTR string.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809345)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetKey();
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace IxveDex
+{
+	/// <summary>
+	/// Holds SettlementP items with the standard collection DispIds; Remove accepts a VARIANT
+	/// index.
+	/// </summary>
+	[ComImport]
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("04D73053-AFB3-4D53-A067-8F46408A7352")]
+	public class SettlementPCollectionClass : _SettlementPCollection, SettlementPCollection, IEnumerable
+	{
+
+		#region DIM API
+		// Implements the method "Add"
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[DispId(1610809345)]
+		public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] SettlementP Value);
+
+		// Implements the method "Remove"
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[DispId(1610809346)]
+		public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object index);
+        
+		// Implements the method "Clear"
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[DispId(1610809347)]
+		public virtual extern void Clear();
+        
+		// Implements the method "get__NewEnum"
+		[TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[DispId(-4)]
+		public virtual extern IEnumerator GetEnumerator();
+        
+		#endregion
+
+	}
+}

@@ -1,0 +1,87 @@
+namespace AlnoVo
+{
+	using System;
+	using System.Runtime.InteropServices;
+	/// <summary>
+	/// Numbering jumps from 45 to 51; the values are fixed by COM, so entries must keep their
+	/// numbers and never be renumbered.
+	/// </summary>
+	[Guid("9A242460-00E1-43E5-A42F-BE47D425727C")]
+	public enum TransDocFieldIDEnum
+	{
+		fldLineItemID = 0,
+		fldItemID = 1,
+		fldColorID = 2,
+		fldSizeID = 3,
+		fldDescription = 4,
+		fldWarehouseID = 5,
+		fldQuantity = 6,
+		fldQuantity1 = 7,
+		fldQuantity2 = 8,
+		fldQuantity3 = 9,
+		fldQuantity4 = 10,
+		fldPrice = 11,
+		fldItemQuantityCount = 12,
+		fldDiscountPercent = 13,
+		fldCumulativeDiscountPercent1 = 14,
+		fldCumulativeDiscountPercent2 = 15,
+		fldCumulativeDiscountPercent3 = 16,
+		fldWarehouseReceipt = 17,
+		fldWarehouseOutgoing = 18,
+		fldItemAdjustmentBalanceCount = 19,
+		fldTaxGroupID = 20,
+		fldTotalNetPrintAmount = 21,
+		fldItemDateCount = 22,
+		fldUnitOfSaleID = 23,
+		fldDiscountValue = 24,
+		fldItemLotID = 25,
+		fldUnitCasesCount = 26,
+		fldItemEditionID = 27,
+		fldSalesmanID = 28,
+		fldUnitDiscountValue = 29,
+		fldLineItemSubID = 30,
+		fldComponentQty = 31,
+		fldPhysicalQtyRule = 32,
+		fldOriginTransaction = 33,
+		fldOriginQuantity = 34,
+		fldDestinTransaction = 35,
+		fldDestinQuantity = 36,
+		fldFamilyID = 37,
+		fldUnits = 38,
+		fldPackQuantity = 39,
+		fldPackPrice = 40,
+		fldItemPicture = 41,
+		fldCountedQuantity = 42,
+		fldConsignmentQuantity = 43,
+		fldImputeToCustomerID = 44,
+		fldCustomerImputeID = 45,
+		/// <summary>
+		/// Later fields start at 51, not 46.
+		/// </summary>
+		fldReconciledFlag = 51,
+		fldTransSerial = 52,
+		fldTransDocument = 53,
+		fldTransDocNumber = 54,
+		fldCreateDate = 55,
+		fldDeferredPaymentDate = 56,
+		fldTotalAmount = 57,
+		fldTotalPendingAmount = 58,
+		fldCurrencyID = 59,
+		fldOverdue = 60,
+		fldPayment = 61,
+		fldTransInstallmentID = 62,
+		fldContractReferenceNumber = 63,
+		fldTransDocumentID = 64,
+		fldTotalDiscountAmount = 65,
+		fldAddressID = 66,
+		fldPartyID = 67,
+		fldPartyName = 68,
+		fldDeliveredAmount = 69,
+		fldTotalDiscountPercent = 70,
+		fldAccountType = 71,
+		fldSecuritiesReference = 72,
+		fldLastCostPrice = 73,
+		fldItemAvailableQuantityCount = 74,
+		fldRetentionOriginalAmount = 75,
+	}
+}

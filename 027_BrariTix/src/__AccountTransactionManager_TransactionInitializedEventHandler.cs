@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// Takes no arguments and returns nothing; raised when a transaction starts.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __AccountTransactionManager_TransactionInitializedEventHandler();
+}

@@ -1,0 +1,4045 @@
+using System;
+using System.Runtime.InteropServices;
+using DorlaVex;
+using DranoTo;
+using LanveTec;
+using VBA;
+
+namespace BrariTix
+{
+	/// <summary>
+	/// Receives the component's calls through the __BSOItemTransaction source interface and passes
+	/// each one to the matching public delegate field. ClassInterfaceType.None means no class
+	/// interface is generated, so COM callers can reach only the members of __BSOItemTransaction. A
+	/// new public method added here is not callable from the component unless the interface
+	/// declares it. FHidden only flags the type as hidden for type-library tools and has no effect
+	/// on how calls arrive.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class __BSOItemTransaction_SinkHelper : __BSOItemTransaction
+	{
+		/// <summary>
+		/// Every handler is a public field rather than an event. Assigning with = replaces every
+		/// delegate stored before, and += or -= combine or remove delegates. A field left null
+		/// means that call is dropped with no effect and no error. Each field must stay paired with
+		/// the interface method that reads it. The compiler checks the delegate signature at each
+		/// Invoke, but it does not check that the right field is used.
+		/// </summary>
+		public __BSOItemTransaction_FunctionSHOPCONNECTIONGETEventHandler m_FunctionSHOPCONNECTIONGETDelegate;
+
+		public __BSOItemTransaction_FunctionTPAOPENPERIODEventHandler m_FunctionTPAOPENPERIODDelegate;
+
+		public __BSOItemTransaction_FunctionTPACLOSEPERIODEventHandler m_FunctionTPACLOSEPERIODDelegate;
+
+		public __BSOItemTransaction_FunctionTPAPRINTPERIODEventHandler m_FunctionTPAPRINTPERIODDelegate;
+
+		public __BSOItemTransaction_RequestLoyaltyCustomerNameEventHandler m_RequestLoyaltyCustomerNameDelegate;
+
+		public __BSOItemTransaction_RequestLoyaltyCustomerNameExEventHandler m_RequestLoyaltyCustomerNameExDelegate;
+
+		public __BSOItemTransaction_ValidateReceiptsOnlineEventHandler m_ValidateReceiptsOnlineDelegate;
+
+		public __BSOItemTransaction_ShowDialogMessageEventHandler m_ShowDialogMessageDelegate;
+
+		public __BSOItemTransaction_EInvoicingFinalConsumerEventHandler m_EInvoicingFinalConsumerDelegate;
+
+		public __BSOItemTransaction_AttachmentMaxSizeExcededEventHandler m_AttachmentMaxSizeExcededDelegate;
+
+		public __BSOItemTransaction_RequestFilenameEventHandler m_RequestFilenameDelegate;
+
+		public __BSOItemTransaction_CIUSPTResultEventHandler m_CIUSPTResultDelegate;
+
+		public __BSOItemTransaction_RequestImportEditionEventHandler m_RequestImportEditionDelegate;
+
+		public __BSOItemTransaction_RequestImportProductsEventHandler m_RequestImportProductsDelegate;
+
+		public __BSOItemTransaction_RequestExportPriceEventHandler m_RequestExportPriceDelegate;
+
+		public __BSOItemTransaction_RequestExportPathEventHandler m_RequestExportPathDelegate;
+
+		public __BSOItemTransaction_RequestImportPathEventHandler m_RequestImportPathDelegate;
+
+		public __BSOItemTransaction_RequestImportFamilyEventHandler m_RequestImportFamilyDelegate;
+
+		public __BSOItemTransaction_RequestCustomerIdentificationEventHandler m_RequestCustomerIdentificationDelegate;
+
+		public __BSOItemTransaction_RequestTenderCheckInfoEventHandler m_RequestTenderCheckInfoDelegate;
+
+		public __BSOItemTransaction_RequestTenderVoucherInfoEventHandler m_RequestTenderVoucherInfoDelegate;
+
+		public __BSOItemTransaction_RequestDetailStateEventHandler m_RequestDetailStateDelegate;
+
+		public __BSOItemTransaction_RequestComponentQtyChangedEventHandler m_RequestComponentQtyChangedDelegate;
+
+		public __BSOItemTransaction_RequestTransactionTransDocNumberEventHandler m_RequestTransactionTransDocNumberDelegate;
+
+		public __BSOItemTransaction_RequestExtraCommentEventHandler m_RequestExtraCommentDelegate;
+
+		public __BSOItemTransaction_RequestCustomerFromRouteEventHandler m_RequestCustomerFromRouteDelegate;
+
+		public __BSOItemTransaction_RequestPartyIDEventHandler m_RequestPartyIDDelegate;
+
+		public __BSOItemTransaction_RequestBillToPartyIDEventHandler m_RequestBillToPartyIDDelegate;
+
+		public __BSOItemTransaction_RequestTempTransactionIndexValueEventHandler m_RequestTempTransactionIndexValueDelegate;
+
+		public __BSOItemTransaction_RequestTransDocumentEventHandler m_RequestTransDocumentDelegate;
+
+		public __BSOItemTransaction_RequestTransSerialEventHandler m_RequestTransSerialDelegate;
+
+		public __BSOItemTransaction_RequestPriceChangeByDocumentEventHandler m_RequestPriceChangeByDocumentDelegate;
+
+		public __BSOItemTransaction_RequestVoidMotiveEventHandler m_RequestVoidMotiveDelegate;
+
+		public __BSOItemTransaction_RequestCreditDetailsOriginEventHandler m_RequestCreditDetailsOriginDelegate;
+
+		public __BSOItemTransaction_RequestPlantProtectionApplicatorEventHandler m_RequestPlantProtectionApplicatorDelegate;
+
+		public __BSOItemTransaction_FoundChangedTaxableGroupsEventHandler m_FoundChangedTaxableGroupsDelegate;
+
+		public __BSOItemTransaction_RequestCreditTransactionDetailsEventHandler m_RequestCreditTransactionDetailsDelegate;
+
+		public __BSOItemTransaction_RequestCreditTransactionDetailsExEventHandler m_RequestCreditTransactionDetailsExDelegate;
+
+		public __BSOItemTransaction_LockTransactionEventHandler m_LockTransactionDelegate;
+
+		public __BSOItemTransaction_WarningStockOnImportEventHandler m_WarningStockOnImportDelegate;
+
+		public __BSOItemTransaction_WarningAplyPromotionErrorEventHandler m_WarningAplyPromotionErrorDelegate;
+
+		public __BSOItemTransaction_WarningTransConvertedEventHandler m_WarningTransConvertedDelegate;
+
+		public __BSOItemTransaction_WarningTransRectifiedEventHandler m_WarningTransRectifiedDelegate;
+
+		public __BSOItemTransaction_WarningTransReceivedEventHandler m_WarningTransReceivedDelegate;
+
+		public __BSOItemTransaction_WarningTransComissionProcessedEventHandler m_WarningTransComissionProcessedDelegate;
+
+		public __BSOItemTransaction_WarningTenderCheckDepositedEventHandler m_WarningTenderCheckDepositedDelegate;
+
+		public __BSOItemTransaction_WarningTransBankReceiptRemittedEventHandler m_WarningTransBankReceiptRemittedDelegate;
+
+		public __BSOItemTransaction_WarningTransVoucherUsedEventHandler m_WarningTransVoucherUsedDelegate;
+
+		public __BSOItemTransaction_WarningItemStockEventHandler m_WarningItemStockDelegate;
+
+		public __BSOItemTransaction_WarningOverdueDocumentsEventHandler m_WarningOverdueDocumentsDelegate;
+
+		public __BSOItemTransaction_WarningOverdueBalanceEventHandler m_WarningOverdueBalanceDelegate;
+
+		public __BSOItemTransaction_WarningContractReferenceNumberEventHandler m_WarningContractReferenceNumberDelegate;
+
+		public __BSOItemTransaction_RequestContractReferenceNumberEventHandler m_RequestContractReferenceNumberDelegate;
+
+		public __BSOItemTransaction_WarningItemHaveDestinationEventHandler m_WarningItemHaveDestinationDelegate;
+
+		public __BSOItemTransaction_WarningGlobalDiscountOverloadEventHandler m_WarningGlobalDiscountOverloadDelegate;
+
+		public __BSOItemTransaction_WarningVoucherShowDocListEventHandler m_WarningVoucherShowDocListDelegate;
+
+		public __BSOItemTransaction_WarningOnlyChangeTranOnCurrentDayEventHandler m_WarningOnlyChangeTranOnCurrentDayDelegate;
+
+		public __BSOItemTransaction_WarningStockPropertyFIFOEventHandler m_WarningStockPropertyFIFODelegate;
+
+		public __BSOItemTransaction_WarningImportFileEventHandler m_WarningImportFileDelegate;
+
+		public __BSOItemTransaction_HardwareSelectDeviceEventHandler m_HardwareSelectDeviceDelegate;
+
+		public __BSOItemTransaction_ItemDetailFoundEventHandler m_ItemDetailFoundDelegate;
+
+		public __BSOItemTransaction_FunctionPROPCHECKEventHandler m_FunctionPROPCHECKDelegate;
+
+		public __BSOItemTransaction_RequestMessageConfirmationEventHandler m_RequestMessageConfirmationDelegate;
+
+		public __BSOItemTransaction_RequestOfferDetailListEventHandler m_RequestOfferDetailListDelegate;
+
+		public __BSOItemTransaction_StatusListChangedEventHandler m_StatusListChangedDelegate;
+
+		public __BSOItemTransaction_TransactionStatusChangeEventHandler m_TransactionStatusChangeDelegate;
+
+		public __BSOItemTransaction_TransactionStatusChangedEventHandler m_TransactionStatusChangedDelegate;
+
+		public __BSOItemTransaction_NewStatusRequestEventHandler m_NewStatusRequestDelegate;
+
+		public __BSOItemTransaction_UpdateTempTransactionStatusEventHandler m_UpdateTempTransactionStatusDelegate;
+
+		public __BSOItemTransaction_ConfirmContractItemsEventHandler m_ConfirmContractItemsDelegate;
+
+		public __BSOItemTransaction_RequestSuspendedTransactionIDEventHandler m_RequestSuspendedTransactionIDDelegate;
+
+		public __BSOItemTransaction_RequestSwitchToInvoiceEventHandler m_RequestSwitchToInvoiceDelegate;
+
+		public __BSOItemTransaction_ExecuteExternalConnectorEventHandler m_ExecuteExternalConnectorDelegate;
+
+		public __BSOItemTransaction_FunctionTILLEventHandler m_FunctionTILLDelegate;
+
+		public __BSOItemTransaction_RequestGlobalTransactionIDEventHandler m_RequestGlobalTransactionIDDelegate;
+
+		public __BSOItemTransaction_RequestTillIDEventHandler m_RequestTillIDDelegate;
+
+		public __BSOItemTransaction_RequestTransactionAtDocCodeEventHandler m_RequestTransactionAtDocCodeDelegate;
+
+		public __BSOItemTransaction_FunctionSAFTEventHandler m_FunctionSAFTDelegate;
+
+		public __BSOItemTransaction_RequestDetailSourceColumnEventHandler m_RequestDetailSourceColumnDelegate;
+
+		public __BSOItemTransaction_FunctionLOYALTYIDEventHandler m_FunctionLOYALTYIDDelegate;
+
+		public __BSOItemTransaction_FunctionLOYALTYPROFILEEventHandler m_FunctionLOYALTYPROFILEDelegate;
+
+		public __BSOItemTransaction_FunctionEXPORTEDIEventHandler m_FunctionEXPORTEDIDelegate;
+
+		public __BSOItemTransaction_PublicAdminValuesEventHandler m_PublicAdminValuesDelegate;
+
+		public __BSOItemTransaction_RequestAdministrationValuesEventHandler m_RequestAdministrationValuesDelegate;
+
+		public __BSOItemTransaction_RequestSettlementDocumentEventHandler m_RequestSettlementDocumentDelegate;
+
+		public __BSOItemTransaction_FunctionRequestORIGINEventHandler m_FunctionRequestORIGINDelegate;
+
+		public __BSOItemTransaction_RequestTransmissionStatusConfirmationEventHandler m_RequestTransmissionStatusConfirmationDelegate;
+
+		public __BSOItemTransaction_CashAccountSchemeChangedEventHandler m_CashAccountSchemeChangedDelegate;
+
+		public __BSOItemTransaction_RequestInvoiceScanForCreditNoteEventHandler m_RequestInvoiceScanForCreditNoteDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGEPASSWORDEventHandler m_FunctionCHANGEPASSWORDDelegate;
+
+		public __BSOItemTransaction_FunctionDISCOUNTVOUCHEREventHandler m_FunctionDISCOUNTVOUCHERDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGEDOCTYPEEventHandler m_FunctionCHANGEDOCTYPEDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTDOCEventHandler m_FunctionSELECTDOCDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTPURCHASEDOCEventHandler m_FunctionSELECTPURCHASEDOCDelegate;
+
+		public __BSOItemTransaction_EInvoiceSubmittedEventHandler m_EInvoiceSubmittedDelegate;
+
+		public __BSOItemTransaction_EntityFiscalStatusIDChangedEventHandler m_EntityFiscalStatusIDChangedDelegate;
+
+		public __BSOItemTransaction_FunctionSHOPCONNECTIONPUBLISHEventHandler m_FunctionSHOPCONNECTIONPUBLISHDelegate;
+
+		public __BSOItemTransaction_FunctionBIRTHDAYPRINTEventHandler m_FunctionBIRTHDAYPRINTDelegate;
+
+		public __BSOItemTransaction_FunctionPRINTRESTOCKEventHandler m_FunctionPRINTRESTOCKDelegate;
+
+		public __BSOItemTransaction_FunctionFIXTOPRICEEventHandler m_FunctionFIXTOPRICEDelegate;
+
+		public __BSOItemTransaction_FunctionINCREASEQTYEventHandler m_FunctionINCREASEQTYDelegate;
+
+		public __BSOItemTransaction_FunctionPRINTRESERVEEventHandler m_FunctionPRINTRESERVEDelegate;
+
+		public __BSOItemTransaction_FunctionRETURNORDEREventHandler m_FunctionRETURNORDERDelegate;
+
+		public __BSOItemTransaction_FunctionCASHADVANCEEventHandler m_FunctionCASHADVANCEDelegate;
+
+		public __BSOItemTransaction_FunctionDELIVERJOBEventHandler m_FunctionDELIVERJOBDelegate;
+
+		public __BSOItemTransaction_FunctionVIEWJOBEventHandler m_FunctionVIEWJOBDelegate;
+
+		public __BSOItemTransaction_FunctionTRANSTATUSFLOWEventHandler m_FunctionTRANSTATUSFLOWDelegate;
+
+		public __BSOItemTransaction_FunctionTRANSTATUSFLOWVIEWEventHandler m_FunctionTRANSTATUSFLOWVIEWDelegate;
+
+		public __BSOItemTransaction_FunctionSERVICEORDEREventHandler m_FunctionSERVICEORDERDelegate;
+
+		public __BSOItemTransaction_FunctionACTUALDELIVERYDATEEventHandler m_FunctionACTUALDELIVERYDATEDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGECOMMENTSEventHandler m_FunctionCHANGECOMMENTSDelegate;
+
+		public __BSOItemTransaction_FunctionLASTTRANSEventHandler m_FunctionLASTTRANSDelegate;
+
+		public __BSOItemTransaction_FunctionFEDERALTAXIDEventHandler m_FunctionFEDERALTAXIDDelegate;
+
+		public __BSOItemTransaction_FunctionAUTOFAMILYEventHandler m_FunctionAUTOFAMILYDelegate;
+
+		public __BSOItemTransaction_FunctionAUTOPAGESEventHandler m_FunctionAUTOPAGESDelegate;
+
+		public __BSOItemTransaction_FunctionDUPLIPAGEEventHandler m_FunctionDUPLIPAGEDelegate;
+
+		public __BSOItemTransaction_FunctionCOPYCONFTERMINALEventHandler m_FunctionCOPYCONFTERMINALDelegate;
+
+		public __BSOItemTransaction_FunctionEXPTMPLTEventHandler m_FunctionEXPTMPLTDelegate;
+
+		public __BSOItemTransaction_FunctionFAMILYEventHandler m_FunctionFAMILYDelegate;
+
+		public __BSOItemTransaction_FunctionIMPTMPLTEventHandler m_FunctionIMPTMPLTDelegate;
+
+		public __BSOItemTransaction_FunctionGOTOPAGEEventHandler m_FunctionGOTOPAGEDelegate;
+
+		public __BSOItemTransaction_FunctionMOUSEONEventHandler m_FunctionMOUSEONDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGEPAYMENTEventHandler m_FunctionCHANGEPAYMENTDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGESHIPPINGEventHandler m_FunctionCHANGESHIPPINGDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGESHIPPINGCOSTEventHandler m_FunctionCHANGESHIPPINGCOSTDelegate;
+
+		public __BSOItemTransaction_FunctionREFRESHEventHandler m_FunctionREFRESHDelegate;
+
+		public __BSOItemTransaction_FunctionKEYBOARDEventHandler m_FunctionKEYBOARDDelegate;
+
+		public __BSOItemTransaction_FunctionNUMPADEventHandler m_FunctionNUMPADDelegate;
+
+		public __BSOItemTransaction_FunctionGENERALCONFERENCEEventHandler m_FunctionGENERALCONFERENCEDelegate;
+
+		public __BSOItemTransaction_FunctionGENERALCONFERENCEPRINTEventHandler m_FunctionGENERALCONFERENCEPRINTDelegate;
+
+		public __BSOItemTransaction_FunctionGENERALCLOSEEventHandler m_FunctionGENERALCLOSEDelegate;
+
+		public __BSOItemTransaction_FunctionWORKSTATIONCONFERENCEEventHandler m_FunctionWORKSTATIONCONFERENCEDelegate;
+
+		public __BSOItemTransaction_FunctionWORKSTATIONCLOSEEventHandler m_FunctionWORKSTATIONCLOSEDelegate;
+
+		public __BSOItemTransaction_FunctionSESSIONCONFERENCEEventHandler m_FunctionSESSIONCONFERENCEDelegate;
+
+		public __BSOItemTransaction_FunctionSESSIONCLOSEEventHandler m_FunctionSESSIONCLOSEDelegate;
+
+		public __BSOItemTransaction_FunctionCASHEventHandler m_FunctionCASHDelegate;
+
+		public __BSOItemTransaction_FunctionCASHDISCVEventHandler m_FunctionCASHDISCVDelegate;
+
+		public __BSOItemTransaction_FunctionCASHDISCGVEventHandler m_FunctionCASHDISCGVDelegate;
+
+		public __BSOItemTransaction_FunctionCASHDISCPEventHandler m_FunctionCASHDISCPDelegate;
+
+		public __BSOItemTransaction_FunctionEXPORTTOUCHEventHandler m_FunctionEXPORTTOUCHDelegate;
+
+		public __BSOItemTransaction_FunctionIMPORTTOUCHEventHandler m_FunctionIMPORTTOUCHDelegate;
+
+		public __BSOItemTransaction_FunctionSALESMANLOGINEventHandler m_FunctionSALESMANLOGINDelegate;
+
+		public __BSOItemTransaction_FunctionSALESMANLOGOUTEventHandler m_FunctionSALESMANLOGOUTDelegate;
+
+		public __BSOItemTransaction_FunctionUSEREventHandler m_FunctionUSERDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGEWAREHOUSEEventHandler m_FunctionCHANGEWAREHOUSEDelegate;
+
+		public __BSOItemTransaction_FunctionFITTOUCHPAGESEventHandler m_FunctionFITTOUCHPAGESDelegate;
+
+		public __BSOItemTransaction_FunctionQSITEMEventHandler m_FunctionQSITEMDelegate;
+
+		public __BSOItemTransaction_FunctionFAMIXEventHandler m_FunctionFAMIXDelegate;
+
+		public __BSOItemTransaction_FunctionFAMIXOFFEventHandler m_FunctionFAMIXOFFDelegate;
+
+		public __BSOItemTransaction_FunctionAUTOFAMIXEventHandler m_FunctionAUTOFAMIXDelegate;
+
+		public __BSOItemTransaction_FunctionTOBUFFEREventHandler m_FunctionTOBUFFERDelegate;
+
+		public __BSOItemTransaction_FunctionCLEARBUFFEREventHandler m_FunctionCLEARBUFFERDelegate;
+
+		public __BSOItemTransaction_FunctionUPDATEOFFLINEDATABASEEventHandler m_FunctionUPDATEOFFLINEDATABASEDelegate;
+
+		public __BSOItemTransaction_FunctionITEMALTERNATIVEEventHandler m_FunctionITEMALTERNATIVEDelegate;
+
+		public __BSOItemTransaction_FunctionAGGREGATEGROUPITEMEventHandler m_FunctionAGGREGATEGROUPITEMDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGETENDEREventHandler m_FunctionCHANGETENDERDelegate;
+
+		public __BSOItemTransaction_FunctionPRINTTICKETOFFEREventHandler m_FunctionPRINTTICKETOFFERDelegate;
+
+		public __BSOItemTransaction_FunctionLOADUNLOADPLACEEventHandler m_FunctionLOADUNLOADPLACEDelegate;
+
+		public __BSOItemTransaction_FunctionREQUIREDDELIVERYDATEEventHandler m_FunctionREQUIREDDELIVERYDATEDelegate;
+
+		public __BSOItemTransaction_UpdateTouchDisplayLineEventHandler m_UpdateTouchDisplayLineDelegate;
+
+		public __BSOItemTransaction_UpdateGrdMovementValueEventHandler m_UpdateGrdMovementValueDelegate;
+
+		public __BSOItemTransaction_FunctionVASPCOMMUNICATEEventHandler m_FunctionVASPCOMMUNICATEDelegate;
+
+		public __BSOItemTransaction_FunctionVASPGRIMPORTEventHandler m_FunctionVASPGRIMPORTDelegate;
+
+		public __BSOItemTransaction_FunctionVASPFACIMPORTEventHandler m_FunctionVASPFACIMPORTDelegate;
+
+		public __BSOItemTransaction_FunctionVASPGLSIMPORTEventHandler m_FunctionVASPGLSIMPORTDelegate;
+
+		public __BSOItemTransaction_FunctionVASPORDERCHANGEEventHandler m_FunctionVASPORDERCHANGEDelegate;
+
+		public __BSOItemTransaction_FunctionVASPSUPPLEMENTARYORDEREventHandler m_FunctionVASPSUPPLEMENTARYORDERDelegate;
+
+		public __BSOItemTransaction_FunctionVASPSUPPLEMENTARYORDERCHECKEventHandler m_FunctionVASPSUPPLEMENTARYORDERCHECKDelegate;
+
+		public __BSOItemTransaction_FunctionVASPLISTSERVICESEventHandler m_FunctionVASPLISTSERVICESDelegate;
+
+		public __BSOItemTransaction_FunctionVASPSERVICEEventHandler m_FunctionVASPSERVICEDelegate;
+
+		public __BSOItemTransaction_RequestPDTX64EventHandler m_RequestPDTX64Delegate;
+
+		public __BSOItemTransaction_RequestPDTOpticomEventHandler m_RequestPDTOpticomDelegate;
+
+		public __BSOItemTransaction_RequestPDTMetrologicEventHandler m_RequestPDTMetrologicDelegate;
+
+		public __BSOItemTransaction_RequestPDTCasioEventHandler m_RequestPDTCasioDelegate;
+
+		public __BSOItemTransaction_RequestScaleListnerEventHandler m_RequestScaleListnerDelegate;
+
+		public __BSOItemTransaction_RequestGrdMovementValueEventHandler m_RequestGrdMovementValueDelegate;
+
+		public __BSOItemTransaction_SelectDetailRowEventHandler m_SelectDetailRowDelegate;
+
+		public __BSOItemTransaction_RequestFileOpenEventHandler m_RequestFileOpenDelegate;
+
+		public __BSOItemTransaction_RequestPrintConfirmationEventHandler m_RequestPrintConfirmationDelegate;
+
+		public __BSOItemTransaction_RequestPDTFastItemCreationEventHandler m_RequestPDTFastItemCreationDelegate;
+
+		public __BSOItemTransaction_RequestBulkItemPropertiesEventHandler m_RequestBulkItemPropertiesDelegate;
+
+		public __BSOItemTransaction_RequestImportTransactionDetailsEventHandler m_RequestImportTransactionDetailsDelegate;
+
+		public __BSOItemTransaction_TransactionLaundryFieldsRequestEventHandler m_TransactionLaundryFieldsRequestDelegate;
+
+		public __BSOItemTransaction_TenderChangedEventHandler m_TenderChangedDelegate;
+
+		public __BSOItemTransaction_SalesmanIDRequestEventHandler m_SalesmanIDRequestDelegate;
+
+		public __BSOItemTransaction_ConfirmTransformationChangeDateEventHandler m_ConfirmTransformationChangeDateDelegate;
+
+		public __BSOItemTransaction_ConfirmTransactionAbortEventHandler m_ConfirmTransactionAbortDelegate;
+
+		public __BSOItemTransaction_StatusUnpayedEventHandler m_StatusUnpayedDelegate;
+
+		public __BSOItemTransaction_BulkOperationEventHandler m_BulkOperationDelegate;
+
+		public __BSOItemTransaction_FunctionValidatePasswordEventHandler m_FunctionValidatePasswordDelegate;
+
+		public __BSOItemTransaction_FunctionABORTEventHandler m_FunctionABORTDelegate;
+
+		public __BSOItemTransaction_FunctionDELETEDOCEventHandler m_FunctionDELETEDOCDelegate;
+
+		public __BSOItemTransaction_FunctionMODIFYDOCEventHandler m_FunctionMODIFYDOCDelegate;
+
+		public __BSOItemTransaction_FunctionMODIFYPURCHASEDOCEventHandler m_FunctionMODIFYPURCHASEDOCDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGEDOCEventHandler m_FunctionCHANGEDOCDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGEPURCHASEDOCEventHandler m_FunctionCHANGEPURCHASEDOCDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGESERIESEventHandler m_FunctionCHANGESERIESDelegate;
+
+		public __BSOItemTransaction_FunctionCASHCHANGETRANEventHandler m_FunctionCASHCHANGETRANDelegate;
+
+		public __BSOItemTransaction_FunctionEXTRAFIELDEventHandler m_FunctionEXTRAFIELDDelegate;
+
+		public __BSOItemTransaction_FunctionPROFITEventHandler m_FunctionPROFITDelegate;
+
+		public __BSOItemTransaction_FunctionFUNCTIONLISTEventHandler m_FunctionFUNCTIONLISTDelegate;
+
+		public __BSOItemTransaction_FunctionREGISTERBIOCUSTOMEREventHandler m_FunctionREGISTERBIOCUSTOMERDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTBIOCUSTOMEREventHandler m_FunctionSELECTBIOCUSTOMERDelegate;
+
+		public __BSOItemTransaction_FunctionCREATECUSTOMEREventHandler m_FunctionCREATECUSTOMERDelegate;
+
+		public __BSOItemTransaction_FunctionCREATEADVANCEDCUSTOMEREventHandler m_FunctionCREATEADVANCEDCUSTOMERDelegate;
+
+		public __BSOItemTransaction_FunctionCREATECUSTOMERSBCEventHandler m_FunctionCREATECUSTOMERSBCDelegate;
+
+		public __BSOItemTransaction_FunctionCREATECUSTOMERSHOPCONNECTIONEventHandler m_FunctionCREATECUSTOMERSHOPCONNECTIONDelegate;
+
+		public __BSOItemTransaction_FunctionLISTCUSTOMERSEventHandler m_FunctionLISTCUSTOMERSDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTCUSTOMEREventHandler m_FunctionSELECTCUSTOMERDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTCREATECUSTOMEREventHandler m_FunctionSELECTCREATECUSTOMERDelegate;
+
+		public __BSOItemTransaction_FunctionCREATESUPPLIEREventHandler m_FunctionCREATESUPPLIERDelegate;
+
+		public __BSOItemTransaction_FunctionLISTSUPPLIERSEventHandler m_FunctionLISTSUPPLIERSDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTSUPPLIEREventHandler m_FunctionSELECTSUPPLIERDelegate;
+
+		public __BSOItemTransaction_FunctionSELECTCREATESUPPLIEREventHandler m_FunctionSELECTCREATESUPPLIERDelegate;
+
+		public __BSOItemTransaction_FunctionSALESMANEventHandler m_FunctionSALESMANDelegate;
+
+		public __BSOItemTransaction_FunctionFIXSALESMANEventHandler m_FunctionFIXSALESMANDelegate;
+
+		public __BSOItemTransaction_FunctionFIXTILLEventHandler m_FunctionFIXTILLDelegate;
+
+		public __BSOItemTransaction_FunctionITEMRESERVECHECKEventHandler m_FunctionITEMRESERVECHECKDelegate;
+
+		public __BSOItemTransaction_FunctionITEMRESERVEEventHandler m_FunctionITEMRESERVEDelegate;
+
+		public __BSOItemTransaction_FunctionLOCKEventHandler m_FunctionLOCKDelegate;
+
+		public __BSOItemTransaction_FunctionEXITEventHandler m_FunctionEXITDelegate;
+
+		public __BSOItemTransaction_FunctionSWITCHTOEventHandler m_FunctionSWITCHTODelegate;
+
+		public __BSOItemTransaction_FunctionSWITCHTOCOMPANYEventHandler m_FunctionSWITCHTOCOMPANYDelegate;
+
+		public __BSOItemTransaction_FunctionSHUTDOWNEventHandler m_FunctionSHUTDOWNDelegate;
+
+		public __BSOItemTransaction_FunctionPRINTTRANSEventHandler m_FunctionPRINTTRANSDelegate;
+
+		public __BSOItemTransaction_FunctionLINEDELETEEventHandler m_FunctionLINEDELETEDelegate;
+
+		public __BSOItemTransaction_FunctionLINEDELETEALLEventHandler m_FunctionLINEDELETEALLDelegate;
+
+		public __BSOItemTransaction_FunctionEXTERNALAPPEventHandler m_FunctionEXTERNALAPPDelegate;
+
+		public __BSOItemTransaction_FunctionQTYEventHandler m_FunctionQTYDelegate;
+
+		public __BSOItemTransaction_FunctionUNITSEventHandler m_FunctionUNITSDelegate;
+
+		public __BSOItemTransaction_FunctionLINEEventHandler m_FunctionLINEDelegate;
+
+		public __BSOItemTransaction_FunctionDISCOUNTEventHandler m_FunctionDISCOUNTDelegate;
+
+		public __BSOItemTransaction_FunctionDISCOUNTVALUEEventHandler m_FunctionDISCOUNTVALUEDelegate;
+
+		public __BSOItemTransaction_FunctionUNITDISCOUNTVALUEEventHandler m_FunctionUNITDISCOUNTVALUEDelegate;
+
+		public __BSOItemTransaction_FunctionUNITPRICEEventHandler m_FunctionUNITPRICEDelegate;
+
+		public __BSOItemTransaction_FunctionLINEPRICEEventHandler m_FunctionLINEPRICEDelegate;
+
+		public __BSOItemTransaction_FunctionSAVETEMPTRANSEventHandler m_FunctionSAVETEMPTRANSDelegate;
+
+		public __BSOItemTransaction_FunctionRESTORETEMPTRANSEventHandler m_FunctionRESTORETEMPTRANSDelegate;
+
+		public __BSOItemTransaction_FunctionCONFKEYBOARDEventHandler m_FunctionCONFKEYBOARDDelegate;
+
+		public __BSOItemTransaction_FunctionCHANGETOPRICEEventHandler m_FunctionCHANGETOPRICEDelegate;
+
+		public __BSOItemTransaction_FunctionLEDGERACCCHECKEventHandler m_FunctionLEDGERACCCHECKDelegate;
+
+		public __BSOItemTransaction_FunctionSTOCKDOCEventHandler m_FunctionSTOCKDOCDelegate;
+
+		public __BSOItemTransaction_FunctionTENDERDOCEventHandler m_FunctionTENDERDOCDelegate;
+
+		public __BSOItemTransaction_FunctionLEDGERDOCEventHandler m_FunctionLEDGERDOCDelegate;
+
+		public __BSOItemTransaction_FunctionIMPORTFILEEventHandler m_FunctionIMPORTFILEDelegate;
+
+		public __BSOItemTransaction_FunctionRunScriptEventHandler m_FunctionRunScriptDelegate;
+
+		public __BSOItemTransaction_FunctionVIEWFILEEventHandler m_FunctionVIEWFILEDelegate;
+
+		public __BSOItemTransaction_FunctionITEMCHECKEventHandler m_FunctionITEMCHECKDelegate;
+
+		public __BSOItemTransaction_FunctionTRANSFORMTRANSEventHandler m_FunctionTRANSFORMTRANSDelegate;
+
+		public __BSOItemTransaction_FunctionTURNAROUNDEventHandler m_FunctionTURNAROUNDDelegate;
+
+		public __BSOItemTransaction_FunctionTURNAROUNDTOEventHandler m_FunctionTURNAROUNDTODelegate;
+
+		public __BSOItemTransaction_FunctionSIMPLETURNAROUNDEventHandler m_FunctionSIMPLETURNAROUNDDelegate;
+
+		public __BSOItemTransaction_FunctionSOFTRESETEventHandler m_FunctionSOFTRESETDelegate;
+
+		public __BSOItemTransaction_FunctionHARDRESETEventHandler m_FunctionHARDRESETDelegate;
+
+		public __BSOItemTransaction_FunctionSCALESENDEventHandler m_FunctionSCALESENDDelegate;
+
+		public __BSOItemTransaction_FunctionSCALEREADALLEventHandler m_FunctionSCALEREADALLDelegate;
+
+		public __BSOItemTransaction_FunctionPRINTCHECKEventHandler m_FunctionPRINTCHECKDelegate;
+
+		public __BSOItemTransaction_FunctionSALESMANSALESEventHandler m_FunctionSALESMANSALESDelegate;
+
+		public __BSOItemTransaction_FunctionTAGALONGEDITIONEventHandler m_FunctionTAGALONGEDITIONDelegate;
+
+		public __BSOItemTransaction_FunctionFASTITEMCREATIONEventHandler m_FunctionFASTITEMCREATIONDelegate;
+
+		public __BSOItemTransaction_FunctionSCHEDULEREventHandler m_FunctionSCHEDULERDelegate;
+
+		public __BSOItemTransaction_FunctionDISCOUNTPOINTSEventHandler m_FunctionDISCOUNTPOINTSDelegate;
+
+		public __BSOItemTransaction_FunctionREMOVEPOINTSEventHandler m_FunctionREMOVEPOINTSDelegate;
+
+		public __BSOItemTransaction_FunctionLASTPRICESEventHandler m_FunctionLASTPRICESDelegate;
+
+		public __BSOItemTransaction_FunctionGETSCALEWEIGHTEventHandler m_FunctionGETSCALEWEIGHTDelegate;
+
+		public __BSOItemTransaction_FunctionLEDGERPRINTEventHandler m_FunctionLEDGERPRINTDelegate;
+
+		public __BSOItemTransaction_FunctionPENDINGPRINTEventHandler m_FunctionPENDINGPRINTDelegate;
+
+		public __BSOItemTransaction_NewMenuItemsEventHandler m_NewMenuItemsDelegate;
+
+		public __BSOItemTransaction_TransHeaderChangedEventHandler m_TransHeaderChangedDelegate;
+
+		public __BSOItemTransaction_CreateDateChangedEventHandler m_CreateDateChangedDelegate;
+
+		public __BSOItemTransaction_CreateTimeChangedEventHandler m_CreateTimeChangedDelegate;
+
+		public __BSOItemTransaction_DeferredPaymentDateChangedEventHandler m_DeferredPaymentDateChangedDelegate;
+
+		public __BSOItemTransaction_ActualDeliveryDateChangedEventHandler m_ActualDeliveryDateChangedDelegate;
+
+		public __BSOItemTransaction_PartyChangedEventHandler m_PartyChangedDelegate;
+
+		public __BSOItemTransaction_RequestLoyaltyChangeEventHandler m_RequestLoyaltyChangeDelegate;
+
+		public __BSOItemTransaction_RequestPartyChangeEventHandler m_RequestPartyChangeDelegate;
+
+		public __BSOItemTransaction_FrequentShopperPointsChangedEventHandler m_FrequentShopperPointsChangedDelegate;
+
+		public __BSOItemTransaction_PartyOrganizationNameChangedEventHandler m_PartyOrganizationNameChangedDelegate;
+
+		public __BSOItemTransaction_PartyAddressIDChangedEventHandler m_PartyAddressIDChangedDelegate;
+
+		public __BSOItemTransaction_PartyAddressLine1ChangedEventHandler m_PartyAddressLine1ChangedDelegate;
+
+		public __BSOItemTransaction_PartyAddressLine2ChangedEventHandler m_PartyAddressLine2ChangedDelegate;
+
+		public __BSOItemTransaction_PartyGLNChangedEventHandler m_PartyGLNChangedDelegate;
+
+		public __BSOItemTransaction_PartyPostalCodeChangedEventHandler m_PartyPostalCodeChangedDelegate;
+
+		public __BSOItemTransaction_PartyFederalTaxIDChangedEventHandler m_PartyFederalTaxIDChangedDelegate;
+
+		public __BSOItemTransaction_PartyLedgerAccountBalanceChangedEventHandler m_PartyLedgerAccountBalanceChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyChangedEventHandler m_BillToPartyChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyOrganizationNameChangedEventHandler m_BillToPartyOrganizationNameChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyAddressIDChangedEventHandler m_BillToPartyAddressIDChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyAddressLine1ChangedEventHandler m_BillToPartyAddressLine1ChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyAddressLine2ChangedEventHandler m_BillToPartyAddressLine2ChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyPostalCodeChangedEventHandler m_BillToPartyPostalCodeChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyFederalTaxIDChangedEventHandler m_BillToPartyFederalTaxIDChangedDelegate;
+
+		public __BSOItemTransaction_BillToPartyLedgerAccountBalanceChangedEventHandler m_BillToPartyLedgerAccountBalanceChangedDelegate;
+
+		public __BSOItemTransaction_CustomerPaidDeductibleAmountChangedEventHandler m_CustomerPaidDeductibleAmountChangedDelegate;
+
+		public __BSOItemTransaction_PartyMessageNotificationEventHandler m_PartyMessageNotificationDelegate;
+
+		public __BSOItemTransaction_PartyInfoLockedEventHandler m_PartyInfoLockedDelegate;
+
+		public __BSOItemTransaction_BillToPartyInfoLockedEventHandler m_BillToPartyInfoLockedDelegate;
+
+		public __BSOItemTransaction_PartyIDNameAndFederalTaxIDLockedEventHandler m_PartyIDNameAndFederalTaxIDLockedDelegate;
+
+		public __BSOItemTransaction_PartyNameAndFederalTaxIDLockedEventHandler m_PartyNameAndFederalTaxIDLockedDelegate;
+
+		public __BSOItemTransaction_PartyPriceLineIDChangedEventHandler m_PartyPriceLineIDChangedDelegate;
+
+		public __BSOItemTransaction_DefaultWarehouseChancedEventHandler m_DefaultWarehouseChancedDelegate;
+
+		public __BSOItemTransaction_PriceItemDecimalPlacesChangedEventHandler m_PriceItemDecimalPlacesChangedDelegate;
+
+		public __BSOItemTransaction_SalesmanValidatePasswordEventHandler m_SalesmanValidatePasswordDelegate;
+
+		public __BSOItemTransaction_SalesmanIDChangedEventHandler m_SalesmanIDChangedDelegate;
+
+		public __BSOItemTransaction_SalesmanNameChangedEventHandler m_SalesmanNameChangedDelegate;
+
+		public __BSOItemTransaction_ZoneIDChangedEventHandler m_ZoneIDChangedDelegate;
+
+		public __BSOItemTransaction_ZoneDescriptionChangedEventHandler m_ZoneDescriptionChangedDelegate;
+
+		public __BSOItemTransaction_ContractReferenceNumberChangedEventHandler m_ContractReferenceNumberChangedDelegate;
+
+		public __BSOItemTransaction_OriginatingONChangedEventHandler m_OriginatingONChangedDelegate;
+
+		public __BSOItemTransaction_CurrencyIDChangedEventHandler m_CurrencyIDChangedDelegate;
+
+		public __BSOItemTransaction_CurrencyExchangeChangedEventHandler m_CurrencyExchangeChangedDelegate;
+
+		public __BSOItemTransaction_PaymentIDChangedEventHandler m_PaymentIDChangedDelegate;
+
+		public __BSOItemTransaction_PaymentDescriptionChangedEventHandler m_PaymentDescriptionChangedDelegate;
+
+		public __BSOItemTransaction_PaymentDiscountPercentChangedEventHandler m_PaymentDiscountPercentChangedDelegate;
+
+		public __BSOItemTransaction_CarrierIDChangedEventHandler m_CarrierIDChangedDelegate;
+
+		public __BSOItemTransaction_CarrierDescriptionChangedEventHandler m_CarrierDescriptionChangedDelegate;
+
+		public __BSOItemTransaction_LoadPlaceIDChangedEventHandler m_LoadPlaceIDChangedDelegate;
+
+		public __BSOItemTransaction_LoadPlaceDescriptionChangedEventHandler m_LoadPlaceDescriptionChangedDelegate;
+
+		public __BSOItemTransaction_UnloadPlaceIDChangedEventHandler m_UnloadPlaceIDChangedDelegate;
+
+		public __BSOItemTransaction_UnloadPlaceDescriptionChangedEventHandler m_UnloadPlaceDescriptionChangedDelegate;
+
+		public __BSOItemTransaction_TransactionTaxIncludedChangedEventHandler m_TransactionTaxIncludedChangedDelegate;
+
+		public __BSOItemTransaction_SecondHandTaxRegimenChangedEventHandler m_SecondHandTaxRegimenChangedDelegate;
+
+		public __BSOItemTransaction_TillIDChangedEventHandler m_TillIDChangedDelegate;
+
+		public __BSOItemTransaction_TransStatusChangeEventHandler m_TransStatusChangeDelegate;
+
+		public __BSOItemTransaction_DownPaymentInvoiceChangedEventHandler m_DownPaymentInvoiceChangedDelegate;
+
+		public __BSOItemTransaction_TenderIDChangedEventHandler m_TenderIDChangedDelegate;
+
+		public __BSOItemTransaction_ItemTransactionDetailsChangeEventHandler m_ItemTransactionDetailsChangeDelegate;
+
+		public __BSOItemTransaction_ItemTransactionDetailRemovedEventHandler m_ItemTransactionDetailRemovedDelegate;
+
+		public __BSOItemTransaction_ItemTransactionDetailsContinueEventHandler m_ItemTransactionDetailsContinueDelegate;
+
+		public __BSOItemTransaction_ItemTransactionImportedEventHandler m_ItemTransactionImportedDelegate;
+
+		public __BSOItemTransaction_TotalValuesChangedEventHandler m_TotalValuesChangedDelegate;
+
+		public __BSOItemTransaction_TaskProgressEventHandler m_TaskProgressDelegate;
+
+		public __BSOItemTransaction_SignatureVerificatioChangedEventHandler m_SignatureVerificatioChangedDelegate;
+
+		public __BSOItemTransaction_OnStartLoadingEventHandler m_OnStartLoadingDelegate;
+
+		public __BSOItemTransaction_ItemTransactionLoadedEventHandler m_ItemTransactionLoadedDelegate;
+
+		public __BSOItemTransaction_NewItemTransactionInitializedEventHandler m_NewItemTransactionInitializedDelegate;
+
+		public __BSOItemTransaction_UserChangedEventHandler m_UserChangedDelegate;
+
+		public __BSOItemTransaction_AdminModeChangedEventHandler m_AdminModeChangedDelegate;
+
+		public __BSOItemTransaction_PermissionsChangedEventHandler m_PermissionsChangedDelegate;
+
+		public __BSOItemTransaction_ItemTransactionFinishedEventHandler m_ItemTransactionFinishedDelegate;
+
+		public __BSOItemTransaction_ItemTransactionSavedEventHandler m_ItemTransactionSavedDelegate;
+
+		public __BSOItemTransaction_DoNotHandleGridEventsEventHandler m_DoNotHandleGridEventsDelegate;
+
+		public __BSOItemTransaction_CustomerImputeChangedEventHandler m_CustomerImputeChangedDelegate;
+
+		public __BSOItemTransaction_PrintDisabledEventHandler m_PrintDisabledDelegate;
+
+		public __BSOItemTransaction_CashChangeDisplayEventHandler m_CashChangeDisplayDelegate;
+
+		public __BSOItemTransaction_CashChangeRequestEventHandler m_CashChangeRequestDelegate;
+
+		public __BSOItemTransaction_RequestMandatoryExtraFieldsEventHandler m_RequestMandatoryExtraFieldsDelegate;
+
+		public __BSOItemTransaction_FillMandatoryExtraFieldsEventHandler m_FillMandatoryExtraFieldsDelegate;
+
+		public __BSOItemTransaction_FillItemComponentListEventHandler m_FillItemComponentListDelegate;
+
+		public __BSOItemTransaction_TransactionFinishRequestEventHandler m_TransactionFinishRequestDelegate;
+
+		public __BSOItemTransaction_InstallementRequestEventHandler m_InstallementRequestDelegate;
+
+		public __BSOItemTransaction_RequestTenderLineItemsEventHandler m_RequestTenderLineItemsDelegate;
+
+		/// <summary>
+		/// Set to zero by the constructor, and nothing in this class writes or reads it afterwards.
+		/// Any other value is placed here from outside the class.
+		/// </summary>
+		public int m_dwCookie;
+
+		/// <summary>
+		/// Internal, so only code in this assembly can create an instance. Every delegate field
+		/// starts as null, so nothing is forwarded until a handler is assigned.
+		/// </summary>
+		internal __BSOItemTransaction_SinkHelper()
+		{
+			m_dwCookie = 0;
+		}
+
+		/// <summary>
+		/// All forwarding methods below follow one pattern. If no handler is assigned, the method
+		/// returns at once and does nothing. If one is assigned, it runs synchronously on the
+		/// calling thread, so the component waits until the handler returns. An exception thrown by
+		/// a handler is not caught here. It leaves the method and reaches the COM caller as a
+		/// failed call. Method names and signatures must match __BSOItemTransaction exactly,
+		/// spelling included, because this class implements that interface.
+		/// </summary>
+		public void FunctionSHOPCONNECTIONGET()
+		{
+			if (m_FunctionSHOPCONNECTIONGETDelegate != null)
+			{
+				m_FunctionSHOPCONNECTIONGETDelegate.Invoke();
+			}
+		}
+
+		public void FunctionTPAOPENPERIOD()
+		{
+			if (m_FunctionTPAOPENPERIODDelegate != null)
+			{
+				m_FunctionTPAOPENPERIODDelegate.Invoke();
+			}
+		}
+
+		public void FunctionTPACLOSEPERIOD()
+		{
+			if (m_FunctionTPACLOSEPERIODDelegate != null)
+			{
+				m_FunctionTPACLOSEPERIODDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are by value, so the handler gets them but cannot send anything back
+		/// through this call.
+		/// </summary>
+		public void FunctionTPAPRINTPERIOD(short a, string b)
+		{
+			if (m_FunctionTPAPRINTPERIODDelegate != null)
+			{
+				m_FunctionTPAPRINTPERIODDelegate.Invoke(a, b);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are by reference, and whatever the handler leaves in a and b is what the
+		/// component reads back. With no handler, both return exactly as the component sent them,
+		/// so the component's own starting values decide the outcome.
+		/// </summary>
+		public void RequestLoyaltyCustomerName(ref string a, ref bool b)
+		{
+			if (m_RequestLoyaltyCustomerNameDelegate != null)
+			{
+				// If several delegates are combined in this field, they run in order. Each one
+				// sees the a and b left by the one before, and only the values after the last
+				// delegate reach the component. The same holds for every by-reference argument in
+				// this class.
+				m_RequestLoyaltyCustomerNameDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is input only, so a change the handler makes to it is not returned. Only b and c
+		/// travel back to the component.
+		/// </summary>
+		public void RequestLoyaltyCustomerNameEx(string a, ref string b, ref bool c)
+		{
+			if (m_RequestLoyaltyCustomerNameExDelegate != null)
+			{
+				m_RequestLoyaltyCustomerNameExDelegate.Invoke(a, ref b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// a is by value, so the handler can work on the ItemTransaction it refers to but cannot
+		/// swap it for another object. b, c and d return to the component as the handler leaves
+		/// them.
+		/// </summary>
+		public void ValidateReceiptsOnline(ItemTransaction a, ref int b, ref string c, ref string d)
+		{
+			if (m_ValidateReceiptsOnlineDelegate != null)
+			{
+				m_ValidateReceiptsOnlineDelegate.Invoke(a, ref b, ref c, ref d);
+			}
+		}
+
+		/// <summary>
+		/// The handler's answer travels back in b. Without a handler, b keeps the value the
+		/// component passed in, so that starting value stands as the answer.
+		/// </summary>
+		public void ShowDialogMessage(clsCollectionAccessKey a, ref VbMsgBoxResult b)
+		{
+			if (m_ShowDialogMessageDelegate != null)
+			{
+				m_ShowDialogMessageDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// This has the same argument shape as ValidateReceiptsOnline: a by value, with b, c and d
+		/// returned to the component.
+		/// </summary>
+		public void EInvoicingFinalConsumer(ItemTransaction a, ref int b, ref string c, ref string d)
+		{
+			if (m_EInvoicingFinalConsumerDelegate != null)
+			{
+				m_EInvoicingFinalConsumerDelegate.Invoke(a, ref b, ref c, ref d);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input doubles that the handler cannot change. Only c comes back, and it is
+		/// unchanged when no handler is assigned.
+		/// </summary>
+		public void AttachmentMaxSizeExceded(double a, double b, ref bool c)
+		{
+			if (m_AttachmentMaxSizeExcededDelegate != null)
+			{
+				m_AttachmentMaxSizeExcededDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// Both the string and the flag return to the component. A handler that never assigns a
+		/// leaves the component's original string in place.
+		/// </summary>
+		public void RequestFilename(ref string a, ref bool b)
+		{
+			if (m_RequestFilenameDelegate != null)
+			{
+				m_RequestFilenameDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are by value. The handler can read the CIUSPTResultList but cannot
+		/// replace it through this call.
+		/// </summary>
+		public void CIUSPTResult(string a, CIUSPTResultList b)
+		{
+			if (m_CIUSPTResultDelegate != null)
+			{
+				m_CIUSPTResultDelegate.Invoke(a, b);
+			}
+		}
+
+		public void RequestImportEdition()
+		{
+			if (m_RequestImportEditionDelegate != null)
+			{
+				m_RequestImportEditionDelegate.Invoke();
+			}
+		}
+
+		public void RequestImportProducts()
+		{
+			if (m_RequestImportProductsDelegate != null)
+			{
+				m_RequestImportProductsDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a and b are returned to the component exactly as the handler leaves them.
+		/// </summary>
+		public void RequestExportPrice(ref string a, ref bool b)
+		{
+			if (m_RequestExportPriceDelegate != null)
+			{
+				m_RequestExportPriceDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The path in a comes back as the handler sets it. With no handler, the component gets
+		/// back the same string it passed in.
+		/// </summary>
+		public void RequestExportPath(ref string a)
+		{
+			if (m_RequestExportPathDelegate != null)
+			{
+				m_RequestExportPathDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// This works the same way as RequestExportPath: the value of a after the handler runs is
+		/// what the component receives.
+		/// </summary>
+		public void RequestImportPath(ref string a)
+		{
+			if (m_RequestImportPathDelegate != null)
+			{
+				m_RequestImportPathDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The double in a is returned. With no handler the component reads back its own starting
+		/// value.
+		/// </summary>
+		public void RequestImportFamily(ref double a)
+		{
+			if (m_RequestImportFamilyDelegate != null)
+			{
+				m_RequestImportFamilyDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The handler decides the flag sent back in a. Unassigned, the component sees the value it
+		/// passed in.
+		/// </summary>
+		public void RequestCustomerIdentification(ref bool a)
+		{
+			if (m_RequestCustomerIdentificationDelegate != null)
+			{
+				m_RequestCustomerIdentificationDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Because a is by reference, the handler can replace the TenderCheck object itself, not
+		/// only change its contents. The component then holds whatever object is left in a,
+		/// including null if the handler assigns null.
+		/// </summary>
+		public void RequestTenderCheckInfo(ref TenderCheck a, ref bool b)
+		{
+			if (m_RequestTenderCheckInfoDelegate != null)
+			{
+				m_RequestTenderCheckInfoDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a, b and d are by reference and can all be replaced. c is by value, so the Tender it
+		/// refers to can be used but not swapped.
+		/// </summary>
+		public void RequestTenderVoucherInfo(ref TenderVoucher a, ref CurrencyDefinition b, Tender c, ref bool d)
+		{
+			if (m_RequestTenderVoucherInfoDelegate != null)
+			{
+				m_RequestTenderVoucherInfoDelegate.Invoke(ref a, ref b, c, ref d);
+			}
+		}
+
+		/// <summary>
+		/// The handler may write back any DetailStateEnum value, including one that is not a named
+		/// member, because C# does not restrict enum values. For example, (DetailStateEnum)99
+		/// compiles and is passed back as is.
+		/// </summary>
+		public void RequestDetailState(ref DetailStateEnum a)
+		{
+			if (m_RequestDetailStateDelegate != null)
+			{
+				m_RequestDetailStateDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The int is input only, and nothing returns to the component through this call.
+		/// </summary>
+		public void RequestComponentQtyChanged(int a)
+		{
+			if (m_RequestComponentQtyChangedDelegate != null)
+			{
+				m_RequestComponentQtyChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a is input and b is returned. With no handler, b comes back holding the number the
+		/// component supplied.
+		/// </summary>
+		public void RequestTransactionTransDocNumber(string a, ref double b)
+		{
+			if (m_RequestTransactionTransDocNumberDelegate != null)
+			{
+				m_RequestTransactionTransDocNumberDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is returned as the handler leaves it.
+		/// </summary>
+		public void RequestExtraComment(ref string a)
+		{
+			if (m_RequestExtraCommentDelegate != null)
+			{
+				m_RequestExtraCommentDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The TillSession is by value, so only the double in b can be changed for the component.
+		/// </summary>
+		public void RequestCustomerFromRoute(TillSession a, ref double b)
+		{
+			if (m_RequestCustomerFromRouteDelegate != null)
+			{
+				m_RequestCustomerFromRouteDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// b is offered to the handler by value. c and d come back to the component. If the handler
+		/// does not touch c, the component gets back the same entity reference it passed.
+		/// </summary>
+		public void RequestPartyID(PartyTypeEnum a, IEntityList b, ref _IEntity c, ref bool d)
+		{
+			if (m_RequestPartyIDDelegate != null)
+			{
+				m_RequestPartyIDDelegate.Invoke(a, b, ref c, ref d);
+			}
+		}
+
+		/// <summary>
+		/// This has the same shape as RequestPartyID: a and b are input, and c and d are returned.
+		/// </summary>
+		public void RequestBillToPartyID(PartyTypeEnum a, IEntityList b, ref _IEntity c, ref bool d)
+		{
+			if (m_RequestBillToPartyIDDelegate != null)
+			{
+				m_RequestBillToPartyIDDelegate.Invoke(a, b, ref c, ref d);
+			}
+		}
+
+		/// <summary>
+		/// a is input and b is returned unchanged when no handler is assigned.
+		/// </summary>
+		public void RequestTempTransactionIndexValue(string a, ref double b)
+		{
+			if (m_RequestTempTransactionIndexValueDelegate != null)
+			{
+				m_RequestTempTransactionIndexValueDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The enum in a is input only. b carries the handler's string back to the component.
+		/// </summary>
+		public void RequestTransDocument(DocumentTypeEnum a, ref string b)
+		{
+			if (m_RequestTransDocumentDelegate != null)
+			{
+				m_RequestTransDocumentDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The series list in a can be read but not replaced. b and c are returned, and a handler
+		/// may put a different DocumentsSeries object in b.
+		/// </summary>
+		public void RequestTransSerial(DocumentsSeriesList a, ref DocumentsSeries b, ref bool c)
+		{
+			if (m_RequestTransSerialDelegate != null)
+			{
+				m_RequestTransSerialDelegate.Invoke(a, ref b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// All three arguments are by value, so this is a notification the handler cannot answer
+		/// through its parameters.
+		/// </summary>
+		public void RequestPriceChangeByDocument(string a, string b, double c)
+		{
+			if (m_RequestPriceChangeByDocumentDelegate != null)
+			{
+				m_RequestPriceChangeByDocumentDelegate.Invoke(a, b, c);
+			}
+		}
+
+		/// <summary>
+		/// Both the string and the flag go back to the component.
+		/// </summary>
+		public void RequestVoidMotive(ref string a, ref bool b)
+		{
+			if (m_RequestVoidMotiveDelegate != null)
+			{
+				m_RequestVoidMotiveDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input. The handler can put a different ItemTransactionDetailList, or null,
+		/// in c, and the component receives that reference.
+		/// </summary>
+		public void RequestCreditDetailsOrigin(double a, string b, ref ItemTransactionDetailList c)
+		{
+			if (m_RequestCreditDetailsOriginDelegate != null)
+			{
+				m_RequestCreditDetailsOriginDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// a is returned as the handler leaves it.
+		/// </summary>
+		public void RequestPlantProtectionApplicator(ref string a)
+		{
+			if (m_RequestPlantProtectionApplicatorDelegate != null)
+			{
+				m_RequestPlantProtectionApplicatorDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Both the list and the flag are by reference, so the handler can hand back a different
+		/// list object as well as a new flag.
+		/// </summary>
+		public void FoundChangedTaxableGroups(ref ItemTransactionDetailList a, ref bool b)
+		{
+			if (m_FoundChangedTaxableGroupsDelegate != null)
+			{
+				m_FoundChangedTaxableGroupsDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a, b, c and d are returned to the component. e is a short passed by value and cannot be
+		/// changed for the caller.
+		/// </summary>
+		public void RequestCreditTransactionDetails(ref string a, ref double b, ref string c, ref ItemTransactionDetailList d, short e)
+		{
+			if (m_RequestCreditTransactionDetailsDelegate != null)
+			{
+				m_RequestCreditTransactionDetailsDelegate.Invoke(ref a, ref b, ref c, ref d, e);
+			}
+		}
+
+		/// <summary>
+		/// This is the same as RequestCreditTransactionDetails, with an extra by-reference entity
+		/// in d. a through e come back to the component, and f is input only.
+		/// </summary>
+		public void RequestCreditTransactionDetailsEx(ref string a, ref double b, ref string c, ref _IEntity d, ref ItemTransactionDetailList e, short f)
+		{
+			if (m_RequestCreditTransactionDetailsExDelegate != null)
+			{
+				m_RequestCreditTransactionDetailsExDelegate.Invoke(ref a, ref b, ref c, ref d, ref e, f);
+			}
+		}
+
+		/// <summary>
+		/// The bool is by value, so the handler only observes it.
+		/// </summary>
+		public void LockTransaction(bool a)
+		{
+			if (m_LockTransactionDelegate != null)
+			{
+				m_LockTransactionDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// Warning calls with no by-reference arguments are one-way. The handler can act on them
+		/// but cannot return a value through the call.
+		/// </summary>
+		public void WarningStockOnImport(TransactionWarningsEnum a, SimpleItemDetailList b)
+		{
+			if (m_WarningStockOnImportDelegate != null)
+			{
+				m_WarningStockOnImportDelegate.Invoke(a, b);
+			}
+		}
+
+		public void WarningAplyPromotionError()
+		{
+			if (m_WarningAplyPromotionErrorDelegate != null)
+			{
+				m_WarningAplyPromotionErrorDelegate.Invoke();
+			}
+		}
+
+		public void WarningTransConverted(SimpleDocumentList a)
+		{
+			if (m_WarningTransConvertedDelegate != null)
+			{
+				m_WarningTransConvertedDelegate.Invoke(a);
+			}
+		}
+
+		public void WarningTransRectified(SimpleDocumentList a)
+		{
+			if (m_WarningTransRectifiedDelegate != null)
+			{
+				m_WarningTransRectifiedDelegate.Invoke(a);
+			}
+		}
+
+		public void WarningTransReceived(SimpleDocumentList a)
+		{
+			if (m_WarningTransReceivedDelegate != null)
+			{
+				m_WarningTransReceivedDelegate.Invoke(a);
+			}
+		}
+
+		public void WarningTransComissionProcessed(SimpleDocumentList a)
+		{
+			if (m_WarningTransComissionProcessedDelegate != null)
+			{
+				m_WarningTransComissionProcessedDelegate.Invoke(a);
+			}
+		}
+
+		public void WarningTenderCheckDeposited(SimpleDocumentList a)
+		{
+			if (m_WarningTenderCheckDepositedDelegate != null)
+			{
+				m_WarningTenderCheckDepositedDelegate.Invoke(a);
+			}
+		}
+
+		public void WarningTransBankReceiptRemitted(SimpleDocumentList a)
+		{
+			if (m_WarningTransBankReceiptRemittedDelegate != null)
+			{
+				m_WarningTransBankReceiptRemittedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are input only.
+		/// </summary>
+		public void WarningTransVoucherUsed(SimpleDocumentList a, string b)
+		{
+			if (m_WarningTransVoucherUsedDelegate != null)
+			{
+				m_WarningTransVoucherUsedDelegate.Invoke(a, b);
+			}
+		}
+
+		/// <summary>
+		/// The detail object in b is by value. The handler cannot replace it for the component.
+		/// </summary>
+		public void WarningItemStock(TransactionWarningsEnum a, ItemTransactionDetail b)
+		{
+			if (m_WarningItemStockDelegate != null)
+			{
+				m_WarningItemStockDelegate.Invoke(a, b);
+			}
+		}
+
+		public void WarningOverdueDocuments(SimpleDocumentList a)
+		{
+			if (m_WarningOverdueDocumentsDelegate != null)
+			{
+				m_WarningOverdueDocumentsDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// All six arguments are input. The two CurrencyDefinition references go to the handler as
+		/// passed and cannot be swapped from here.
+		/// </summary>
+		public void WarningOverdueBalance(string a, double b, double c, CurrencyDefinition d, double e, CurrencyDefinition f)
+		{
+			if (m_WarningOverdueBalanceDelegate != null)
+			{
+				m_WarningOverdueBalanceDelegate.Invoke(a, b, c, d, e, f);
+			}
+		}
+
+		public void WarningContractReferenceNumber(string a, string b, double c)
+		{
+			if (m_WarningContractReferenceNumberDelegate != null)
+			{
+				m_WarningContractReferenceNumberDelegate.Invoke(a, b, c);
+			}
+		}
+
+		public void RequestContractReferenceNumber(ref string a, ref bool b)
+		{
+			if (m_RequestContractReferenceNumberDelegate != null)
+			{
+				m_RequestContractReferenceNumberDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// All five arguments are by value, and nothing returns to the component.
+		/// </summary>
+		public void WarningItemHaveDestination(string a, double b, int c, double d, string e)
+		{
+			if (m_WarningItemHaveDestinationDelegate != null)
+			{
+				m_WarningItemHaveDestinationDelegate.Invoke(a, b, c, d, e);
+			}
+		}
+
+		public void WarningGlobalDiscountOverload()
+		{
+			if (m_WarningGlobalDiscountOverloadDelegate != null)
+			{
+				m_WarningGlobalDiscountOverloadDelegate.Invoke();
+			}
+		}
+
+		public void WarningVoucherShowDocList(SimpleDocumentList a)
+		{
+			if (m_WarningVoucherShowDocListDelegate != null)
+			{
+				m_WarningVoucherShowDocListDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a through d are input only, including the DateTime in d.
+		/// </summary>
+		public void WarningOnlyChangeTranOnCurrentDay(string a, string b, double c, System.DateTime d)
+		{
+			if (m_WarningOnlyChangeTranOnCurrentDayDelegate != null)
+			{
+				m_WarningOnlyChangeTranOnCurrentDayDelegate.Invoke(a, b, c, d);
+			}
+		}
+
+		/// <summary>
+		/// All four arguments are one-way.
+		/// </summary>
+		public void WarningStockPropertyFIFO(string a, double b, string c, short d)
+		{
+			if (m_WarningStockPropertyFIFODelegate != null)
+			{
+				m_WarningStockPropertyFIFODelegate.Invoke(a, b, c, d);
+			}
+		}
+
+		public void WarningImportFile(string a, string b)
+		{
+			if (m_WarningImportFileDelegate != null)
+			{
+				m_WarningImportFileDelegate.Invoke(a, b);
+			}
+		}
+
+		/// <summary>
+		/// Only a, the short, is returned. The hardware list in b is by value and cannot be
+		/// replaced.
+		/// </summary>
+		public void HardwareSelectDevice(ref short a, ConfWorkstationHardwareList b)
+		{
+			if (m_HardwareSelectDeviceDelegate != null)
+			{
+				m_HardwareSelectDeviceDelegate.Invoke(ref a, b);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input ints, and c is the only value the handler can send back.
+		/// </summary>
+		public void ItemDetailFound(int a, int b, ref bool c)
+		{
+			if (m_ItemDetailFoundDelegate != null)
+			{
+				m_ItemDetailFoundDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		public void FunctionPROPCHECK()
+		{
+			if (m_FunctionPROPCHECKDelegate != null)
+			{
+				m_FunctionPROPCHECKDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a and b describe the request and are input only. The handler's result goes back in c,
+		/// which keeps the component's own starting value when no handler is assigned.
+		/// </summary>
+		public void RequestMessageConfirmation(string a, VbMsgBoxStyle b, ref VbMsgBoxResult c)
+		{
+			if (m_RequestMessageConfirmationDelegate != null)
+			{
+				m_RequestMessageConfirmationDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input. The handler can give the component a different list, or null, through
+		/// c.
+		/// </summary>
+		public void RequestOfferDetailList(ItemTransactionDetailList a, double b, ref ItemTransactionDetailList c)
+		{
+			if (m_RequestOfferDetailListDelegate != null)
+			{
+				m_RequestOfferDetailListDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// The Recordset reference is passed on as received, and the handler cannot replace it for
+		/// the component.
+		/// </summary>
+		public void StatusListChanged(ADODB.Recordset a)
+		{
+			if (m_StatusListChangedDelegate != null)
+			{
+				m_StatusListChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a is by value and b is returned to the component after the handler runs.
+		/// </summary>
+		public void TransactionStatusChange(TransactionStatusFlow a, ref bool b)
+		{
+			if (m_TransactionStatusChangeDelegate != null)
+			{
+				m_TransactionStatusChangeDelegate.Invoke(a, ref b);
+			}
+		}
+
+		public void TransactionStatusChanged(string a)
+		{
+			if (m_TransactionStatusChangedDelegate != null)
+			{
+				m_TransactionStatusChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The Recordset in a is input. b and c both come back to the component.
+		/// </summary>
+		public void NewStatusRequest(ADODB.Recordset a, ref string b, ref bool c)
+		{
+			if (m_NewStatusRequestDelegate != null)
+			{
+				m_NewStatusRequestDelegate.Invoke(a, ref b, ref c);
+			}
+		}
+
+		public void UpdateTempTransactionStatus()
+		{
+			if (m_UpdateTempTransactionStatusDelegate != null)
+			{
+				m_UpdateTempTransactionStatusDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The list in a is input only, and the flag in b is returned.
+		/// </summary>
+		public void ConfirmContractItems(ItemTransactionDetailList a, ref bool b)
+		{
+			if (m_ConfirmContractItemsDelegate != null)
+			{
+				m_ConfirmContractItemsDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The list is by value. The string in b is what the component receives.
+		/// </summary>
+		public void RequestSuspendedTransactionID(TempItemTransationList a, ref string b)
+		{
+			if (m_RequestSuspendedTransactionIDDelegate != null)
+			{
+				m_RequestSuspendedTransactionIDDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input, and c is returned unchanged when nothing is assigned.
+		/// </summary>
+		public void RequestSwitchToInvoice(string a, DocumentList b, ref string c)
+		{
+			if (m_RequestSwitchToInvoiceDelegate != null)
+			{
+				m_RequestSwitchToInvoiceDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// a is by value and only observed.
+		/// </summary>
+		public void ExecuteExternalConnector(string a)
+		{
+			if (m_ExecuteExternalConnectorDelegate != null)
+			{
+				m_ExecuteExternalConnectorDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionTILL(string a)
+		{
+			if (m_FunctionTILLDelegate != null)
+			{
+				m_FunctionTILLDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The list is input. The handler may place a different TransactionID object, or null, in
+		/// b.
+		/// </summary>
+		public void RequestGlobalTransactionID(TransactionIDList a, ref TransactionID b)
+		{
+			if (m_RequestGlobalTransactionIDDelegate != null)
+			{
+				m_RequestGlobalTransactionIDDelegate.Invoke(a, ref b);
+			}
+		}
+
+		public void RequestTillID()
+		{
+			if (m_RequestTillIDDelegate != null)
+			{
+				m_RequestTillIDDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a is by value. b and c are returned, and c may be set to any TransmissionStatusEnum
+		/// value, named or not.
+		/// </summary>
+		public void RequestTransactionAtDocCode(ItemTransaction a, ref string b, ref TransmissionStatusEnum c)
+		{
+			if (m_RequestTransactionAtDocCodeDelegate != null)
+			{
+				m_RequestTransactionAtDocCodeDelegate.Invoke(a, ref b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// The flag in a is returned to the component.
+		/// </summary>
+		public void FunctionSAFT(ref bool a)
+		{
+			if (m_FunctionSAFTDelegate != null)
+			{
+				m_FunctionSAFTDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by reference, so the handler can pick a different TransDocFieldIDEnum value for the
+		/// component.
+		/// </summary>
+		public void RequestDetailSourceColumn(ref TransDocFieldIDEnum a)
+		{
+			if (m_RequestDetailSourceColumnDelegate != null)
+			{
+				m_RequestDetailSourceColumnDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Both a and b come back to the component.
+		/// </summary>
+		public void FunctionLOYALTYID(ref string a, ref bool b)
+		{
+			if (m_FunctionLOYALTYIDDelegate != null)
+			{
+				m_FunctionLOYALTYIDDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		public void FunctionLOYALTYPROFILE(string a)
+		{
+			if (m_FunctionLOYALTYPROFILEDelegate != null)
+			{
+				m_FunctionLOYALTYPROFILEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionEXPORTEDI()
+		{
+			if (m_FunctionEXPORTEDIDelegate != null)
+			{
+				m_FunctionEXPORTEDIDelegate.Invoke();
+			}
+		}
+
+		public void PublicAdminValues()
+		{
+			if (m_PublicAdminValuesDelegate != null)
+			{
+				m_PublicAdminValuesDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a returns as the handler leaves it. With no handler it is unchanged.
+		/// </summary>
+		public void RequestAdministrationValues(ref bool a)
+		{
+			if (m_RequestAdministrationValuesDelegate != null)
+			{
+				m_RequestAdministrationValuesDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is input, and the handler can put a different Document, or null, in b.
+		/// </summary>
+		public void RequestSettlementDocument(DocumentList a, ref Document b)
+		{
+			if (m_RequestSettlementDocumentDelegate != null)
+			{
+				m_RequestSettlementDocumentDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is by value, and b is the only thing sent back.
+		/// </summary>
+		public void FunctionRequestORIGIN(string a, ref bool b)
+		{
+			if (m_FunctionRequestORIGINDelegate != null)
+			{
+				m_FunctionRequestORIGINDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is input and the flag b is returned.
+		/// </summary>
+		public void RequestTransmissionStatusConfirmation(string a, ref bool b)
+		{
+			if (m_RequestTransmissionStatusConfirmationDelegate != null)
+			{
+				m_RequestTransmissionStatusConfirmationDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is by value and only observed.
+		/// </summary>
+		public void CashAccountSchemeChanged(CashAccountingSchemeTypes a)
+		{
+			if (m_CashAccountSchemeChangedDelegate != null)
+			{
+				m_CashAccountSchemeChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The handler's answer goes back in a. The component's own starting value stands when no
+		/// handler is assigned.
+		/// </summary>
+		public void RequestInvoiceScanForCreditNote(ref VbMsgBoxResult a)
+		{
+			if (m_RequestInvoiceScanForCreditNoteDelegate != null)
+			{
+				m_RequestInvoiceScanForCreditNoteDelegate.Invoke(ref a);
+			}
+		}
+
+		public void FunctionCHANGEPASSWORD()
+		{
+			if (m_FunctionCHANGEPASSWORDDelegate != null)
+			{
+				m_FunctionCHANGEPASSWORDDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The handler may swap the voucher list in a for another object and set b. The component
+		/// receives both.
+		/// </summary>
+		public void FunctionDISCOUNTVOUCHER(ref TenderVoucherList a, ref bool b)
+		{
+			if (m_FunctionDISCOUNTVOUCHERDelegate != null)
+			{
+				m_FunctionDISCOUNTVOUCHERDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The document type is by value, so the handler cannot change it for the component.
+		/// </summary>
+		public void FunctionCHANGEDOCTYPE(DocumentTypeEnum a)
+		{
+			if (m_FunctionCHANGEDOCTYPEDelegate != null)
+			{
+				m_FunctionCHANGEDOCTYPEDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a is input and b is returned.
+		/// </summary>
+		public void FunctionSELECTDOC(string a, ref bool b)
+		{
+			if (m_FunctionSELECTDOCDelegate != null)
+			{
+				m_FunctionSELECTDOCDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// This has the same shape as FunctionSELECTDOC: a is input and b is returned.
+		/// </summary>
+		public void FunctionSELECTPURCHASEDOC(string a, ref bool b)
+		{
+			if (m_FunctionSELECTPURCHASEDOCDelegate != null)
+			{
+				m_FunctionSELECTPURCHASEDOCDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are by value, so the handler cannot replace the response or the
+		/// transaction for the component.
+		/// </summary>
+		public void EInvoiceSubmitted(EInvoicingResponse a, ItemTransaction b)
+		{
+			if (m_EInvoiceSubmittedDelegate != null)
+			{
+				m_EInvoiceSubmittedDelegate.Invoke(a, b);
+			}
+		}
+
+		/// <summary>
+		/// a is by reference, so a handler on this change notification can alter the short the
+		/// component keeps.
+		/// </summary>
+		public void EntityFiscalStatusIDChanged(ref short a)
+		{
+			if (m_EntityFiscalStatusIDChangedDelegate != null)
+			{
+				m_EntityFiscalStatusIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void FunctionSHOPCONNECTIONPUBLISH()
+		{
+			if (m_FunctionSHOPCONNECTIONPUBLISHDelegate != null)
+			{
+				m_FunctionSHOPCONNECTIONPUBLISHDelegate.Invoke();
+			}
+		}
+
+		public void FunctionBIRTHDAYPRINT(string a)
+		{
+			if (m_FunctionBIRTHDAYPRINTDelegate != null)
+			{
+				m_FunctionBIRTHDAYPRINTDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionPRINTRESTOCK(string a)
+		{
+			if (m_FunctionPRINTRESTOCKDelegate != null)
+			{
+				m_FunctionPRINTRESTOCKDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionFIXTOPRICE(string a)
+		{
+			if (m_FunctionFIXTOPRICEDelegate != null)
+			{
+				m_FunctionFIXTOPRICEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionINCREASEQTY(string a)
+		{
+			if (m_FunctionINCREASEQTYDelegate != null)
+			{
+				m_FunctionINCREASEQTYDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionPRINTRESERVE(string a)
+		{
+			if (m_FunctionPRINTRESERVEDelegate != null)
+			{
+				m_FunctionPRINTRESERVEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionRETURNORDER()
+		{
+			if (m_FunctionRETURNORDERDelegate != null)
+			{
+				m_FunctionRETURNORDERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCASHADVANCE()
+		{
+			if (m_FunctionCASHADVANCEDelegate != null)
+			{
+				m_FunctionCASHADVANCEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionDELIVERJOB(string a)
+		{
+			if (m_FunctionDELIVERJOBDelegate != null)
+			{
+				m_FunctionDELIVERJOBDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionVIEWJOB()
+		{
+			if (m_FunctionVIEWJOBDelegate != null)
+			{
+				m_FunctionVIEWJOBDelegate.Invoke();
+			}
+		}
+
+		public void FunctionTRANSTATUSFLOW()
+		{
+			if (m_FunctionTRANSTATUSFLOWDelegate != null)
+			{
+				m_FunctionTRANSTATUSFLOWDelegate.Invoke();
+			}
+		}
+
+		public void FunctionTRANSTATUSFLOWVIEW(string a)
+		{
+			if (m_FunctionTRANSTATUSFLOWVIEWDelegate != null)
+			{
+				m_FunctionTRANSTATUSFLOWVIEWDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSERVICEORDER(string a)
+		{
+			if (m_FunctionSERVICEORDERDelegate != null)
+			{
+				m_FunctionSERVICEORDERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionACTUALDELIVERYDATE(string a)
+		{
+			if (m_FunctionACTUALDELIVERYDATEDelegate != null)
+			{
+				m_FunctionACTUALDELIVERYDATEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionCHANGECOMMENTS()
+		{
+			if (m_FunctionCHANGECOMMENTSDelegate != null)
+			{
+				m_FunctionCHANGECOMMENTSDelegate.Invoke();
+			}
+		}
+
+		public void FunctionLASTTRANS(string a)
+		{
+			if (m_FunctionLASTTRANSDelegate != null)
+			{
+				m_FunctionLASTTRANSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionFEDERALTAXID()
+		{
+			if (m_FunctionFEDERALTAXIDDelegate != null)
+			{
+				m_FunctionFEDERALTAXIDDelegate.Invoke();
+			}
+		}
+
+		public void FunctionAUTOFAMILY()
+		{
+			if (m_FunctionAUTOFAMILYDelegate != null)
+			{
+				m_FunctionAUTOFAMILYDelegate.Invoke();
+			}
+		}
+
+		public void FunctionAUTOPAGES()
+		{
+			if (m_FunctionAUTOPAGESDelegate != null)
+			{
+				m_FunctionAUTOPAGESDelegate.Invoke();
+			}
+		}
+
+		public void FunctionDUPLIPAGE()
+		{
+			if (m_FunctionDUPLIPAGEDelegate != null)
+			{
+				m_FunctionDUPLIPAGEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCOPYCONFTERMINAL()
+		{
+			if (m_FunctionCOPYCONFTERMINALDelegate != null)
+			{
+				m_FunctionCOPYCONFTERMINALDelegate.Invoke();
+			}
+		}
+
+		public void FunctionEXPTMPLT()
+		{
+			if (m_FunctionEXPTMPLTDelegate != null)
+			{
+				m_FunctionEXPTMPLTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionFAMILY(string a)
+		{
+			if (m_FunctionFAMILYDelegate != null)
+			{
+				m_FunctionFAMILYDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionIMPTMPLT()
+		{
+			if (m_FunctionIMPTMPLTDelegate != null)
+			{
+				m_FunctionIMPTMPLTDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The short is by value and cannot be changed for the component.
+		/// </summary>
+		public void FunctionGOTOPAGE(short a)
+		{
+			if (m_FunctionGOTOPAGEDelegate != null)
+			{
+				m_FunctionGOTOPAGEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionMOUSEON()
+		{
+			if (m_FunctionMOUSEONDelegate != null)
+			{
+				m_FunctionMOUSEONDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCHANGEPAYMENT()
+		{
+			if (m_FunctionCHANGEPAYMENTDelegate != null)
+			{
+				m_FunctionCHANGEPAYMENTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCHANGESHIPPING()
+		{
+			if (m_FunctionCHANGESHIPPINGDelegate != null)
+			{
+				m_FunctionCHANGESHIPPINGDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCHANGESHIPPINGCOST()
+		{
+			if (m_FunctionCHANGESHIPPINGCOSTDelegate != null)
+			{
+				m_FunctionCHANGESHIPPINGCOSTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionREFRESH()
+		{
+			if (m_FunctionREFRESHDelegate != null)
+			{
+				m_FunctionREFRESHDelegate.Invoke();
+			}
+		}
+
+		public void FunctionKEYBOARD()
+		{
+			if (m_FunctionKEYBOARDDelegate != null)
+			{
+				m_FunctionKEYBOARDDelegate.Invoke();
+			}
+		}
+
+		public void FunctionNUMPAD()
+		{
+			if (m_FunctionNUMPADDelegate != null)
+			{
+				m_FunctionNUMPADDelegate.Invoke();
+			}
+		}
+
+		public void FunctionGENERALCONFERENCE(bool a)
+		{
+			if (m_FunctionGENERALCONFERENCEDelegate != null)
+			{
+				m_FunctionGENERALCONFERENCEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionGENERALCONFERENCEPRINT()
+		{
+			if (m_FunctionGENERALCONFERENCEPRINTDelegate != null)
+			{
+				m_FunctionGENERALCONFERENCEPRINTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionGENERALCLOSE()
+		{
+			if (m_FunctionGENERALCLOSEDelegate != null)
+			{
+				m_FunctionGENERALCLOSEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionWORKSTATIONCONFERENCE(bool a)
+		{
+			if (m_FunctionWORKSTATIONCONFERENCEDelegate != null)
+			{
+				m_FunctionWORKSTATIONCONFERENCEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionWORKSTATIONCLOSE()
+		{
+			if (m_FunctionWORKSTATIONCLOSEDelegate != null)
+			{
+				m_FunctionWORKSTATIONCLOSEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSESSIONCONFERENCE(bool a)
+		{
+			if (m_FunctionSESSIONCONFERENCEDelegate != null)
+			{
+				m_FunctionSESSIONCONFERENCEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSESSIONCLOSE()
+		{
+			if (m_FunctionSESSIONCLOSEDelegate != null)
+			{
+				m_FunctionSESSIONCLOSEDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The flag in a returns to the component.
+		/// </summary>
+		public void FunctionCASH(ref bool a)
+		{
+			if (m_FunctionCASHDelegate != null)
+			{
+				m_FunctionCASHDelegate.Invoke(ref a);
+			}
+		}
+
+		public void FunctionCASHDISCV()
+		{
+			if (m_FunctionCASHDISCVDelegate != null)
+			{
+				m_FunctionCASHDISCVDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCASHDISCGV()
+		{
+			if (m_FunctionCASHDISCGVDelegate != null)
+			{
+				m_FunctionCASHDISCGVDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The double is by value and only observed.
+		/// </summary>
+		public void FunctionCASHDISCP(double a)
+		{
+			if (m_FunctionCASHDISCPDelegate != null)
+			{
+				m_FunctionCASHDISCPDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionEXPORTTOUCH()
+		{
+			if (m_FunctionEXPORTTOUCHDelegate != null)
+			{
+				m_FunctionEXPORTTOUCHDelegate.Invoke();
+			}
+		}
+
+		public void FunctionIMPORTTOUCH()
+		{
+			if (m_FunctionIMPORTTOUCHDelegate != null)
+			{
+				m_FunctionIMPORTTOUCHDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSALESMANLOGIN()
+		{
+			if (m_FunctionSALESMANLOGINDelegate != null)
+			{
+				m_FunctionSALESMANLOGINDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSALESMANLOGOUT()
+		{
+			if (m_FunctionSALESMANLOGOUTDelegate != null)
+			{
+				m_FunctionSALESMANLOGOUTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionUSER(string a)
+		{
+			if (m_FunctionUSERDelegate != null)
+			{
+				m_FunctionUSERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionCHANGEWAREHOUSE(string a)
+		{
+			if (m_FunctionCHANGEWAREHOUSEDelegate != null)
+			{
+				m_FunctionCHANGEWAREHOUSEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionFITTOUCHPAGES(string a)
+		{
+			if (m_FunctionFITTOUCHPAGESDelegate != null)
+			{
+				m_FunctionFITTOUCHPAGESDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionQSITEM()
+		{
+			if (m_FunctionQSITEMDelegate != null)
+			{
+				m_FunctionQSITEMDelegate.Invoke();
+			}
+		}
+
+		public void FunctionFAMIX(string a)
+		{
+			if (m_FunctionFAMIXDelegate != null)
+			{
+				m_FunctionFAMIXDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionFAMIXOFF()
+		{
+			if (m_FunctionFAMIXOFFDelegate != null)
+			{
+				m_FunctionFAMIXOFFDelegate.Invoke();
+			}
+		}
+
+		public void FunctionAUTOFAMIX(string a)
+		{
+			if (m_FunctionAUTOFAMIXDelegate != null)
+			{
+				m_FunctionAUTOFAMIXDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionTOBUFFER(string a)
+		{
+			if (m_FunctionTOBUFFERDelegate != null)
+			{
+				m_FunctionTOBUFFERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionCLEARBUFFER()
+		{
+			if (m_FunctionCLEARBUFFERDelegate != null)
+			{
+				m_FunctionCLEARBUFFERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionUPDATEOFFLINEDATABASE()
+		{
+			if (m_FunctionUPDATEOFFLINEDATABASEDelegate != null)
+			{
+				m_FunctionUPDATEOFFLINEDATABASEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionITEMALTERNATIVE()
+		{
+			if (m_FunctionITEMALTERNATIVEDelegate != null)
+			{
+				m_FunctionITEMALTERNATIVEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionAGGREGATEGROUPITEM()
+		{
+			if (m_FunctionAGGREGATEGROUPITEMDelegate != null)
+			{
+				m_FunctionAGGREGATEGROUPITEMDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCHANGETENDER(string a)
+		{
+			if (m_FunctionCHANGETENDERDelegate != null)
+			{
+				m_FunctionCHANGETENDERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionPRINTTICKETOFFER(string a)
+		{
+			if (m_FunctionPRINTTICKETOFFERDelegate != null)
+			{
+				m_FunctionPRINTTICKETOFFERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLOADUNLOADPLACE(bool a)
+		{
+			if (m_FunctionLOADUNLOADPLACEDelegate != null)
+			{
+				m_FunctionLOADUNLOADPLACEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionREQUIREDDELIVERYDATE(string a)
+		{
+			if (m_FunctionREQUIREDDELIVERYDATEDelegate != null)
+			{
+				m_FunctionREQUIREDDELIVERYDATEDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are input only.
+		/// </summary>
+		public void UpdateTouchDisplayLine(short a, string b)
+		{
+			if (m_UpdateTouchDisplayLineDelegate != null)
+			{
+				m_UpdateTouchDisplayLineDelegate.Invoke(a, b);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are input. Compare RequestGrdMovementValue, where the string is returned.
+		/// </summary>
+		public void UpdateGrdMovementValue(TransDocFieldIDEnum a, string b)
+		{
+			if (m_UpdateGrdMovementValueDelegate != null)
+			{
+				m_UpdateGrdMovementValueDelegate.Invoke(a, b);
+			}
+		}
+
+		public void FunctionVASPCOMMUNICATE()
+		{
+			if (m_FunctionVASPCOMMUNICATEDelegate != null)
+			{
+				m_FunctionVASPCOMMUNICATEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPGRIMPORT()
+		{
+			if (m_FunctionVASPGRIMPORTDelegate != null)
+			{
+				m_FunctionVASPGRIMPORTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPFACIMPORT()
+		{
+			if (m_FunctionVASPFACIMPORTDelegate != null)
+			{
+				m_FunctionVASPFACIMPORTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPGLSIMPORT()
+		{
+			if (m_FunctionVASPGLSIMPORTDelegate != null)
+			{
+				m_FunctionVASPGLSIMPORTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPORDERCHANGE()
+		{
+			if (m_FunctionVASPORDERCHANGEDelegate != null)
+			{
+				m_FunctionVASPORDERCHANGEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPSUPPLEMENTARYORDER()
+		{
+			if (m_FunctionVASPSUPPLEMENTARYORDERDelegate != null)
+			{
+				m_FunctionVASPSUPPLEMENTARYORDERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPSUPPLEMENTARYORDERCHECK()
+		{
+			if (m_FunctionVASPSUPPLEMENTARYORDERCHECKDelegate != null)
+			{
+				m_FunctionVASPSUPPLEMENTARYORDERCHECKDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVASPLISTSERVICES(string a)
+		{
+			if (m_FunctionVASPLISTSERVICESDelegate != null)
+			{
+				m_FunctionVASPLISTSERVICESDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionVASPSERVICE(string a)
+		{
+			if (m_FunctionVASPSERVICEDelegate != null)
+			{
+				m_FunctionVASPSERVICEDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input objects and c is the only value returned. The three other PDT requests
+		/// below share this exact shape.
+		/// </summary>
+		public void RequestPDTX64(POSPdts a, ConfWorkstationHardware b, ref bool c)
+		{
+			if (m_RequestPDTX64Delegate != null)
+			{
+				m_RequestPDTX64Delegate.Invoke(a, b, ref c);
+			}
+		}
+
+		public void RequestPDTOpticom(POSPdts a, ConfWorkstationHardware b, ref bool c)
+		{
+			if (m_RequestPDTOpticomDelegate != null)
+			{
+				m_RequestPDTOpticomDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		public void RequestPDTMetrologic(POSPdts a, ConfWorkstationHardware b, ref bool c)
+		{
+			if (m_RequestPDTMetrologicDelegate != null)
+			{
+				m_RequestPDTMetrologicDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		public void RequestPDTCasio(POSPdts a, ConfWorkstationHardware b, ref bool c)
+		{
+			if (m_RequestPDTCasioDelegate != null)
+			{
+				m_RequestPDTCasioDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// a is a by-reference interface pointer, so the handler can hand the component a different
+		/// IScaleListenerEvents object or null.
+		/// </summary>
+		public void RequestScaleListner(ref IScaleListenerEvents a)
+		{
+			if (m_RequestScaleListnerDelegate != null)
+			{
+				m_RequestScaleListnerDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a names the field and is input. The handler's value for it goes back in b.
+		/// </summary>
+		public void RequestGrdMovementValue(TransDocFieldIDEnum a, ref string b)
+		{
+			if (m_RequestGrdMovementValueDelegate != null)
+			{
+				m_RequestGrdMovementValueDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// All three arguments are by value.
+		/// </summary>
+		public void SelectDetailRow(int a, int b, TransDocFieldIDEnum c)
+		{
+			if (m_SelectDetailRowDelegate != null)
+			{
+				m_SelectDetailRowDelegate.Invoke(a, b, c);
+			}
+		}
+
+		/// <summary>
+		/// a, b and c are input strings. Only d comes back, and it is unchanged when nothing is
+		/// assigned.
+		/// </summary>
+		public void RequestFileOpen(string a, string b, string c, ref string d)
+		{
+			if (m_RequestFileOpenDelegate != null)
+			{
+				m_RequestFileOpenDelegate.Invoke(a, b, c, ref d);
+			}
+		}
+
+		/// <summary>
+		/// The handler's answer is returned in a.
+		/// </summary>
+		public void RequestPrintConfirmation(ref VbMsgBoxResult a)
+		{
+			if (m_RequestPrintConfirmationDelegate != null)
+			{
+				m_RequestPrintConfirmationDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The handler can replace the list in a and set b, and the component receives both.
+		/// </summary>
+		public void RequestPDTFastItemCreation(ref SimpleItemDetailList a, ref bool b)
+		{
+			if (m_RequestPDTFastItemCreationDelegate != null)
+			{
+				m_RequestPDTFastItemCreationDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// Only e and g are returned. a, b, c, d and f are by value, so the handler can use the
+		/// Item and detail objects but cannot swap them.
+		/// </summary>
+		public void RequestBulkItemProperties(StockQtyRuleEnum a, bool b, Item c, ItemTransactionDetail d, ref ItemTransactionDetailList e, bool f, ref bool g)
+		{
+			if (m_RequestBulkItemPropertiesDelegate != null)
+			{
+				m_RequestBulkItemPropertiesDelegate.Invoke(a, b, c, d, ref e, f, ref g);
+			}
+		}
+
+		public void RequestImportTransactionDetails()
+		{
+			if (m_RequestImportTransactionDetailsDelegate != null)
+			{
+				m_RequestImportTransactionDetailsDelegate.Invoke();
+			}
+		}
+
+		public void TransactionLaundryFieldsRequest()
+		{
+			if (m_TransactionLaundryFieldsRequestDelegate != null)
+			{
+				m_TransactionLaundryFieldsRequestDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The Tender is by value and cannot be replaced for the component.
+		/// </summary>
+		public void TenderChanged(Tender a)
+		{
+			if (m_TenderChangedDelegate != null)
+			{
+				m_TenderChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The double in a is what the component reads back.
+		/// </summary>
+		public void SalesmanIDRequest(ref double a)
+		{
+			if (m_SalesmanIDRequestDelegate != null)
+			{
+				m_SalesmanIDRequestDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input DateTime values. c is the only result.
+		/// </summary>
+		public void ConfirmTransformationChangeDate(System.DateTime a, System.DateTime b, ref bool c)
+		{
+			if (m_ConfirmTransformationChangeDateDelegate != null)
+			{
+				m_ConfirmTransformationChangeDateDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		/// <summary>
+		/// The flag in a is returned. With no handler it keeps the component's own value.
+		/// </summary>
+		public void ConfirmTransactionAbort(ref bool a)
+		{
+			if (m_ConfirmTransactionAbortDelegate != null)
+			{
+				m_ConfirmTransactionAbortDelegate.Invoke(ref a);
+			}
+		}
+
+		public void StatusUnpayed()
+		{
+			if (m_StatusUnpayedDelegate != null)
+			{
+				m_StatusUnpayedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The short is by value and only observed.
+		/// </summary>
+		public void BulkOperation(short a)
+		{
+			if (m_BulkOperationDelegate != null)
+			{
+				m_BulkOperationDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input strings. c is the only value the handler can send back, and it is
+		/// unchanged when no handler is assigned.
+		/// </summary>
+		public void FunctionValidatePassword(string a, string b, ref bool c)
+		{
+			if (m_FunctionValidatePasswordDelegate != null)
+			{
+				m_FunctionValidatePasswordDelegate.Invoke(a, b, ref c);
+			}
+		}
+
+		public void FunctionABORT()
+		{
+			if (m_FunctionABORTDelegate != null)
+			{
+				m_FunctionABORTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionDELETEDOC(string a)
+		{
+			if (m_FunctionDELETEDOCDelegate != null)
+			{
+				m_FunctionDELETEDOCDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a is input and b is returned.
+		/// </summary>
+		public void FunctionMODIFYDOC(string a, ref bool b)
+		{
+			if (m_FunctionMODIFYDOCDelegate != null)
+			{
+				m_FunctionMODIFYDOCDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The shape is the same as FunctionMODIFYDOC.
+		/// </summary>
+		public void FunctionMODIFYPURCHASEDOC(string a, ref bool b)
+		{
+			if (m_FunctionMODIFYPURCHASEDOCDelegate != null)
+			{
+				m_FunctionMODIFYPURCHASEDOCDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is input and b is returned to the component.
+		/// </summary>
+		public void FunctionCHANGEDOC(string a, ref bool b)
+		{
+			if (m_FunctionCHANGEDOCDelegate != null)
+			{
+				m_FunctionCHANGEDOCDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The shape is the same as FunctionCHANGEDOC.
+		/// </summary>
+		public void FunctionCHANGEPURCHASEDOC(string a, ref bool b)
+		{
+			if (m_FunctionCHANGEPURCHASEDOCDelegate != null)
+			{
+				m_FunctionCHANGEPURCHASEDOCDelegate.Invoke(a, ref b);
+			}
+		}
+
+		public void FunctionCHANGESERIES(string a)
+		{
+			if (m_FunctionCHANGESERIESDelegate != null)
+			{
+				m_FunctionCHANGESERIESDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a comes back as the handler leaves it.
+		/// </summary>
+		public void FunctionCASHCHANGETRAN(ref string a)
+		{
+			if (m_FunctionCASHCHANGETRANDelegate != null)
+			{
+				m_FunctionCASHCHANGETRANDelegate.Invoke(ref a);
+			}
+		}
+
+		public void FunctionEXTRAFIELD()
+		{
+			if (m_FunctionEXTRAFIELDDelegate != null)
+			{
+				m_FunctionEXTRAFIELDDelegate.Invoke();
+			}
+		}
+
+		public void FunctionPROFIT()
+		{
+			if (m_FunctionPROFITDelegate != null)
+			{
+				m_FunctionPROFITDelegate.Invoke();
+			}
+		}
+
+		public void FunctionFUNCTIONLIST()
+		{
+			if (m_FunctionFUNCTIONLISTDelegate != null)
+			{
+				m_FunctionFUNCTIONLISTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionREGISTERBIOCUSTOMER()
+		{
+			if (m_FunctionREGISTERBIOCUSTOMERDelegate != null)
+			{
+				m_FunctionREGISTERBIOCUSTOMERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSELECTBIOCUSTOMER()
+		{
+			if (m_FunctionSELECTBIOCUSTOMERDelegate != null)
+			{
+				m_FunctionSELECTBIOCUSTOMERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCREATECUSTOMER()
+		{
+			if (m_FunctionCREATECUSTOMERDelegate != null)
+			{
+				m_FunctionCREATECUSTOMERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCREATEADVANCEDCUSTOMER()
+		{
+			if (m_FunctionCREATEADVANCEDCUSTOMERDelegate != null)
+			{
+				m_FunctionCREATEADVANCEDCUSTOMERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCREATECUSTOMERSBC()
+		{
+			if (m_FunctionCREATECUSTOMERSBCDelegate != null)
+			{
+				m_FunctionCREATECUSTOMERSBCDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCREATECUSTOMERSHOPCONNECTION()
+		{
+			if (m_FunctionCREATECUSTOMERSHOPCONNECTIONDelegate != null)
+			{
+				m_FunctionCREATECUSTOMERSHOPCONNECTIONDelegate.Invoke();
+			}
+		}
+
+		public void FunctionLISTCUSTOMERS(string a)
+		{
+			if (m_FunctionLISTCUSTOMERSDelegate != null)
+			{
+				m_FunctionLISTCUSTOMERSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSELECTCUSTOMER(string a)
+		{
+			if (m_FunctionSELECTCUSTOMERDelegate != null)
+			{
+				m_FunctionSELECTCUSTOMERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSELECTCREATECUSTOMER()
+		{
+			if (m_FunctionSELECTCREATECUSTOMERDelegate != null)
+			{
+				m_FunctionSELECTCREATECUSTOMERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCREATESUPPLIER()
+		{
+			if (m_FunctionCREATESUPPLIERDelegate != null)
+			{
+				m_FunctionCREATESUPPLIERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionLISTSUPPLIERS(string a)
+		{
+			if (m_FunctionLISTSUPPLIERSDelegate != null)
+			{
+				m_FunctionLISTSUPPLIERSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSELECTSUPPLIER(string a)
+		{
+			if (m_FunctionSELECTSUPPLIERDelegate != null)
+			{
+				m_FunctionSELECTSUPPLIERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSELECTCREATESUPPLIER()
+		{
+			if (m_FunctionSELECTCREATESUPPLIERDelegate != null)
+			{
+				m_FunctionSELECTCREATESUPPLIERDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSALESMAN(string a)
+		{
+			if (m_FunctionSALESMANDelegate != null)
+			{
+				m_FunctionSALESMANDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionFIXSALESMAN(string a)
+		{
+			if (m_FunctionFIXSALESMANDelegate != null)
+			{
+				m_FunctionFIXSALESMANDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionFIXTILL(string a)
+		{
+			if (m_FunctionFIXTILLDelegate != null)
+			{
+				m_FunctionFIXTILLDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionITEMRESERVECHECK()
+		{
+			if (m_FunctionITEMRESERVECHECKDelegate != null)
+			{
+				m_FunctionITEMRESERVECHECKDelegate.Invoke();
+			}
+		}
+
+		public void FunctionITEMRESERVE()
+		{
+			if (m_FunctionITEMRESERVEDelegate != null)
+			{
+				m_FunctionITEMRESERVEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionLOCK()
+		{
+			if (m_FunctionLOCKDelegate != null)
+			{
+				m_FunctionLOCKDelegate.Invoke();
+			}
+		}
+
+		public void FunctionEXIT()
+		{
+			if (m_FunctionEXITDelegate != null)
+			{
+				m_FunctionEXITDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSWITCHTO(string a)
+		{
+			if (m_FunctionSWITCHTODelegate != null)
+			{
+				m_FunctionSWITCHTODelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSWITCHTOCOMPANY(string a)
+		{
+			if (m_FunctionSWITCHTOCOMPANYDelegate != null)
+			{
+				m_FunctionSWITCHTOCOMPANYDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSHUTDOWN()
+		{
+			if (m_FunctionSHUTDOWNDelegate != null)
+			{
+				m_FunctionSHUTDOWNDelegate.Invoke();
+			}
+		}
+
+		public void FunctionPRINTTRANS(string a)
+		{
+			if (m_FunctionPRINTTRANSDelegate != null)
+			{
+				m_FunctionPRINTTRANSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLINEDELETE(string a)
+		{
+			if (m_FunctionLINEDELETEDelegate != null)
+			{
+				m_FunctionLINEDELETEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLINEDELETEALL()
+		{
+			if (m_FunctionLINEDELETEALLDelegate != null)
+			{
+				m_FunctionLINEDELETEALLDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The short is by value, so it cannot be altered for the component.
+		/// </summary>
+		public void FunctionEXTERNALAPP(short a)
+		{
+			if (m_FunctionEXTERNALAPPDelegate != null)
+			{
+				m_FunctionEXTERNALAPPDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionQTY(string a)
+		{
+			if (m_FunctionQTYDelegate != null)
+			{
+				m_FunctionQTYDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionUNITS(string a)
+		{
+			if (m_FunctionUNITSDelegate != null)
+			{
+				m_FunctionUNITSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLINE(string a)
+		{
+			if (m_FunctionLINEDelegate != null)
+			{
+				m_FunctionLINEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionDISCOUNT(string a)
+		{
+			if (m_FunctionDISCOUNTDelegate != null)
+			{
+				m_FunctionDISCOUNTDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionDISCOUNTVALUE(string a)
+		{
+			if (m_FunctionDISCOUNTVALUEDelegate != null)
+			{
+				m_FunctionDISCOUNTVALUEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionUNITDISCOUNTVALUE(string a)
+		{
+			if (m_FunctionUNITDISCOUNTVALUEDelegate != null)
+			{
+				m_FunctionUNITDISCOUNTVALUEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionUNITPRICE(string a)
+		{
+			if (m_FunctionUNITPRICEDelegate != null)
+			{
+				m_FunctionUNITPRICEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLINEPRICE(string a)
+		{
+			if (m_FunctionLINEPRICEDelegate != null)
+			{
+				m_FunctionLINEPRICEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSAVETEMPTRANS()
+		{
+			if (m_FunctionSAVETEMPTRANSDelegate != null)
+			{
+				m_FunctionSAVETEMPTRANSDelegate.Invoke();
+			}
+		}
+
+		public void FunctionRESTORETEMPTRANS()
+		{
+			if (m_FunctionRESTORETEMPTRANSDelegate != null)
+			{
+				m_FunctionRESTORETEMPTRANSDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCONFKEYBOARD()
+		{
+			if (m_FunctionCONFKEYBOARDDelegate != null)
+			{
+				m_FunctionCONFKEYBOARDDelegate.Invoke();
+			}
+		}
+
+		public void FunctionCHANGETOPRICE(string a)
+		{
+			if (m_FunctionCHANGETOPRICEDelegate != null)
+			{
+				m_FunctionCHANGETOPRICEDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLEDGERACCCHECK(string a)
+		{
+			if (m_FunctionLEDGERACCCHECKDelegate != null)
+			{
+				m_FunctionLEDGERACCCHECKDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSTOCKDOC(string a)
+		{
+			if (m_FunctionSTOCKDOCDelegate != null)
+			{
+				m_FunctionSTOCKDOCDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionTENDERDOC(string a)
+		{
+			if (m_FunctionTENDERDOCDelegate != null)
+			{
+				m_FunctionTENDERDOCDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLEDGERDOC(string a)
+		{
+			if (m_FunctionLEDGERDOCDelegate != null)
+			{
+				m_FunctionLEDGERDOCDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionIMPORTFILE()
+		{
+			if (m_FunctionIMPORTFILEDelegate != null)
+			{
+				m_FunctionIMPORTFILEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionRunScript()
+		{
+			if (m_FunctionRunScriptDelegate != null)
+			{
+				m_FunctionRunScriptDelegate.Invoke();
+			}
+		}
+
+		public void FunctionVIEWFILE()
+		{
+			if (m_FunctionVIEWFILEDelegate != null)
+			{
+				m_FunctionVIEWFILEDelegate.Invoke();
+			}
+		}
+
+		public void FunctionITEMCHECK()
+		{
+			if (m_FunctionITEMCHECKDelegate != null)
+			{
+				m_FunctionITEMCHECKDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// All four arguments are input only.
+		/// </summary>
+		public void FunctionTRANSFORMTRANS(string a, double b, string c, bool d)
+		{
+			if (m_FunctionTRANSFORMTRANSDelegate != null)
+			{
+				m_FunctionTRANSFORMTRANSDelegate.Invoke(a, b, c, d);
+			}
+		}
+
+		public void FunctionTURNAROUND(string a)
+		{
+			if (m_FunctionTURNAROUNDDelegate != null)
+			{
+				m_FunctionTURNAROUNDDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a and b are input. The handler may place a different ItemTransaction, or null, in c and
+		/// set d, and the component receives both.
+		/// </summary>
+		public void FunctionTURNAROUNDTO(ItemTransaction a, string b, ref ItemTransaction c, ref bool d)
+		{
+			if (m_FunctionTURNAROUNDTODelegate != null)
+			{
+				m_FunctionTURNAROUNDTODelegate.Invoke(a, b, ref c, ref d);
+			}
+		}
+
+		public void FunctionSIMPLETURNAROUND(string a)
+		{
+			if (m_FunctionSIMPLETURNAROUNDDelegate != null)
+			{
+				m_FunctionSIMPLETURNAROUNDDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSOFTRESET(string a)
+		{
+			if (m_FunctionSOFTRESETDelegate != null)
+			{
+				m_FunctionSOFTRESETDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionHARDRESET(string a)
+		{
+			if (m_FunctionHARDRESETDelegate != null)
+			{
+				m_FunctionHARDRESETDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSCALESEND(string a)
+		{
+			if (m_FunctionSCALESENDDelegate != null)
+			{
+				m_FunctionSCALESENDDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionSCALEREADALL()
+		{
+			if (m_FunctionSCALEREADALLDelegate != null)
+			{
+				m_FunctionSCALEREADALLDelegate.Invoke();
+			}
+		}
+
+		public void FunctionPRINTCHECK()
+		{
+			if (m_FunctionPRINTCHECKDelegate != null)
+			{
+				m_FunctionPRINTCHECKDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The handler can replace the TillScaleSalesman object in a.
+		/// </summary>
+		public void FunctionSALESMANSALES(ref TillScaleSalesman a)
+		{
+			if (m_FunctionSALESMANSALESDelegate != null)
+			{
+				m_FunctionSALESMANSALESDelegate.Invoke(ref a);
+			}
+		}
+
+		public void FunctionTAGALONGEDITION()
+		{
+			if (m_FunctionTAGALONGEDITIONDelegate != null)
+			{
+				m_FunctionTAGALONGEDITIONDelegate.Invoke();
+			}
+		}
+
+		public void FunctionFASTITEMCREATION()
+		{
+			if (m_FunctionFASTITEMCREATIONDelegate != null)
+			{
+				m_FunctionFASTITEMCREATIONDelegate.Invoke();
+			}
+		}
+
+		public void FunctionSCHEDULER(string a)
+		{
+			if (m_FunctionSCHEDULERDelegate != null)
+			{
+				m_FunctionSCHEDULERDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionDISCOUNTPOINTS(string a)
+		{
+			if (m_FunctionDISCOUNTPOINTSDelegate != null)
+			{
+				m_FunctionDISCOUNTPOINTSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionREMOVEPOINTS(string a)
+		{
+			if (m_FunctionREMOVEPOINTSDelegate != null)
+			{
+				m_FunctionREMOVEPOINTSDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionLASTPRICES()
+		{
+			if (m_FunctionLASTPRICESDelegate != null)
+			{
+				m_FunctionLASTPRICESDelegate.Invoke();
+			}
+		}
+
+		public void FunctionGETSCALEWEIGHT()
+		{
+			if (m_FunctionGETSCALEWEIGHTDelegate != null)
+			{
+				m_FunctionGETSCALEWEIGHTDelegate.Invoke();
+			}
+		}
+
+		public void FunctionLEDGERPRINT(string a)
+		{
+			if (m_FunctionLEDGERPRINTDelegate != null)
+			{
+				m_FunctionLEDGERPRINTDelegate.Invoke(a);
+			}
+		}
+
+		public void FunctionPENDINGPRINT(string a)
+		{
+			if (m_FunctionPENDINGPRINTDelegate != null)
+			{
+				m_FunctionPENDINGPRINTDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The menu item collection is by value. The handler can use it but cannot swap it for
+		/// another object.
+		/// </summary>
+		public void NewMenuItems(ExtenderMenuItems a)
+		{
+			if (m_NewMenuItemsDelegate != null)
+			{
+				m_NewMenuItemsDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// All three arguments are input only.
+		/// </summary>
+		public void TransHeaderChanged(string a, string b, double c)
+		{
+			if (m_TransHeaderChangedDelegate != null)
+			{
+				m_TransHeaderChangedDelegate.Invoke(a, b, c);
+			}
+		}
+
+		/// <summary>
+		/// Although named as a change notification, a is by reference, so the handler can alter the
+		/// date the component keeps.
+		/// </summary>
+		public void CreateDateChanged(ref System.DateTime a)
+		{
+			if (m_CreateDateChangedDelegate != null)
+			{
+				m_CreateDateChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// As with CreateDateChanged, the value left in a is what the component keeps.
+		/// </summary>
+		public void CreateTimeChanged(ref System.DateTime a)
+		{
+			if (m_CreateTimeChangedDelegate != null)
+			{
+				m_CreateTimeChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by reference and returned to the component.
+		/// </summary>
+		public void DeferredPaymentDateChanged(ref System.DateTime a)
+		{
+			if (m_DeferredPaymentDateChangedDelegate != null)
+			{
+				m_DeferredPaymentDateChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by reference, so the handler can adjust the date sent back.
+		/// </summary>
+		public void ActualDeliveryDateChanged(ref System.DateTime a)
+		{
+			if (m_ActualDeliveryDateChangedDelegate != null)
+			{
+				m_ActualDeliveryDateChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by value, so this handler cannot alter the party value. RequestPartyChange below
+		/// returns an answer instead.
+		/// </summary>
+		public void PartyChanged(double a)
+		{
+			if (m_PartyChangedDelegate != null)
+			{
+				m_PartyChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// a is input, and the answer goes back in b.
+		/// </summary>
+		public void RequestLoyaltyChange(string a, ref VbMsgBoxResult b)
+		{
+			if (m_RequestLoyaltyChangeDelegate != null)
+			{
+				m_RequestLoyaltyChangeDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is input, and b carries the handler's answer. It keeps the component's value when no
+		/// handler is assigned.
+		/// </summary>
+		public void RequestPartyChange(double a, ref VbMsgBoxResult b)
+		{
+			if (m_RequestPartyChangeDelegate != null)
+			{
+				m_RequestPartyChangeDelegate.Invoke(a, ref b);
+			}
+		}
+
+		public void FrequentShopperPointsChanged()
+		{
+			if (m_FrequentShopperPointsChangedDelegate != null)
+			{
+				m_FrequentShopperPointsChangedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a is by reference, so the handler can change the name the component keeps.
+		/// </summary>
+		public void PartyOrganizationNameChanged(ref string a)
+		{
+			if (m_PartyOrganizationNameChangedDelegate != null)
+			{
+				m_PartyOrganizationNameChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Both shorts are by reference and both come back to the component.
+		/// </summary>
+		public void PartyAddressIDChanged(ref short a, ref short b)
+		{
+			if (m_PartyAddressIDChangedDelegate != null)
+			{
+				m_PartyAddressIDChangedDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// The string in a is returned to the component.
+		/// </summary>
+		public void PartyAddressLine1Changed(ref string a)
+		{
+			if (m_PartyAddressLine1ChangedDelegate != null)
+			{
+				m_PartyAddressLine1ChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void PartyAddressLine2Changed(ref string a)
+		{
+			if (m_PartyAddressLine2ChangedDelegate != null)
+			{
+				m_PartyAddressLine2ChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void PartyGLNChanged(ref string a)
+		{
+			if (m_PartyGLNChangedDelegate != null)
+			{
+				m_PartyGLNChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void PartyPostalCodeChanged(ref string a)
+		{
+			if (m_PartyPostalCodeChangedDelegate != null)
+			{
+				m_PartyPostalCodeChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is returned, so a handler can rewrite the value the component stores.
+		/// </summary>
+		public void PartyFederalTaxIDChanged(ref string a)
+		{
+			if (m_PartyFederalTaxIDChangedDelegate != null)
+			{
+				m_PartyFederalTaxIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The balance in a is by reference and comes back as the handler leaves it.
+		/// </summary>
+		public void PartyLedgerAccountBalanceChanged(ref double a)
+		{
+			if (m_PartyLedgerAccountBalanceChangedDelegate != null)
+			{
+				m_PartyLedgerAccountBalanceChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by value here, unlike most of the bill-to change notifications below.
+		/// </summary>
+		public void BillToPartyChanged(double a)
+		{
+			if (m_BillToPartyChangedDelegate != null)
+			{
+				m_BillToPartyChangedDelegate.Invoke(a);
+			}
+		}
+
+		public void BillToPartyOrganizationNameChanged(ref string a)
+		{
+			if (m_BillToPartyOrganizationNameChangedDelegate != null)
+			{
+				m_BillToPartyOrganizationNameChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Both shorts come back to the component.
+		/// </summary>
+		public void BillToPartyAddressIDChanged(ref short a, ref short b)
+		{
+			if (m_BillToPartyAddressIDChangedDelegate != null)
+			{
+				m_BillToPartyAddressIDChangedDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		public void BillToPartyAddressLine1Changed(ref string a)
+		{
+			if (m_BillToPartyAddressLine1ChangedDelegate != null)
+			{
+				m_BillToPartyAddressLine1ChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void BillToPartyAddressLine2Changed(ref string a)
+		{
+			if (m_BillToPartyAddressLine2ChangedDelegate != null)
+			{
+				m_BillToPartyAddressLine2ChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void BillToPartyPostalCodeChanged(ref string a)
+		{
+			if (m_BillToPartyPostalCodeChangedDelegate != null)
+			{
+				m_BillToPartyPostalCodeChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void BillToPartyFederalTaxIDChanged(ref string a)
+		{
+			if (m_BillToPartyFederalTaxIDChangedDelegate != null)
+			{
+				m_BillToPartyFederalTaxIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by reference and returned.
+		/// </summary>
+		public void BillToPartyLedgerAccountBalanceChanged(ref double a)
+		{
+			if (m_BillToPartyLedgerAccountBalanceChangedDelegate != null)
+			{
+				m_BillToPartyLedgerAccountBalanceChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The handler can change the amount in a that the component keeps.
+		/// </summary>
+		public void CustomerPaidDeductibleAmountChanged(ref double a)
+		{
+			if (m_CustomerPaidDeductibleAmountChangedDelegate != null)
+			{
+				m_CustomerPaidDeductibleAmountChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Both arguments are input only.
+		/// </summary>
+		public void PartyMessageNotification(PartyMessageList a, double b)
+		{
+			if (m_PartyMessageNotificationDelegate != null)
+			{
+				m_PartyMessageNotificationDelegate.Invoke(a, b);
+			}
+		}
+
+		public void PartyInfoLocked()
+		{
+			if (m_PartyInfoLockedDelegate != null)
+			{
+				m_PartyInfoLockedDelegate.Invoke();
+			}
+		}
+
+		public void BillToPartyInfoLocked()
+		{
+			if (m_BillToPartyInfoLockedDelegate != null)
+			{
+				m_BillToPartyInfoLockedDelegate.Invoke();
+			}
+		}
+
+		public void PartyIDNameAndFederalTaxIDLocked()
+		{
+			if (m_PartyIDNameAndFederalTaxIDLockedDelegate != null)
+			{
+				m_PartyIDNameAndFederalTaxIDLockedDelegate.Invoke();
+			}
+		}
+
+		public void PartyNameAndFederalTaxIDLocked()
+		{
+			if (m_PartyNameAndFederalTaxIDLockedDelegate != null)
+			{
+				m_PartyNameAndFederalTaxIDLockedDelegate.Invoke();
+			}
+		}
+
+		public void PartyPriceLineIDChanged()
+		{
+			if (m_PartyPriceLineIDChangedDelegate != null)
+			{
+				m_PartyPriceLineIDChangedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a is by value, so the handler cannot change the warehouse value the component keeps.
+		/// </summary>
+		public void DefaultWarehouseChanced(short a)
+		{
+			if (m_DefaultWarehouseChancedDelegate != null)
+			{
+				m_DefaultWarehouseChancedDelegate.Invoke(a);
+			}
+		}
+
+		public void PriceItemDecimalPlacesChanged()
+		{
+			if (m_PriceItemDecimalPlacesChangedDelegate != null)
+			{
+				m_PriceItemDecimalPlacesChangedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The Salesman is by value. The handler's result goes back in b.
+		/// </summary>
+		public void SalesmanValidatePassword(Salesman a, ref bool b)
+		{
+			if (m_SalesmanValidatePasswordDelegate != null)
+			{
+				m_SalesmanValidatePasswordDelegate.Invoke(a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is returned, so the handler can change the value the component stores.
+		/// </summary>
+		public void SalesmanIDChanged(ref double a)
+		{
+			if (m_SalesmanIDChangedDelegate != null)
+			{
+				m_SalesmanIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void SalesmanNameChanged(ref string a)
+		{
+			if (m_SalesmanNameChangedDelegate != null)
+			{
+				m_SalesmanNameChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The short in a comes back to the component.
+		/// </summary>
+		public void ZoneIDChanged(ref short a)
+		{
+			if (m_ZoneIDChangedDelegate != null)
+			{
+				m_ZoneIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void ZoneDescriptionChanged(ref string a)
+		{
+			if (m_ZoneDescriptionChangedDelegate != null)
+			{
+				m_ZoneDescriptionChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void ContractReferenceNumberChanged(ref string a)
+		{
+			if (m_ContractReferenceNumberChangedDelegate != null)
+			{
+				m_ContractReferenceNumberChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// a is by reference, so the handler may replace the TransactionID object itself.
+		/// </summary>
+		public void OriginatingONChanged(ref TransactionID a)
+		{
+			if (m_OriginatingONChangedDelegate != null)
+			{
+				m_OriginatingONChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void CurrencyIDChanged(ref string a)
+		{
+			if (m_CurrencyIDChangedDelegate != null)
+			{
+				m_CurrencyIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The double in a is returned as the handler leaves it.
+		/// </summary>
+		public void CurrencyExchangeChanged(ref double a)
+		{
+			if (m_CurrencyExchangeChangedDelegate != null)
+			{
+				m_CurrencyExchangeChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void PaymentIDChanged(ref short a)
+		{
+			if (m_PaymentIDChangedDelegate != null)
+			{
+				m_PaymentIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void PaymentDescriptionChanged(ref string a)
+		{
+			if (m_PaymentDescriptionChangedDelegate != null)
+			{
+				m_PaymentDescriptionChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Both a and b are returned. With no handler, both keep the component's values.
+		/// </summary>
+		public void PaymentDiscountPercentChanged(ref short a, ref double b)
+		{
+			if (m_PaymentDiscountPercentChangedDelegate != null)
+			{
+				m_PaymentDiscountPercentChangedDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		public void CarrierIDChanged(ref short a)
+		{
+			if (m_CarrierIDChangedDelegate != null)
+			{
+				m_CarrierIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void CarrierDescriptionChanged(ref string a)
+		{
+			if (m_CarrierDescriptionChangedDelegate != null)
+			{
+				m_CarrierDescriptionChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// Unlike the neighbouring by-reference ID change calls, a is by value here. The handler
+		/// cannot change this ID for the component.
+		/// </summary>
+		public void LoadPlaceIDChanged(short a)
+		{
+			if (m_LoadPlaceIDChangedDelegate != null)
+			{
+				m_LoadPlaceIDChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The description in a is by reference and is returned.
+		/// </summary>
+		public void LoadPlaceDescriptionChanged(ref string a)
+		{
+			if (m_LoadPlaceDescriptionChangedDelegate != null)
+			{
+				m_LoadPlaceDescriptionChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// As with LoadPlaceIDChanged, a is by value and cannot be changed for the component.
+		/// </summary>
+		public void UnloadPlaceIDChanged(short a)
+		{
+			if (m_UnloadPlaceIDChangedDelegate != null)
+			{
+				m_UnloadPlaceIDChangedDelegate.Invoke(a);
+			}
+		}
+
+		public void UnloadPlaceDescriptionChanged(ref string a)
+		{
+			if (m_UnloadPlaceDescriptionChangedDelegate != null)
+			{
+				m_UnloadPlaceDescriptionChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The flag in a is by reference and goes back to the component.
+		/// </summary>
+		public void TransactionTaxIncludedChanged(ref bool a)
+		{
+			if (m_TransactionTaxIncludedChangedDelegate != null)
+			{
+				m_TransactionTaxIncludedChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void SecondHandTaxRegimenChanged(ref bool a)
+		{
+			if (m_SecondHandTaxRegimenChangedDelegate != null)
+			{
+				m_SecondHandTaxRegimenChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		/// <summary>
+		/// The till value is by value, so this is one-way.
+		/// </summary>
+		public void TillIDChanged(string a)
+		{
+			if (m_TillIDChangedDelegate != null)
+			{
+				m_TillIDChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The status enum is by value and only observed.
+		/// </summary>
+		public void TransStatusChange(TransStatusEnum a)
+		{
+			if (m_TransStatusChangeDelegate != null)
+			{
+				m_TransStatusChangeDelegate.Invoke(a);
+			}
+		}
+
+		public void DownPaymentInvoiceChanged(bool a)
+		{
+			if (m_DownPaymentInvoiceChangedDelegate != null)
+			{
+				m_DownPaymentInvoiceChangedDelegate.Invoke(a);
+			}
+		}
+
+		/// <summary>
+		/// The short in a is returned.
+		/// </summary>
+		public void TenderIDChanged(ref short a)
+		{
+			if (m_TenderIDChangedDelegate != null)
+			{
+				m_TenderIDChangedDelegate.Invoke(ref a);
+			}
+		}
+
+		public void ItemTransactionDetailsChange()
+		{
+			if (m_ItemTransactionDetailsChangeDelegate != null)
+			{
+				m_ItemTransactionDetailsChangeDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// Both ints are input only.
+		/// </summary>
+		public void ItemTransactionDetailRemoved(int a, int b)
+		{
+			if (m_ItemTransactionDetailRemovedDelegate != null)
+			{
+				m_ItemTransactionDetailRemovedDelegate.Invoke(a, b);
+			}
+		}
+
+		public void ItemTransactionDetailsContinue()
+		{
+			if (m_ItemTransactionDetailsContinueDelegate != null)
+			{
+				m_ItemTransactionDetailsContinueDelegate.Invoke();
+			}
+		}
+
+		public void ItemTransactionImported(string a, string b, double c)
+		{
+			if (m_ItemTransactionImportedDelegate != null)
+			{
+				m_ItemTransactionImportedDelegate.Invoke(a, b, c);
+			}
+		}
+
+		public void TotalValuesChanged()
+		{
+			if (m_TotalValuesChangedDelegate != null)
+			{
+				m_TotalValuesChangedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// a, b and c are input. d is the only value sent back, and it is unchanged when no handler
+		/// is assigned.
+		/// </summary>
+		public void TaskProgress(string a, string b, int c, ref bool d)
+		{
+			if (m_TaskProgressDelegate != null)
+			{
+				m_TaskProgressDelegate.Invoke(a, b, c, ref d);
+			}
+		}
+
+		public void SignatureVerificatioChanged(SignatureVerificationEnum a)
+		{
+			if (m_SignatureVerificatioChangedDelegate != null)
+			{
+				m_SignatureVerificatioChangedDelegate.Invoke(a);
+			}
+		}
+
+		public void OnStartLoading()
+		{
+			if (m_OnStartLoadingDelegate != null)
+			{
+				m_OnStartLoadingDelegate.Invoke();
+			}
+		}
+
+		public void ItemTransactionLoaded()
+		{
+			if (m_ItemTransactionLoadedDelegate != null)
+			{
+				m_ItemTransactionLoadedDelegate.Invoke();
+			}
+		}
+
+		public void NewItemTransactionInitialized()
+		{
+			if (m_NewItemTransactionInitializedDelegate != null)
+			{
+				m_NewItemTransactionInitializedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The User reference is by value and cannot be replaced for the component.
+		/// </summary>
+		public void UserChanged(User a)
+		{
+			if (m_UserChangedDelegate != null)
+			{
+				m_UserChangedDelegate.Invoke(a);
+			}
+		}
+
+		public void AdminModeChanged(bool a)
+		{
+			if (m_AdminModeChangedDelegate != null)
+			{
+				m_AdminModeChangedDelegate.Invoke(a);
+			}
+		}
+
+		public void PermissionsChanged()
+		{
+			if (m_PermissionsChangedDelegate != null)
+			{
+				m_PermissionsChangedDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The short is by value and only observed.
+		/// </summary>
+		public void ItemTransactionFinished(short a)
+		{
+			if (m_ItemTransactionFinishedDelegate != null)
+			{
+				m_ItemTransactionFinishedDelegate.Invoke(a);
+			}
+		}
+
+		public void ItemTransactionSaved()
+		{
+			if (m_ItemTransactionSavedDelegate != null)
+			{
+				m_ItemTransactionSavedDelegate.Invoke();
+			}
+		}
+
+		public void DoNotHandleGridEvents(bool a)
+		{
+			if (m_DoNotHandleGridEventsDelegate != null)
+			{
+				m_DoNotHandleGridEventsDelegate.Invoke(a);
+			}
+		}
+
+		public void CustomerImputeChanged()
+		{
+			if (m_CustomerImputeChangedDelegate != null)
+			{
+				m_CustomerImputeChangedDelegate.Invoke();
+			}
+		}
+
+		public void PrintDisabled()
+		{
+			if (m_PrintDisabledDelegate != null)
+			{
+				m_PrintDisabledDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// Both doubles are input only. Compare CashChangeRequest, which has the same shape.
+		/// </summary>
+		public void CashChangeDisplay(double a, double b)
+		{
+			if (m_CashChangeDisplayDelegate != null)
+			{
+				m_CashChangeDisplayDelegate.Invoke(a, b);
+			}
+		}
+
+		public void CashChangeRequest(double a, double b)
+		{
+			if (m_CashChangeRequestDelegate != null)
+			{
+				m_CashChangeRequestDelegate.Invoke(a, b);
+			}
+		}
+
+		public void RequestMandatoryExtraFields()
+		{
+			if (m_RequestMandatoryExtraFieldsDelegate != null)
+			{
+				m_RequestMandatoryExtraFieldsDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// The handler can hand back a different ExtraFieldList in a and set b, and the component
+		/// receives both.
+		/// </summary>
+		public void FillMandatoryExtraFields(ref ExtraFieldList a, ref bool b)
+		{
+			if (m_FillMandatoryExtraFieldsDelegate != null)
+			{
+				m_FillMandatoryExtraFieldsDelegate.Invoke(ref a, ref b);
+			}
+		}
+
+		/// <summary>
+		/// a is input. The handler may replace the list in b, or set it to null.
+		/// </summary>
+		public void FillItemComponentList(string a, ref SimpleItemDetailList b)
+		{
+			if (m_FillItemComponentListDelegate != null)
+			{
+				m_FillItemComponentListDelegate.Invoke(a, ref b);
+			}
+		}
+
+		public void TransactionFinishRequest()
+		{
+			if (m_TransactionFinishRequestDelegate != null)
+			{
+				m_TransactionFinishRequestDelegate.Invoke();
+			}
+		}
+
+		public void InstallementRequest()
+		{
+			if (m_InstallementRequestDelegate != null)
+			{
+				m_InstallementRequestDelegate.Invoke();
+			}
+		}
+
+		/// <summary>
+		/// All three arguments are returned. The handler can replace the TenderLineItemList and set
+		/// both b and c.
+		/// </summary>
+		public void RequestTenderLineItems(ref TenderLineItemList a, ref string b, ref bool c)
+		{
+			if (m_RequestTenderLineItemsDelegate != null)
+			{
+				m_RequestTenderLineItemsDelegate.Invoke(ref a, ref b, ref c);
+			}
+		}
+	}
+}
