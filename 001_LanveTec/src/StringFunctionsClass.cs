@@ -144,7 +144,7 @@ namespace LanveTec {
     [ComImport]
     [Guid("A59F240C-343D-48FB-B060-A1124AD594F8")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface StringFunctions___v0 {
+    public interface _StringFunctions {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809344)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -31,6 +31,14 @@ namespace LanveTec
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void allocateSpacePublic(int vlSize, [Optional, In, Out, DefaultParameterValue(true)] ref bool vbPreserveValues, [Optional, In, Out, DefaultParameterValue(false)] ref bool vbResetCountVariable);
 
+        /// <summary>
+        /// Getter of the indexed item property; the object comes back as IDispatch.
+        /// </summary>
+        [DispId(1745027072)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_item(int vlIndex);
+
         [DispId(1610809347)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool remove(int vlIndex);

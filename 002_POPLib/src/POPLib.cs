@@ -121,7 +121,7 @@ namespace POPLib
     [ComSourceInterfaces("POPLib._IPOPEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class POPClass : IPOP, POP, _IPOPEvents_Event
+    public partial class POPClass : IPOP, POP, _IPOPEvents_Event
     {
         
         /// <summary>
@@ -1037,7 +1037,7 @@ namespace POPLib
         
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Suppressing finalization after the explicit call keeps the runtime from finalizing
             // this instance a second time when it is collected.
             GC.SuppressFinalize(this);

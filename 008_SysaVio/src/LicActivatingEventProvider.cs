@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Reflection;
 using System.Threading;
-namespace SysaVio
+namespace GartaRel
 {
 /// <summary>
 /// Sink for all seven activation events. Each instance serves a single subscription, and the six

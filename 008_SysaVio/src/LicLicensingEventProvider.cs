@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Reflection;
 using System.Threading;
-namespace SysaVio
+namespace GartaRel
 {
 /// <summary>
 /// Receives calls on the component's outgoing interface for one subscription. ClassInterface None

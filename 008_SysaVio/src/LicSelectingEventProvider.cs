@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Reflection;
 using System.Threading;
-namespace SysaVio
+namespace GartaRel
 {
 /// <summary>
 /// One instance per subscribed handler. The component calls all three methods on every instance,

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace SysaVio
+namespace GartaRel
 {
     internal sealed partial class __LicWelcoming_EventProvider : __LicWelcoming_Event, IDisposable
     {

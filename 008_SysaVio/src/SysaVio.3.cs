@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
-namespace SysaVio
+namespace GartaRel
 {
 	[ComImport]
 	[Guid("2C7CA8B9-3CAC-42CE-8C09-76C62CE107D8")]

@@ -1,4 +1,4 @@
-namespace SysaVio
+namespace GartaRel
 {
   // Delegates
   public delegate void __LicManagement_ManageEventHandler(ref LicManagement management);

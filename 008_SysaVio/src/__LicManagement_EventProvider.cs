@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace SysaVio
+namespace GartaRel
 {
   /// <summary>
   /// Connects .NET handlers to the component's management events. Every add gets its own sink and

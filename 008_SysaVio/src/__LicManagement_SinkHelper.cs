@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace SysaVio
+namespace GartaRel
 {
   /// <summary>
   /// Each subscription gets its own instance with exactly one delegate field set, so the other

@@ -1,4 +1,4 @@
-namespace SysaVio
+namespace GartaRel
 {
   /// <summary>
   /// There is one instance per subscription, and its provider sets one delegate field, so every

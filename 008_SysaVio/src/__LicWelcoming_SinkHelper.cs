@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace SysaVio
+namespace GartaRel
 {
   /// <summary>
   /// Only code in this assembly can create it. Welcome ignores calls until the delegate field is

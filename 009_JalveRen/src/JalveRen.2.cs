@@ -245,6 +245,25 @@ namespace JalveRen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(22)]
 		public virtual extern void CommandEx([In, MarshalAs(UnmanagedType.BStr)] string Command, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Reply, [In] bool Multiline);
+		// Events of _IPopEvents, dispatched like the members above; see _IPopEvents_Event.
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		public virtual extern void add_Error(_IPopEvents_ErrorEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		public virtual extern void remove_Error(_IPopEvents_ErrorEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		public virtual extern void add_State(_IPopEvents_StateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		public virtual extern void remove_State(_IPopEvents_StateEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		public virtual extern void add_Progress(_IPopEvents_ProgressEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		public virtual extern void remove_Progress(_IPopEvents_ProgressEventHandler handler);
 	}
 
 	/// <summary>

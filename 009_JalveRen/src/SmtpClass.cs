@@ -72,5 +72,18 @@ namespace JalveRen {
 		/// </summary>
 		[DispId(20)]
 		public virtual extern void CommandEx([In, MarshalAs(UnmanagedType.BStr)] string Command, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Reply);
+		// Events of _ISmtpEvents, dispatched like the members above; see _ISmtpEvents_Event.
+		[DispId(1)]
+		public virtual extern void add_Error(_ISmtpEvents_ErrorEventHandler handler);
+		[DispId(1)]
+		public virtual extern void remove_Error(_ISmtpEvents_ErrorEventHandler handler);
+		[DispId(2)]
+		public virtual extern void add_State(_ISmtpEvents_StateEventHandler handler);
+		[DispId(2)]
+		public virtual extern void remove_State(_ISmtpEvents_StateEventHandler handler);
+		[DispId(3)]
+		public virtual extern void add_Progress(_ISmtpEvents_ProgressEventHandler handler);
+		[DispId(3)]
+		public virtual extern void remove_Progress(_ISmtpEvents_ProgressEventHandler handler);
 	}
 }

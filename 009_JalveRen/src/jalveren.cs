@@ -348,6 +348,23 @@ public class ImapClass : IImap, Imap, _IImapEvents_Event
     public virtual extern void Refresh([In, Optional, MarshalAs(UnmanagedType.BStr)] string Name, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Reference);
     [DispId(46)]
     public virtual extern void Trace([In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object Result, [In, Optional] bool Send, [In, Optional] bool Receive, [In, Optional, MarshalAs(UnmanagedType.BStr)] string SendPrompt, [In, Optional, MarshalAs(UnmanagedType.BStr)] string ReceivePrompt);
+    // Events of _IImapEvents, dispatched like the members above; see _IImapEvents_Event.
+    [DispId(1)]
+    public virtual extern void add_Alert(_IImapEvents_AlertEventHandler handler);
+    [DispId(1)]
+    public virtual extern void remove_Alert(_IImapEvents_AlertEventHandler handler);
+    [DispId(2)]
+    public virtual extern void add_Error(_IImapEvents_ErrorEventHandler handler);
+    [DispId(2)]
+    public virtual extern void remove_Error(_IImapEvents_ErrorEventHandler handler);
+    [DispId(3)]
+    public virtual extern void add_Progress(_IImapEvents_ProgressEventHandler handler);
+    [DispId(3)]
+    public virtual extern void remove_Progress(_IImapEvents_ProgressEventHandler handler);
+    [DispId(4)]
+    public virtual extern void add_State(_IImapEvents_StateEventHandler handler);
+    [DispId(4)]
+    public virtual extern void remove_State(_IImapEvents_StateEventHandler handler);
 }
 
 [ComImport]

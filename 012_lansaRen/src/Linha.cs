@@ -154,6 +154,9 @@ namespace lansaRen
 		private double _ItemTax3;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private Int16 _ItemType;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private double _CountedQuantity;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -723,6 +726,12 @@ namespace lansaRen
 		{
 			get{return _ItemTax3;}
 			set{_ItemTax3 = value;}
+		}
+
+		public Int16 ItemType
+		{
+			get{return _ItemType;}
+			set{_ItemType = value;}
 		}
 
 		public double CountedQuantity

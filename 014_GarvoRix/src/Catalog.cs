@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using AltalorLocalize18;
+using S50cLocalize18;
 namespace GarvoRix
 {
     /// <summary>
@@ -44,6 +44,16 @@ namespace GarvoRix
         SetDefault
     }
 
+
+    /// <summary>
+    /// Coclass interface: callers name Catalog, and new creates CatalogClass.
+    /// </summary>
+    [ComImport]
+    [Guid("2BECDCFC-EC91-4A3D-8C99-94DF142F72B8")]
+    [CoClass(typeof(CatalogClass))]
+    public interface Catalog : _Catalog
+    {
+    }
 
     [Guid("1C3F961B-3091-4484-8942-AB0A7FDC5174")]
     [ClassInterface(ClassInterfaceType.None)]

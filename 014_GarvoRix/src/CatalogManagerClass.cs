@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using AltalorLocalize18;
+using S50cLocalize18;
 
 namespace GarvoRix
 {

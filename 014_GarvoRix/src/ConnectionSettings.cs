@@ -11,7 +11,8 @@ namespace GarvoRix
     [ComImport]
     [Guid("D4A46A50-EF94-4375-94D5-0720247B5C74")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface ConnectionSettings___v0
+    [CoClass(typeof(ConnectionSettingsClass))]
+    public interface ConnectionSettings
 #pragma warning restore 108
     {
         /// <summary>
@@ -90,7 +91,7 @@ namespace GarvoRix
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809346)]
-        bool LoadCatalog([In] [MarshalAs(UnmanagedType.BStr)] string ApplicationPath, [In] [MarshalAs(UnmanagedType.Interface)] AltalorLocalize18._ILocalizer Localizer);
+        bool LoadCatalog([In] [MarshalAs(UnmanagedType.BStr)] string ApplicationPath, [In] [MarshalAs(UnmanagedType.Interface)] S50cLocalize18._ILocalizer Localizer);
 
         /// <summary>
         /// Takes the ADODB isolation level enum. This is why the file imports ADODB.
@@ -118,9 +119,60 @@ namespace GarvoRix
     [ComImport]
     public class ConnectionSettingsClass : _ConnectionSettings, ConnectionSettings
     {
+        [DispId(1073938433)]
+        public virtual extern DatabaseType Technology { [DispId(1073938433)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938433)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938434)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938435)]
+        public virtual extern string SQLDataSource { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938436)]
+        public virtual extern string SQLUserID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938437)]
+        public virtual extern string SQLPassword { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938438)]
+        public virtual extern string PhysicalDatabasePath { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938439)]
+        public virtual extern string PhysicalLogPath { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938440)]
+        public virtual extern bool WindowsAuthentication { [DispId(1073938440)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938440)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938441)]
+        public virtual extern short SQLLoginTimeout { [DispId(1073938441)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938441)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938442)]
+        public virtual extern bool UseDemoData { [DispId(1073938442)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938442)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938443)]
+        public virtual extern bool DebugMode { [DispId(1073938443)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938443)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938444)]
+        public virtual extern CatalogDataType CatalogType { [DispId(1073938444)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938444)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938445)]
+        public virtual extern bool MDBHighConcurrency { [DispId(1073938445)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938445)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938446)]
+        public virtual extern bool UseSQLNativeClient { [DispId(1073938446)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938446)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027073)]
+        public virtual extern Catalog Catalog { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1745027072)]
+        public virtual extern bool IsCatalogLoaded { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1073938448)]
+        public virtual extern IsolationLevelEnum TransIsolationLevel { [DispId(1073938448)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938448)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809346)]
-        public virtual extern bool LoadCatalog([In, MarshalAs(UnmanagedType.BStr)] string ApplicationPath, [In, MarshalAs(UnmanagedType.Interface)] AltalorLocalize18._ILocalizer Localizer);
+        public virtual extern bool LoadCatalog([In, MarshalAs(UnmanagedType.BStr)] string ApplicationPath, [In, MarshalAs(UnmanagedType.Interface)] S50cLocalize18._ILocalizer Localizer);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809348)]

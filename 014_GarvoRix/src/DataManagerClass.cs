@@ -10,6 +10,101 @@ namespace GarvoRix
 	[ClassInterface(ClassInterfaceType.None)]
 	public class DataManagerClass : _DataManager, DataManager
 	{
+		[DispId(1745027078)]
+		public virtual extern short ConnectionRetryTime
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027078)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027078)]
+			[param: In]
+			set;
+		}
+
+		[DispId(1745027077)]
+		public virtual extern DataProvider MainProvider
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027077)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027077)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		[DispId(1745027076)]
+		public virtual extern DataProvider OfflineProvider
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027076)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027076)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		[DispId(1745027075)]
+		public virtual extern DataProvider ReportsProvider
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027075)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027075)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		[DispId(1745027074)]
+		public virtual extern DataProvider SystemProvider
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027074)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(1745027073)]
+		public virtual extern DataProvider LogProvider
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027073)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(1745027072)]
+		public virtual extern DataManagerEvents Events
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027072)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027072)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		[DispId(1745027091)]
+		public virtual extern bool MDBUseACE
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027091)]
+			[param: In]
+			set;
+		}
+
 		/// <summary>
 		/// The main and report connections are set up together; the return value reports whether
 		/// the setup worked and should be checked.

@@ -86,5 +86,91 @@ namespace GarvoRix
         [DispId(0x6003002d), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SQLBulkExecutioner NewBulkExecutioner();
+        [DispId(0x4003000e)]
+        public virtual extern bool AutoRestoreConnection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000e)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000e)]
+            [param: In]
+            set;
+        }
+        [DispId(0x6803000a)]
+        public virtual extern bool IsOffline
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)]
+            get;
+        }
+        [DispId(0x68030008)]
+        public virtual extern ConnectionSettings Settings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x68030006)]
+        public virtual extern _ISQLGenerator SQLGenerator
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x68030005)]
+        public virtual extern _ISQLFormatter SQLFormatter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030005)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x68030004)]
+        public virtual extern ADODB.Connection Connection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x68030003)]
+        public virtual extern ADODB.Errors Errors
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x68030002)]
+        public virtual extern DatabaseType Technology
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)]
+            get;
+        }
+        [DispId(0x68030001)]
+        public virtual extern bool DAOAvailable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]
+            get;
+        }
+        [DispId(0x68030000)]
+        public virtual extern Catalog Catalog
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x68030032)]
+        public virtual extern string ChangeTrackingContext
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030032)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030032)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(0x68030036)]
+        public virtual extern string ChangeTrackingContextBinary
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030036)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
     }
 }

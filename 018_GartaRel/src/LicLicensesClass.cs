@@ -103,4 +103,8 @@ public class LicLicensesClass : _LicLicenses, LicLicenses, __LicLicenses_Event, 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern LicLicenses Find4Update([In][Out][Optional][MarshalAs(UnmanagedType.Interface)][IDispatchConstant] ref LicApplication appApplication);
+
+    // Events of __LicLicenses; see __LicLicenses_Event.
+    public virtual extern event __LicLicenses_AddingEventHandler Adding;
+    public virtual extern event __LicLicenses_OverridingEventHandler Overriding;
 }

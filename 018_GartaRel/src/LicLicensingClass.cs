@@ -25,5 +25,15 @@ namespace GartaRel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void _ILicProcessStep.SetDefaultStep();
+
+		// Events of __LicLicensing; see __LicLicensing_Event.
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void add_Licensing(__LicLicensing_LicensingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void remove_Licensing(__LicLicensing_LicensingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void add_Licensed(__LicLicensing_LicensedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void remove_Licensed(__LicLicensing_LicensedEventHandler handler);
 	}
 }

@@ -35,5 +35,27 @@ namespace GartaRel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void _ILicProcessStep.SetDefaultStep();
+
+		// Events of __LicManagement; see __LicManagement_Event.
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void add_Manage(__LicManagement_ManageEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void remove_Manage(__LicManagement_ManageEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void add_Activated(__LicManagement_ActivatedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void remove_Activated(__LicManagement_ActivatedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+		public virtual extern void add_Deleting(__LicManagement_DeletingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+		public virtual extern void remove_Deleting(__LicManagement_DeletingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
+		public virtual extern void add_Deleted(__LicManagement_DeletedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
+		public virtual extern void remove_Deleted(__LicManagement_DeletedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]
+		public virtual extern void add_ErrorUpdating(__LicManagement_ErrorUpdatingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]
+		public virtual extern void remove_ErrorUpdating(__LicManagement_ErrorUpdatingEventHandler handler);
 	}
 }

@@ -33,5 +33,19 @@ namespace GartaRel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void _ILicProcessStep.SetDefaultStep();
+
+		// Events of __LicSelecting; see __LicSelecting_Event.
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void add_Selecting(__LicSelecting_SelectingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void remove_Selecting(__LicSelecting_SelectingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void add_Selected(__LicSelecting_SelectedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void remove_Selected(__LicSelecting_SelectedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+		public virtual extern void add_ShowDetails(__LicSelecting_ShowDetailsEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+		public virtual extern void remove_ShowDetails(__LicSelecting_ShowDetailsEventHandler handler);
 	}
 }

@@ -32,5 +32,35 @@ namespace GartaRel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		extern void _ILicProcessStep.SetDefaultStep();
+
+		// Events of __LicUpgrading; see __LicUpgrading_Event.
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void add_Selecting(__LicUpgrading_SelectingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+		public virtual extern void remove_Selecting(__LicUpgrading_SelectingEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void add_Selected(__LicUpgrading_SelectedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+		public virtual extern void remove_Selected(__LicUpgrading_SelectedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+		public virtual extern void add_ShowDetails(__LicUpgrading_ShowDetailsEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
+		public virtual extern void remove_ShowDetails(__LicUpgrading_ShowDetailsEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
+		public virtual extern void add_BeginUpgrade(__LicUpgrading_BeginUpgradeEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
+		public virtual extern void remove_BeginUpgrade(__LicUpgrading_BeginUpgradeEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]
+		public virtual extern void add_Upgraded(__LicUpgrading_UpgradedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]
+		public virtual extern void remove_Upgraded(__LicUpgrading_UpgradedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
+		public virtual extern void add_NotUpgraded(__LicUpgrading_NotUpgradedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
+		public virtual extern void remove_NotUpgraded(__LicUpgrading_NotUpgradedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(7)]
+		public virtual extern void add_EndUpgrade(__LicUpgrading_EndUpgradeEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(7)]
+		public virtual extern void remove_EndUpgrade(__LicUpgrading_EndUpgradeEventHandler handler);
 	}
 }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 
-namespace S50cUtil22
+namespace LanveTec
 {
     /// <summary>
     /// COM coclass wrapper; every member is an extern implemented by the registered COM server, so

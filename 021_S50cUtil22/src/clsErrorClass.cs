@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 
-namespace S50cUtil22
+namespace LanveTec
 {
     /// <summary>
     /// COM coclass for error details; the code, source and description are set together through

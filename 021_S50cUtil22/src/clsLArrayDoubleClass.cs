@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 
-namespace S50cUtil22
+namespace LanveTec
 {
     /// <summary>
     /// COM list of single doubles; unlike the pair list it has no indexed accessor or sort method

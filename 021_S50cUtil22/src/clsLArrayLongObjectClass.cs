@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 
-namespace S50cUtil22
+namespace LanveTec
 {
     /// <summary>
     /// COM list of int keys paired with IDispatch objects; values must be COM-dispatchable because

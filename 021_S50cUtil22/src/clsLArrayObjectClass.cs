@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 
-namespace S50cUtil22
+namespace LanveTec
 {
     /// <summary>
     /// COM list of IDispatch objects without keys; entries are reached by position only.
@@ -27,6 +27,10 @@ namespace S50cUtil22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809346)]
         public virtual extern void allocateSpacePublic([In] int vlSize, [In, Out, Optional, DefaultParameterValue(true)] ref bool vbPreserveValues, [In, Out, Optional, DefaultParameterValue(false)] ref bool vbResetCountVariable);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027072)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_item([In] int vlIndex);
         /// <summary>
         /// remove and removeLast return bool, so a failed removal shows up in the result rather
         /// than as an exception.

@@ -90,9 +90,9 @@ namespace fentaTia
 
                 retval = rtl_API.ClienteGet(Codigo);
 
-                if (retval.Type == dorroTec.EnumResultType.Erro & retval.Erro == 9999)
+                if (retval.Type == dorroTec.EnumResultType.error & retval.Erro == 9999)
                 {
-                    retval.Type = dorroTec.EnumResultType.OK;
+                    retval.Type = dorroTec.EnumResultType.success;
                     retval.Erro = 0;
                     DataTable dt = RtlHlpDb.ClientesGenericQuery("C.[CustomerID]='" + SqlText(Codigo) + "'", "", 0, RtlHlpDb.Atributos.WebAtributos);
                     if (dt.Rows.Count > 0)
@@ -100,22 +100,22 @@ namespace fentaTia
                         DataRow row = dt.Rows[0];
 
                         Result = CopyClienteFromGCRowToEntity(row, retval);
-                        if (Result.Type != dorroTec.EnumResultType.OK)
+                        if (Result.Type != dorroTec.EnumResultType.success)
                         {
-                            retval.Type = dorroTec.EnumResultType.Erro;
+                            retval.Type = dorroTec.EnumResultType.error;
                             retval.Message = "ClienteGet Erro:: Cliente <" + Codigo + "> erro na leitura." + "\r\n" + Result.Message;
                         }
                     }
                     else
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClienteGet Erro:: Cliente com o Codigo <" + Codigo + "> não existe.";
                     }
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteGet Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -123,7 +123,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClienteGet " + (retval.Type == dorroTec.EnumResultType.Erro ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
+            gl_Log.WriteEntry("ClienteGet " + (retval.Type == dorroTec.EnumResultType.error ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
 
             return retval;
         }
@@ -143,21 +143,21 @@ namespace fentaTia
                     DataRow row = dt.Rows[0];
 
                     Result = CopyClienteFromGCRowToEntity(row, retval);
-                    if (Result.Type != dorroTec.EnumResultType.OK)
+                    if (Result.Type != dorroTec.EnumResultType.success)
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClientePorNifGet Erro:: Cliente <" + Nif + "> erro na leitura." + "\r\n" + Result.Message;
                     }
                 }
                 else
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClientePorNifGet Erro:: Cliente com o NIF <" + Nif + "> não existe.";
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClientePorNifGet Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -165,7 +165,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClientePorNifGet " + (retval.Type == dorroTec.EnumResultType.Erro ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
+            gl_Log.WriteEntry("ClientePorNifGet " + (retval.Type == dorroTec.EnumResultType.error ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
 
             return retval;
         }
@@ -185,21 +185,21 @@ namespace fentaTia
                     DataRow row = dt.Rows[0];
 
                     Result = CopyClienteFromGCRowToEntity(row, retval);
-                    if (Result.Type != dorroTec.EnumResultType.OK)
+                    if (Result.Type != dorroTec.EnumResultType.success)
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClientePorTelefone Erro:: Cliente <" + fone + "> erro na leitura." + "\r\n" + Result.Message;
                     }
                 }
                 else
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClientePorTelefone Erro:: Cliente com o Telefone <" + fone + "> não existe.";
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClientePorTelefone Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -207,7 +207,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClientePorTelefone " + (retval.Type == dorroTec.EnumResultType.Erro ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
+            gl_Log.WriteEntry("ClientePorTelefone " + (retval.Type == dorroTec.EnumResultType.error ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
 
             return retval;
         }
@@ -227,21 +227,21 @@ namespace fentaTia
                     DataRow row = dt.Rows[0];
 
                     Result = CopyClienteFromGCRowToEntity(row, retval);
-                    if (Result.Type != dorroTec.EnumResultType.OK)
+                    if (Result.Type != dorroTec.EnumResultType.success)
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClientePorTeleMovel Erro:: Cliente <" + fone + "> erro na leitura." + "\r\n" + Result.Message;
                     }
                 }
                 else
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClientePorTeleMovel Erro:: Cliente com o Telefone <" + fone + "> não existe.";
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClientePorTeleMovel Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -249,7 +249,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClientePorTeleMovel " + (retval.Type == dorroTec.EnumResultType.Erro ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
+            gl_Log.WriteEntry("ClientePorTeleMovel " + (retval.Type == dorroTec.EnumResultType.error ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
 
             return retval;
         }
@@ -269,21 +269,21 @@ namespace fentaTia
                     DataRow row = dt.Rows[0];
 
                     Result = CopyClienteFromGCRowToEntity(row, retval);
-                    if (Result.Type != dorroTec.EnumResultType.OK)
+                    if (Result.Type != dorroTec.EnumResultType.success)
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClientePorEmailGet Erro:: Cliente <" + email + "> erro na leitura." + "\r\n" + Result.Message;
                     }
                 }
                 else
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClientePorEmailGet Erro:: Cliente com o e-mail <" + email + "> não existe.";
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClientePorEmailGet Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -291,7 +291,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClientePorEmailGet " + (retval.Type == dorroTec.EnumResultType.Erro ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
+            gl_Log.WriteEntry("ClientePorEmailGet " + (retval.Type == dorroTec.EnumResultType.error ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
 
             return retval;
         }
@@ -306,7 +306,7 @@ namespace fentaTia
             {
                 if (string.IsNullOrEmpty(UserId))
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClientePorAutenticacaoGet Erro:: UserId invalido.";
                 }
                 else
@@ -319,14 +319,14 @@ namespace fentaTia
                     }
                     else
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "Problemas ao ler Clientes. User id <" + UserId + "> não existe.";
                     }
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClientePorAutenticacaoGet Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -344,7 +344,7 @@ namespace fentaTia
             {
                 if (string.IsNullOrEmpty(UserId))
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClienteUserIdExiste Erro:: UserId invalido.";
                 }
                 else
@@ -356,14 +356,14 @@ namespace fentaTia
                     }
                     else
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClienteUserIdExiste Erro:: " + UserId + " não existe.";
                     }
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteUserIdExiste Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -389,9 +389,9 @@ namespace fentaTia
                     DataRow row = dt.Rows[0];
 
                     Result = CopyClienteFromGCRowToEntity(row, retval);
-                    if (Result.Type != dorroTec.EnumResultType.OK)
+                    if (Result.Type != dorroTec.EnumResultType.success)
                     {
-                        retval.Type = dorroTec.EnumResultType.Erro;
+                        retval.Type = dorroTec.EnumResultType.error;
                         retval.Message = "ClienteCreate Erro:: Cliente Padrão <" + ClientePadrao + "> erro na leitura." + "\r\n" + Result.Message;
                     }
                     else
@@ -406,13 +406,13 @@ namespace fentaTia
                 }
                 else
                 {
-                    retval.Type = dorroTec.EnumResultType.Erro;
+                    retval.Type = dorroTec.EnumResultType.error;
                     retval.Message = "ClienteCreate Erro:: Cliente Padrão <" + ClientePadrao + "> não existe.";
                 }
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteCreate Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -433,7 +433,7 @@ namespace fentaTia
             try
             {
                 retval = ClienteCreate();
-                if (retval.Type == dorroTec.EnumResultType.OK)
+                if (retval.Type == dorroTec.EnumResultType.success)
                 {
                     retval.Nome = Nome;
                     retval.Morada = Morada;
@@ -489,7 +489,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteInsertEx Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -497,7 +497,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClienteInsertEx " + (retval.Type == dorroTec.EnumResultType.Erro ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
+            gl_Log.WriteEntry("ClienteInsertEx " + (retval.Type == dorroTec.EnumResultType.error ? " Erro :: " + retval.Message : " OK " + retval.Codigo), true);
 
             return retval;
         }
@@ -513,7 +513,7 @@ namespace fentaTia
             try
             {
                 Cli = ClienteGet(Codigo);
-                if (Cli.Type == dorroTec.EnumResultType.OK)
+                if (Cli.Type == dorroTec.EnumResultType.success)
                 {
                     Cli.Nome = Nome;
                     Cli.Morada = Morada;
@@ -534,7 +534,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteUpdateEx Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -556,7 +556,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteAutenticacaoUpdate Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -624,7 +624,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteInsert Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -632,7 +632,7 @@ namespace fentaTia
             {
             }
 
-            gl_Log.WriteEntry("ClienteInsert " + (retval.Type == dorroTec.EnumResultType.Erro || curr == null ? " Erro :: " + retval.Message : " OK " + curr.Codigo), true);
+            gl_Log.WriteEntry("ClienteInsert " + (retval.Type == dorroTec.EnumResultType.error || curr == null ? " Erro :: " + retval.Message : " OK " + curr.Codigo), true);
 
             return retval;
         }
@@ -654,7 +654,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "ClienteUpdate Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }
@@ -703,7 +703,7 @@ namespace fentaTia
                 Cli.Sitio = Conversions.ToString(RtlHlpDb.NotNull<object>(row["WebAddress"], ""));
                 Cli.Telefone = Conversions.ToString(RtlHlpDb.NotNull<object>(row["Telephone1"], ""));
                 Cli.TeleMovel = Conversions.ToString(RtlHlpDb.NotNull<object>(row["MobileTelephone1"], ""));
-                Cli.Type = dorroTec.EnumResultType.OK;
+                Cli.Type = dorroTec.EnumResultType.success;
                 Cli.UserId = Conversions.ToString(RtlHlpDb.NotNull<object>(row["IntranetPassword"], ""));
                 Cli.Vendedor = Conversions.ToString(RtlHlpDb.NotNull<object>(row["SalesmanID"], ""));
                 Cli.VendedorDescr = Conversions.ToString(RtlHlpDb.NotNull<object>(row["VendedorDescr"], ""));
@@ -712,7 +712,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                retval.Type = dorroTec.EnumResultType.Erro;
+                retval.Type = dorroTec.EnumResultType.error;
                 retval.Message = "CopyClienteFromGCRowToEntity Erro:: " + ex.Message;
                 if (ex.InnerException != null) retval.Message += "\r\n" + ex.InnerException.Message;
             }

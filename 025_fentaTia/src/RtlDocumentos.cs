@@ -120,7 +120,7 @@ namespace fentaTia
             {
                 string sErroMsg = errGet.Message;
                 oDoc = new RtlDocumentoComercial();
-                oDoc.Type = EnumResultType.Error;
+                oDoc.Type = EnumResultType.error;
                 oDoc.Message = sErroMsg;
                 if (errGet.InnerException != null)
                     oDoc.Message = oDoc.Message + "\r\n" + errGet.InnerException.Message;
@@ -140,7 +140,7 @@ namespace fentaTia
 
             try
             {
-                doc.Type = EnumResultType.Ok;
+                doc.Type = EnumResultType.success;
                 // Type and sector are filled in only when empty, but the seller below is always
                 // replaced from configuration.
                 doc.DocHeader.TipoDocumento = (string.IsNullOrEmpty(doc.DocHeader.TipoDocumento) ? gl_Settings.DefaultDocVndTipoDoc : doc.DocHeader.TipoDocumento);
@@ -173,19 +173,19 @@ namespace fentaTia
 
                 // Type was set to Ok at the start of this block, so within it this check only
                 // passes.
-                if (doc.Type == EnumResultType.Ok)
+                if (doc.Type == EnumResultType.success)
                     oDoc = oRetail.DocumentoInsert(doc);
             }
             catch (Exception errInsert)
             {
                 string sErroMsg = errInsert.Message;
-                doc.Type = EnumResultType.Error;
+                doc.Type = EnumResultType.error;
                 doc.Message = sErroMsg;
                 if (errInsert.InnerException != null)
                     doc.Message = doc.Message + "\r\n" + errInsert.InnerException.Message;
 
                 oDoc = new RtlDocumentoComercial();
-                oDoc.Type = EnumResultType.Error;
+                oDoc.Type = EnumResultType.error;
                 oDoc.Message = doc.Message;
 
             }
@@ -245,7 +245,7 @@ namespace fentaTia
                             {
                                 // A short record does not stop the loop. Later records are still
                                 // added, but the error state blocks the insert below.
-                                oDoc.Type = EnumResultType.Error;
+                                oDoc.Type = EnumResultType.error;
                                 oDoc.Message = "Erro ao processar Linhas : Numero de parametros inválido";
                             }
                         }
@@ -254,14 +254,14 @@ namespace fentaTia
                 catch (Exception errLin)
                 {
                     string sErroMsg = errLin.Message;
-                    oDoc.Type = EnumResultType.Error;
+                    oDoc.Type = EnumResultType.error;
                     oDoc.Message = sErroMsg;
                     if (errLin.InnerException != null)
                         oDoc.Message = oDoc.Message + "\r\n" + errLin.InnerException.Message;
                 }
 
                 // Any line error leaves Type not Ok, so nothing is sent to the API.
-                if (oDoc.Type == EnumResultType.Ok)
+                if (oDoc.Type == EnumResultType.success)
                 {
 
                     RtlRetailApi oRetail = new RtlRetailApi();
@@ -274,7 +274,7 @@ namespace fentaTia
                     {
                         lin.Armazem = gl_Settings.DefaultDocVndArmazem;
                     }
-                    if (oDoc.Type == EnumResultType.Ok)
+                    if (oDoc.Type == EnumResultType.success)
                         oDoc = oRetail.DocumentoInsert(oDoc);
                 }
 
@@ -282,7 +282,7 @@ namespace fentaTia
             catch (Exception errInsert)
             {
                 string sErroMsg = errInsert.Message;
-                oDoc.Type = EnumResultType.Error;
+                oDoc.Type = EnumResultType.error;
                 oDoc.Message = sErroMsg;
                 if (errInsert.InnerException != null)
                     oDoc.Message = oDoc.Message + "\r\n" + errInsert.InnerException.Message;
@@ -394,9 +394,9 @@ namespace fentaTia
                 // downgraded.
                 oDoc = oRetail.DocumentoInsert(oDoc);
 
-                if (oDoc.Type != EnumResultType.Ok)
+                if (oDoc.Type != EnumResultType.success)
                 {
-                    docresult.Type = EnumResultType.Warning;
+                    docresult.Type = EnumResultType.warning;
                     docresult.Message = docresult.Message + "\r\n" + oDoc.Message;
 
                 }
@@ -405,12 +405,12 @@ namespace fentaTia
             catch (Exception errInsert)
             {
                 string sErroMsg = errInsert.Message;
-                oDoc.Type = EnumResultType.Error;
+                oDoc.Type = EnumResultType.error;
                 oDoc.Message = sErroMsg;
                 if (errInsert.InnerException != null)
                     oDoc.Message = oDoc.Message + "\r\n" + errInsert.InnerException.Message;
 
-                docresult.Type = EnumResultType.Warning;
+                docresult.Type = EnumResultType.warning;
                 docresult.Message = docresult.Message + "\r\n" + oDoc.Message;
             }
             return oDoc;
@@ -426,7 +426,7 @@ namespace fentaTia
         public RtlDocumentoComercialLin DocumentoCreateLine()
         {
             RtlDocumentoComercialLin oLin = new RtlDocumentoComercialLin();
-            oLin.Status = RtlDocumentoComercialLin.enumLineStatus.New;
+            oLin.Status = RtlDocumentoComercialLin.enumLineStatus.Nova;
             return oLin;
         }
 
@@ -447,17 +447,17 @@ namespace fentaTia
 
                 iNumLinhaMax = iNumLinhaMax + 1;
                 lin.Linha = iNumLinhaMax;
-                lin.Status = RtlDocumentoComercialLin.enumLineStatus.New;
+                lin.Status = RtlDocumentoComercialLin.enumLineStatus.Nova;
                 doc.DocLines.Add(lin);
 
                 // A successful add clears any earlier error on the document.
-                doc.Type = EnumResultType.Ok;
+                doc.Type = EnumResultType.success;
                 doc.Message = "";
 
             }
             catch (Exception err)
             {
-                doc.Type = EnumResultType.Error;
+                doc.Type = EnumResultType.error;
                 doc.Message = "Erro ao inserir Linha. " + err.Message;
             }
 
@@ -476,7 +476,7 @@ namespace fentaTia
             if (doc == null)
             {
                 oDocLin = new RtlDocumentoComercialLin();
-                oDocLin.Type = EnumResultType.Error;
+                oDocLin.Type = EnumResultType.error;
                 oDocLin.Message = "Documento não está alocado";
                 return oDocLin;
             }
@@ -496,7 +496,7 @@ namespace fentaTia
             catch (Exception err)
             {
                 oDocLin = new RtlDocumentoComercialLin();
-                oDocLin.Type = EnumResultType.Error;
+                oDocLin.Type = EnumResultType.error;
                 oDocLin.Message = err.Message;
             }
 
@@ -518,7 +518,7 @@ namespace fentaTia
                 if (doc == null)
                 {
                     doc = new RtlDocumentoComercial();
-                    doc.Type = EnumResultType.Error;
+                    doc.Type = EnumResultType.error;
                     doc.Message = "Documento não está alocado ";
                 }
                 else
@@ -528,7 +528,7 @@ namespace fentaTia
                     {
                         if (oLin.Linha == iNumLinha)
                         {
-                            oLin.Status = RtlDocumentoComercialLin.enumLineStatus.Deleted;
+                            oLin.Status = RtlDocumentoComercialLin.enumLineStatus.Removida;
                             bFound = true;
                             break;
                         }
@@ -537,12 +537,12 @@ namespace fentaTia
 
                     if (bFound)
                     {
-                        doc.Type = EnumResultType.Ok;
+                        doc.Type = EnumResultType.success;
                         doc.Message = "";
                     }
                     else
                     {
-                        doc.Type = EnumResultType.Error;
+                        doc.Type = EnumResultType.error;
                         doc.Message = "Linha não existe";
                     }
 
@@ -550,7 +550,7 @@ namespace fentaTia
             }
             catch (Exception err)
             {
-                doc.Type = EnumResultType.Error;
+                doc.Type = EnumResultType.error;
                 doc.Message = "Erro " + err.Message;
             }
 

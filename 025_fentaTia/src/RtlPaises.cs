@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceProcess;
 using System.Runtime.CompilerServices;
-using velvovoXGCOOperDiag;
-using velvovoXGCOCore2017;
-using velvovoXGCOOperDiag.GERAIS;
-using velvovoXGCOCore2017.Transic;
+using isiXGCOOperDiag;
+using isiXGCOCore2017;
 using dorroTec;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
@@ -73,15 +71,15 @@ namespace fentaTia
                     RtlResult mResult = CopyPaisFromGCRowToEntity(dr, WR_PAIS);
                     // The copy sets Type to Ok on the entity only when it succeeds, so on failure
                     // the entity is marked as an error here.
-                    if (mResult.Type != EnumResultType.Ok)
+                    if (mResult.Type != EnumResultType.success)
                     {
-                        WR_PAIS.Type = EnumResultType.Error;
+                        WR_PAIS.Type = EnumResultType.error;
                         WR_PAIS.Message = "PaisGet Erro:: País <" + Codigo + "> erro na leitura.\r\n" + mResult.Message;
                     }
                 }
                 else
                 {
-                    WR_PAIS.Type = EnumResultType.Error;
+                    WR_PAIS.Type = EnumResultType.error;
                     WR_PAIS.Message = "PaisGet Erro:: País <" + Codigo + "> não existe.";
 
                 }
@@ -89,7 +87,7 @@ namespace fentaTia
             catch (Exception e)
             {
 
-                WR_PAIS.Type = EnumResultType.Error;
+                WR_PAIS.Type = EnumResultType.error;
                 WR_PAIS.Message = "PaisGet Erro:: " + e.Message;
                 // Only one level of inner exception is added to the message.
                 if (Information.IsNothing(e.InnerException) == false)
@@ -127,9 +125,9 @@ namespace fentaTia
                 {
                     RtlPais WR_PAIS = new RtlPais();
                     RtlResult mResult = CopyPaisFromGCRowToEntity(dr, WR_PAIS);
-                    if (mResult.Type != EnumResultType.Ok)
+                    if (mResult.Type != EnumResultType.success)
                     {
-                        WR_PAIS.Type = EnumResultType.Error;
+                        WR_PAIS.Type = EnumResultType.error;
                         WR_PAIS.Message = "PaisesGet Erro:: Erro na leitura.\r\n" + mResult.Message;
                     }
                     gl_RtlPaisesList.Add(WR_PAIS);
@@ -140,7 +138,7 @@ namespace fentaTia
                 // If an exception occurs partway through, the list keeps the rows already added
                 // and ends with this error entry.
                 RtlPais WR_PAIS = new RtlPais();
-                WR_PAIS.Type = EnumResultType.Error;
+                WR_PAIS.Type = EnumResultType.error;
                 WR_PAIS.Message = "PaisesGet Erro:: " + e.Message;
                 if (Information.IsNothing(e.InnerException) == false)
                     WR_PAIS.Message = WR_PAIS.Message + "\r\n" + e.InnerException.Message;
@@ -163,11 +161,11 @@ namespace fentaTia
       
                 Pais.Erro = 0;
                 Pais.Message = "";
-                Pais.Type = EnumResultType.Ok;
+                Pais.Type = EnumResultType.success;
             }
             catch (Exception e)
             {
-                mReturn.Type = EnumResultType.Error;
+                mReturn.Type = EnumResultType.error;
                 mReturn.Message = "CopyPaisFromGCRowToEntity Erro:: " + e.Message;
                 if (Information.IsNothing(e.InnerException) == false)
                     mReturn.Message = mReturn.Message + "\r\n" + e.InnerException.Message;

@@ -157,7 +157,7 @@ namespace fentaTia
                     else
                     {
                         text1 = this.OperationExtract(buf, "Mensagem= ");
-                        rtlCliente.Type = EnumResultType.Error;
+                        rtlCliente.Type = EnumResultType.error;
                         rtlCliente.Message = "ClienteGet Erro:: " + text1;
                     }
                 }
@@ -166,7 +166,7 @@ namespace fentaTia
                     // Marks the row 9999 so that a late service run can tell the caller has given
                     // up. The update skips rows already at status 1 or 2.
                     this.ServiceOperationsFault(130, guid.ToString());
-                    rtlCliente.Type = EnumResultType.Error;
+                    rtlCliente.Type = EnumResultType.error;
                     // 9999 is set in Erro only on this timeout path. The other failure paths leave
                     // Erro untouched.
                     rtlCliente.Erro = 9999L;
@@ -176,7 +176,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlCliente.Type = EnumResultType.Error;
+                rtlCliente.Type = EnumResultType.error;
                 rtlCliente.Message = "ClienteGet Erro:::: " + e1.Message + e1.StackTrace;
                 // Only one level of inner exception is appended.
                 if (Information.IsNothing(e1.InnerException))
@@ -239,21 +239,21 @@ namespace fentaTia
                     else
                     {
                         text1 = this.OperationExtract(buf, "Mensagem= ");
-                        rtlCliente.Type = EnumResultType.Error;
+                        rtlCliente.Type = EnumResultType.error;
                         rtlCliente.Message = "ClienteInsert Erro:: " + text1;
                     }
                 }
                 else
                 {
                     this.ServiceOperationsFault(128, guid.ToString());
-                    rtlCliente.Type = EnumResultType.Error;
+                    rtlCliente.Type = EnumResultType.error;
                     rtlCliente.Message = "ClienteInsert Erro:: Não foi possivel ler cliente. Serviço não respondeu em tempo util.";
                 }
             }
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlCliente.Type = EnumResultType.Error;
+                rtlCliente.Type = EnumResultType.error;
                 rtlCliente.Message = "ClienteInsert Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return rtlCliente;
@@ -307,21 +307,21 @@ namespace fentaTia
                     else
                     {
                         text1 = this.OperationExtract(buf, "Mensagem= ");
-                        rtlCliente.Type = EnumResultType.Error;
+                        rtlCliente.Type = EnumResultType.error;
                         rtlCliente.Message = "ClienteUpdate Erro:: " + text1;
                     }
                 }
                 else
                 {
                     this.ServiceOperationsFault(129, guid.ToString());
-                    rtlCliente.Type = EnumResultType.Error;
+                    rtlCliente.Type = EnumResultType.error;
                     rtlCliente.Message = "ClienteUpdate Erro:: Não foi possivel alterar cliente. Serviço não respondeu em tempo util.";
                 }
             }
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlCliente.Type = EnumResultType.Error;
+                rtlCliente.Type = EnumResultType.error;
                 rtlCliente.Message = "ClienteUpdate Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return rtlCliente;
@@ -404,7 +404,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                cli.Type = EnumResultType.Error;
+                cli.Type = EnumResultType.error;
                 cli.Message = "ClienteCopyBufferToEntidade Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException)) return;
                 cli.Message = cli.Message + "\r\n" + e1.InnerException.Message;
@@ -461,7 +461,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                cli.Type = EnumResultType.Error;
+                cli.Type = EnumResultType.error;
                 cli.Message = "ClienteCopyEntidadeToBuffer Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return;
@@ -523,13 +523,13 @@ namespace fentaTia
                     else
                     {
                         text1 = this.OperationExtract(buf, "Mensagem= ");
-                        rtlDocumentoComercial.Type = EnumResultType.Error;
+                        rtlDocumentoComercial.Type = EnumResultType.error;
                         rtlDocumentoComercial.Message = "DocumentoGet Erro:: " + text1;
                     }
                 }
                 else
                 {
-                    rtlDocumentoComercial.Type = EnumResultType.Error;
+                    rtlDocumentoComercial.Type = EnumResultType.error;
                     rtlDocumentoComercial.Message = "DocumentoGet Erro:: Não foi possivel ler documento. Serviço não respondeu em tempo util.";
                     // Unlike the client methods, a timeout here sets status 3 and stores the
                     // message in ComandoRes. That update matches on CallerId alone.
@@ -539,7 +539,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlDocumentoComercial.Type = EnumResultType.Error;
+                rtlDocumentoComercial.Type = EnumResultType.error;
                 rtlDocumentoComercial.Message = "DocumentoGet Erro:: " + e1.Message;
                 if (!Information.IsNothing(e1.InnerException))
                     rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + e1.InnerException.Message;
@@ -588,19 +588,19 @@ namespace fentaTia
                     text1 = this.OperationExtract(buf, "Estado= ");
                     if (Operators.CompareString(text1, "1", false) == 0)
                     {
-                        rtlResult.Type = EnumResultType.Sucess;
+                        rtlResult.Type = EnumResultType.success;
                         rtlResult.Message = "";
                     }
                     else
                     {
                         text1 = this.OperationExtract(buf, "Mensagem= ");
-                        rtlResult.Type = EnumResultType.Error;
+                        rtlResult.Type = EnumResultType.error;
                         rtlResult.Message = "DocumentoGet Erro:: " + text1;
                     }
                 }
                 else
                 {
-                    rtlResult.Type = EnumResultType.Error;
+                    rtlResult.Type = EnumResultType.error;
                     rtlResult.Message = "DocumentoGet Erro:: Não foi possivel ler documento. Serviço não respondeu em tempo util.";
                     this.ServiceOperationUpdateStatus(guid.ToString(), 3, rtlResult.Message);
                 }
@@ -608,7 +608,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlResult.Type = EnumResultType.Error;
+                rtlResult.Type = EnumResultType.error;
                 rtlResult.Message = "DocumentoGet Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return rtlResult;
@@ -690,13 +690,13 @@ namespace fentaTia
                         else
                         {
                             text1 = this.OperationExtract(buf, "Mensagem= ");
-                            rtlDocumentoComercial.Type = EnumResultType.Error;
+                            rtlDocumentoComercial.Type = EnumResultType.error;
                             rtlDocumentoComercial.Message = "DocumentoInsert Erro:: " + text1;
                         }
                     }
                     else
                     {
-                        rtlDocumentoComercial.Type = EnumResultType.Error;
+                        rtlDocumentoComercial.Type = EnumResultType.error;
                         rtlDocumentoComercial.Message = "Documento Erro:: Não foi possivel inserir documento. Serviço não respondeu em tempo util.";
                         this.ServiceOperationUpdateStatus(guid.ToString(), 3, rtlDocumentoComercial.Message);
                     }
@@ -705,14 +705,14 @@ namespace fentaTia
                 {
                     // Success here only means the row was queued. The row keeps status 0 until
                     // something else processes it, and no document data comes back.
-                    rtlDocumentoComercial.Type = EnumResultType.Sucess;
+                    rtlDocumentoComercial.Type = EnumResultType.success;
                     rtlDocumentoComercial.Message = "";
                 }
             }
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlDocumentoComercial.Type = EnumResultType.Error;
+                rtlDocumentoComercial.Type = EnumResultType.error;
                 rtlDocumentoComercial.Message = "DocumentoInsert Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return rtlDocumentoComercial;
@@ -769,13 +769,13 @@ namespace fentaTia
                     else
                     {
                         text1 = this.OperationExtract(buf, "Mensagem= ");
-                        rtlDocumentoComercial.Type = EnumResultType.Error;
+                        rtlDocumentoComercial.Type = EnumResultType.error;
                         rtlDocumentoComercial.Message = "DocumentoUpdate Erro:: " + text1;
                     }
                 }
                 else
                 {
-                    rtlDocumentoComercial.Type = EnumResultType.Error;
+                    rtlDocumentoComercial.Type = EnumResultType.error;
                     rtlDocumentoComercial.Message = "DocumentoUpdate Erro:: Não foi possivel alterar documento. Serviço não respondeu em tempo util.";
                     this.ServiceOperationUpdateStatus(guid.ToString(), 3, rtlDocumentoComercial.Message);
                 }
@@ -783,7 +783,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                rtlDocumentoComercial.Type = EnumResultType.Error;
+                rtlDocumentoComercial.Type = EnumResultType.error;
                 rtlDocumentoComercial.Message = "DocumentoUpdate Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return rtlDocumentoComercial;
@@ -927,7 +927,7 @@ namespace fentaTia
                         rtlDocumentoComercialLin.Quantidade = 0.0;
                     // Every parsed line is marked new_line, whatever state it had in the back
                     // office.
-                    rtlDocumentoComercialLin.Status = RtlDocumentoComercialLin.enumLineStatus.new_line;
+                    rtlDocumentoComercialLin.Status = RtlDocumentoComercialLin.enumLineStatus.Nova;
                     string s16 = this.OperationExtract(s11, "TaxaDesconto= ");
                     if (double.TryParse(s16, out num5))
                         rtlDocumentoComercialLin.TaxaDesconto = num5;
@@ -961,7 +961,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                doc.Type = EnumResultType.Error;
+                doc.Type = EnumResultType.error;
                 doc.Message = "DocumentoCopyBufferToEntidade Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return;
@@ -1009,7 +1009,7 @@ namespace fentaTia
                 sBuffer = sBuffer + "<LINHAS_BEG>";
                 foreach (RtlDocumentoComercialLin documentoComercialLin in doc.DocLines)
                 {
-                    if (documentoComercialLin.Status != RtlDocumentoComercialLin.enumLineStatus.deleted_line)
+                    if (documentoComercialLin.Status != RtlDocumentoComercialLin.enumLineStatus.Removida)
                     {
                         sBuffer = sBuffer + "Armazem= " + documentoComercialLin.Armazem + "|";
                         sBuffer = sBuffer + "ArtigoId= " + documentoComercialLin.ArtigoId + "|";
@@ -1027,7 +1027,7 @@ namespace fentaTia
             catch (Exception ex)
             {
                 Exception e1 = ex;
-                doc.Type = EnumResultType.Error;
+                doc.Type = EnumResultType.error;
                 doc.Message = "DocumentoCopyEntidadeToBuffer Erro:: " + e1.Message;
                 if (Information.IsNothing(e1.InnerException))
                     return;

@@ -23,8 +23,8 @@ namespace fentaTia
         /// </summary>
         private string gl_Versao = string.Empty;
 
-        private velvovoXGCOOperDiag.SysDiagnostics gl_Diag;
-        private velvovoXGCOOperDiag.SysOperations gl_Oper;
+        private isiXGCOOperDiag.SysDiagnostics gl_Diag;
+        private isiXGCOOperDiag.SysOperations gl_Oper;
 
 
 
@@ -33,16 +33,16 @@ namespace fentaTia
         {
             gl_Settings = new WsSettings();
 
-            gl_Diag = new velvovoXGCOOperDiag.SysDiagnostics();
-            gl_Oper = new velvovoXGCOOperDiag.SysOperations();
+            gl_Diag = new isiXGCOOperDiag.SysDiagnostics();
+            gl_Oper = new isiXGCOOperDiag.SysOperations();
 
             // These are static fields on HlpDb, so every constructed instance rewrites the
             // connection settings shared by everything in the process that uses HlpDb. The values
             // come from a fresh WsSettings each time.
-            velvovoXGCOOperDiag.HlpDb.mDbDataBase = gl_Settings.DBBaseDados;
-            velvovoXGCOOperDiag.HlpDb.mDbPassword = gl_Settings.DBPassword;
-            velvovoXGCOOperDiag.HlpDb.mDbServer = gl_Settings.DBServer;
-            velvovoXGCOOperDiag.HlpDb.mDbUserId = gl_Settings.DBUser;
+            isiXGCOOperDiag.HlpDb.mDbDataBase = gl_Settings.DBBaseDados;
+            isiXGCOOperDiag.HlpDb.mDbPassword = gl_Settings.DBPassword;
+            isiXGCOOperDiag.HlpDb.mDbServer = gl_Settings.DBServer;
+            isiXGCOOperDiag.HlpDb.mDbUserId = gl_Settings.DBUser;
 
         }
 
@@ -50,17 +50,17 @@ namespace fentaTia
         {
             gl_Settings = new WsSettings();
 
-            gl_Diag = new velvovoXGCOOperDiag.SysDiagnostics();
-            gl_Oper = new velvovoXGCOOperDiag.SysOperations();
+            gl_Diag = new isiXGCOOperDiag.SysDiagnostics();
+            gl_Oper = new isiXGCOOperDiag.SysOperations();
 
             gl_Versao = versao;
 
             // Same shared static assignment as the parameterless constructor. Keep the two
             // constructors in step if connection settings change.
-            velvovoXGCOOperDiag.HlpDb.mDbDataBase = gl_Settings.DBBaseDados;
-            velvovoXGCOOperDiag.HlpDb.mDbPassword = gl_Settings.DBPassword;
-            velvovoXGCOOperDiag.HlpDb.mDbServer = gl_Settings.DBServer;
-            velvovoXGCOOperDiag.HlpDb.mDbUserId = gl_Settings.DBUser;
+            isiXGCOOperDiag.HlpDb.mDbDataBase = gl_Settings.DBBaseDados;
+            isiXGCOOperDiag.HlpDb.mDbPassword = gl_Settings.DBPassword;
+            isiXGCOOperDiag.HlpDb.mDbServer = gl_Settings.DBServer;
+            isiXGCOOperDiag.HlpDb.mDbUserId = gl_Settings.DBUser;
 
         }
 
@@ -107,7 +107,7 @@ namespace fentaTia
 
             try
             {
-                velvovoXGCOCore2017.Result res;
+                isiXGCOCore2017.Result res;
                 res = gl_Oper.OperationDelete(id);
                 // A Result returned normally is mapped as is, so errors reported by the library
                 // arrive through Tipo and Erro rather than through the catch.
@@ -119,7 +119,7 @@ namespace fentaTia
                 // method; it becomes an Error result whose message is prefixed with the method
                 // name.
                 result = new RtlResult();
-                result.Type = dorroTec.EnumResultType.Error;
+                result.Type = dorroTec.EnumResultType.error;
                 result.Message = "OperationDelete Erro:: " + ex.Message;
                 // Only one level of inner exception is appended. Deeper causes are not included in
                 // Message.
@@ -136,14 +136,14 @@ namespace fentaTia
 
             try
             {
-                velvovoXGCOCore2017.Result res;
+                isiXGCOCore2017.Result res;
                 res = gl_Oper.OperationsDeleteById(idStart, idEnd);
                 result = (RtlResult)FromResultToRtlResult(res);
             }
             catch (Exception ex)
             {
                 result = new RtlResult();
-                result.Type = dorroTec.EnumResultType.Error;
+                result.Type = dorroTec.EnumResultType.error;
                 result.Message = "OperationsDeleteById Erro:: " + ex.Message;
                 if (Information.IsNothing(ex.InnerException) == false)
                     result.Message += "\r\n" + ex.InnerException.Message;
@@ -158,14 +158,14 @@ namespace fentaTia
 
             try
             {
-                velvovoXGCOCore2017.Result res;
+                isiXGCOCore2017.Result res;
                 res = gl_Oper.OperationsDeleteByCreationDate(startDate, endDate);
                 result = (RtlResult)FromResultToRtlResult(res);
             }
             catch (Exception ex)
             {
                 result = new RtlResult();
-                result.Type = dorroTec.EnumResultType.Error;
+                result.Type = dorroTec.EnumResultType.error;
                 result.Message = "OperationsDeleteByCreationDate Erro:: " + ex.Message;
                 if (Information.IsNothing(ex.InnerException) == false)
                     result.Message += "\r\n" + ex.InnerException.Message;
@@ -242,7 +242,7 @@ namespace fentaTia
         //******************************************************************************
         #region "LOG / DELETE"
         //******************************************************************************
-        public dorroTec.RtlResult LogDeleteById(velvovoXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo, int idStart, int idEnd)
+        public dorroTec.RtlResult LogDeleteById(isiXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo, int idStart, int idEnd)
         {
             dorroTec.RtlResult result;
 
@@ -250,14 +250,14 @@ namespace fentaTia
             // the method name and the first inner message.
             try
             {
-                velvovoXGCOCore2017.Result res;
+                isiXGCOCore2017.Result res;
                 res = gl_Diag.LogDeleteById(tipo, idStart, idEnd);
                 result = (RtlResult)FromResultToRtlResult(res);
             }
             catch (Exception ex)
             {
                 result = new RtlResult();
-                result.Type = dorroTec.EnumResultType.Error;
+                result.Type = dorroTec.EnumResultType.error;
                 result.Message = "LogDeleteById Erro:: " + ex.Message;
                 if (Information.IsNothing(ex.InnerException) == false)
                     result.Message += "\r\n" + ex.InnerException.Message;
@@ -266,20 +266,20 @@ namespace fentaTia
             return result;
         }
 
-        public dorroTec.RtlResult LogDeleteByCreationDate(velvovoXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo, DateTime startDate, DateTime endDate)
+        public dorroTec.RtlResult LogDeleteByCreationDate(isiXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo, DateTime startDate, DateTime endDate)
         {
             dorroTec.RtlResult result;
 
             try
             {
-                velvovoXGCOCore2017.Result res;
+                isiXGCOCore2017.Result res;
                 res = gl_Diag.LogDeleteByCreationDate(tipo, startDate, endDate);
                 result = (RtlResult)FromResultToRtlResult(res);
             }
             catch (Exception ex)
             {
                 result = new RtlResult();
-                result.Type = dorroTec.EnumResultType.Error;
+                result.Type = dorroTec.EnumResultType.error;
                 result.Message = "LogDeleteByCreationDate Erro:: " + ex.Message;
                 if (Information.IsNothing(ex.InnerException) == false)
                     result.Message += "\r\n" + ex.InnerException.Message;
@@ -293,7 +293,7 @@ namespace fentaTia
         //******************************************************************************
         #region "LOG / SELECT"
         //******************************************************************************
-        public List<SysLog> LogByIdGet(velvovoXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo, int idStart, int numOperations)
+        public List<SysLog> LogByIdGet(isiXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo, int idStart, int numOperations)
         {
             List<SysLog> result = new List<SysLog>();
             System.Data.DataTable ds;
@@ -329,7 +329,7 @@ namespace fentaTia
             return result;
         }
 
-        public int LogNumRows(velvovoXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo)
+        public int LogNumRows(isiXGCOOperDiag.SysDiagnostics.DiagnosticsType tipo)
         {
             int result = 0;
 
@@ -356,7 +356,7 @@ namespace fentaTia
         /// </summary>
         /// <param name="r"></param>
         /// <returns></returns>
-        private object FromResultToRtlResult(velvovoXGCOCore2017.Result r)
+        private object FromResultToRtlResult(isiXGCOCore2017.Result r)
         {
             dorroTec.RtlResult result = new dorroTec.RtlResult();
 

@@ -372,7 +372,6 @@ namespace LanmeRio
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }
@@ -777,7 +776,6 @@ namespace LanmeRio
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -154,6 +154,62 @@ namespace LanmeRio {
         public virtual extern bool IsMessageHandled([In, MarshalAs(UnmanagedType.BStr)] string XMLTag);
 
         public virtual extern void HandleXMLMessage([In] short ConnectionID, [In, MarshalAs(UnmanagedType.BStr)] string XMLTag, [In, MarshalAs(UnmanagedType.BStr)] string xml);
+
+        // Events of __SMSMessageHandler; see __SMSMessageHandler_Event.
+
+        [DispId(1)]
+        public virtual extern void add_EngineStatus(__SMSMessageHandler_EngineStatusEventHandler handler);
+
+        [DispId(1)]
+        public virtual extern void remove_EngineStatus(__SMSMessageHandler_EngineStatusEventHandler handler);
+
+        [DispId(2)]
+        public virtual extern void add_DeviceInfo(__SMSMessageHandler_DeviceInfoEventHandler handler);
+
+        [DispId(2)]
+        public virtual extern void remove_DeviceInfo(__SMSMessageHandler_DeviceInfoEventHandler handler);
+
+        [DispId(3)]
+        public virtual extern void add_SenderType(__SMSMessageHandler_SenderTypeEventHandler handler);
+
+        [DispId(3)]
+        public virtual extern void remove_SenderType(__SMSMessageHandler_SenderTypeEventHandler handler);
+
+        [DispId(4)]
+        public virtual extern void add_MessageQueue(__SMSMessageHandler_MessageQueueEventHandler handler);
+
+        [DispId(4)]
+        public virtual extern void remove_MessageQueue(__SMSMessageHandler_MessageQueueEventHandler handler);
+
+        [DispId(5)]
+        public virtual extern void add_MessageQueueCount(__SMSMessageHandler_MessageQueueCountEventHandler handler);
+
+        [DispId(5)]
+        public virtual extern void remove_MessageQueueCount(__SMSMessageHandler_MessageQueueCountEventHandler handler);
+
+        [DispId(6)]
+        public virtual extern void add_MessageLog(__SMSMessageHandler_MessageLogEventHandler handler);
+
+        [DispId(6)]
+        public virtual extern void remove_MessageLog(__SMSMessageHandler_MessageLogEventHandler handler);
+
+        [DispId(7)]
+        public virtual extern void add_ServerFound(__SMSMessageHandler_ServerFoundEventHandler handler);
+
+        [DispId(7)]
+        public virtual extern void remove_ServerFound(__SMSMessageHandler_ServerFoundEventHandler handler);
+
+        [DispId(8)]
+        public virtual extern void add_Disconnected(__SMSMessageHandler_DisconnectedEventHandler handler);
+
+        [DispId(8)]
+        public virtual extern void remove_Disconnected(__SMSMessageHandler_DisconnectedEventHandler handler);
+
+        [DispId(9)]
+        public virtual extern void add_Connected(__SMSMessageHandler_ConnectedEventHandler handler);
+
+        [DispId(9)]
+        public virtual extern void remove_Connected(__SMSMessageHandler_ConnectedEventHandler handler);
     }
 
     [ComImport]
@@ -271,6 +327,11 @@ namespace LanmeRio {
         [DispId(1610809353)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetMessageLog();
+
+        // Events of __SmsServerProxy; see __SmsServerProxy_Event.
+        public virtual extern event __SmsServerProxy_ConnectedEventHandler Connected;
+        public virtual extern event __SmsServerProxy_DisconnectedEventHandler Disconnected;
+        public virtual extern event __SmsServerProxy_ServerFoundEventHandler ServerFound;
     }
 
     [ComImport]

@@ -245,9 +245,7 @@ namespace LanmeRio
 
         public void Dispose()
         {
-            // Finalize is run here directly; SuppressFinalize then keeps the GC from running it a
-            // second time.
-            Finalize();
+            // No finalizer is declared, so only SuppressFinalize is left to do.
             System.GC.SuppressFinalize(this);
         }
     }
@@ -524,7 +522,6 @@ namespace LanmeRio
 
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -680,7 +677,6 @@ namespace LanmeRio
 
         public void Dispose()
         {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
