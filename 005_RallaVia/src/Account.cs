@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// The GUID is the CLSID used to create the COM object, so changing it breaks activation. Members
   /// without bodies are forwarded to the component.

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// Creatable export values class. Its GUID is the CLSID used to activate it.
   /// </summary>

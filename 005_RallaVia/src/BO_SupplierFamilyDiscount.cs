@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Single family-discount entry. Clone hands back a separate COM object.

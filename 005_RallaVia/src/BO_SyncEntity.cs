@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Entity that is synced and identified by its string key.

@@ -1,4 +1,4 @@
-  namespace RallaVia {
+  namespace DorlaVex {
       using System.Runtime.InteropServices;
 
       /// <summary>

@@ -1,4 +1,4 @@
-  namespace RallaVia {
+  namespace DorlaVex {
       using System;
       using System.Runtime.CompilerServices;
       using System.Runtime.InteropServices;
@@ -29,5 +29,12 @@
           [MethodImpl(MethodImplOptions.InternalCall)]
           [return: MarshalAs(UnmanagedType.Interface)]
           public extern virtual MSXML2.IXMLDOMElement ToXML([In, MarshalAs(UnmanagedType.BStr)] string ClassName) ;
+
+      // Members the callers use (the service controllers), dispatched by DispId like the others.
+      [DispId(1745092608)]
+      public virtual extern short ColorID { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+      [DispId(1745092609)]
+      public virtual extern string Description { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
       }
   }

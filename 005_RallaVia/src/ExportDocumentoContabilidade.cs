@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// Creatable export document class. Its GUID is the CLSID, so it must not change.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// Creatable export history record. The CLSID must stay as registered.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// Creatable export line class. The GUID is its CLSID.
   /// </summary>
@@ -73,12 +73,12 @@ namespace RallaVia {
 
     /// <summary>
     /// Argument order is template, document, serial, year, zone, which places serial after
-    /// document, the reverse of Find. ZoneType comes from the AlnoVo library, so that reference
+    /// document, the reverse of Find. ZoneType comes from the DranoTo library, so that reference
     /// is required.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610809351)]
-    public extern virtual void UpdateKeys([System.Runtime.InteropServices.In] short TemplateID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TransDocument, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TransSerial, [System.Runtime.InteropServices.In] short TransYear, [System.Runtime.InteropServices.In] AlnoVo.ZoneTypeEnum ZoneType);
+    public extern virtual void UpdateKeys([System.Runtime.InteropServices.In] short TemplateID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TransDocument, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TransSerial, [System.Runtime.InteropServices.In] short TransYear, [System.Runtime.InteropServices.In] DranoTo.ZoneTypeEnum ZoneType);
 
     /// <summary>
     /// Serialises the list as one MSXML element. ClassName travels as a BSTR.

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Members of a ComImport interface bind to vtable slots in declaration order, so reordering,
@@ -70,6 +70,19 @@ public interface _TenderWireTransfer
 	[DispId(1610809350)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	TenderWireTransfer Clone();
+
+	// Members the callers use (the service controllers), dispatched by DispId like the others.
+	[DispId(1745092608)]
+	System.DateTime AccountingDate { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+	[DispId(1745092609)]
+	DranoTo.PartyBankAccount BankAccount { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+	[DispId(1745092610)]
+	string ContractReferenceNumber { [DispId(1745092610)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092610)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+	[DispId(1745092611)]
+	DranoTo.PartyBankAccount PartyBankAccount { [DispId(1745092611)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092611)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 }
 
 [Guid("8F1D9E16-B2CC-4E8D-8EA4-B6DD736BE5E1")]

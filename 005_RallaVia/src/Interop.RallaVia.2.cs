@@ -1,4 +1,4 @@
-namespace RallaVia
+namespace DorlaVex
 {
     using System;
     using System.Runtime.CompilerServices;
@@ -72,14 +72,14 @@ namespace RallaVia
     }
     
     /// <summary>
-    /// Also implements AlnoVo._IGenericSetting, so it can be stored and reloaded as a generic
+    /// Also implements DranoTo._IGenericSetting, so it can be stored and reloaded as a generic
     /// setting through ToXML/FromXML and identified by Key1/Key2.
     /// </summary>
     [ComImport()]
     [GuidAttribute("CDA2A86A-A25A-4B98-BA82-45943F3A6A0F")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
-    public class TransactionStatusFlowClass : _TransactionStatusFlow, TransactionStatusFlow, AlnoVo._IGenericSetting
+    public class TransactionStatusFlowClass : _TransactionStatusFlow, TransactionStatusFlow, DranoTo._IGenericSetting
     {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -708,7 +708,7 @@ namespace RallaVia
     [ComImport()]
     [GuidAttribute("37F73B62-5110-4F1D-AF69-9CDD4149537A")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    public class UserDefinedImputeClass : _UserDefinedImpute, UserDefinedImpute, _ICustomerImpute, AlnoVo._IGenericSetting
+    public class UserDefinedImputeClass : _UserDefinedImpute, UserDefinedImpute, _ICustomerImpute, DranoTo._IGenericSetting
     {
         
         /// <summary>

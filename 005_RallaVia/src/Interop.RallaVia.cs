@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -41,7 +41,7 @@ namespace RallaVia {
         public virtual extern void ClearValues();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000A)]
-        public virtual extern bool IsInCollection([In()] [MarshalAs(UnmanagedType.BStr)] string TaxGroupID, [In()] short TaxSequenceID, [In()] AlnoVo.TaxItemTypeEnum TaxItemType = AlnoVo.TaxItemTypeEnum.ctptItemNormal, [In()] [MarshalAs(UnmanagedType.BStr)] string TaxCountryID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxRegionID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionReasonCode = "");
+        public virtual extern bool IsInCollection([In()] [MarshalAs(UnmanagedType.BStr)] string TaxGroupID, [In()] short TaxSequenceID, [In()] DranoTo.TaxItemTypeEnum TaxItemType = DranoTo.TaxItemTypeEnum.ctptItemNormal, [In()] [MarshalAs(UnmanagedType.BStr)] string TaxCountryID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxRegionID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionReasonCode = "");
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000B)]
         public virtual extern void Add([In()] [MarshalAs(UnmanagedType.Interface)] TaxValue objNewMember);
@@ -50,7 +50,7 @@ namespace RallaVia {
         public virtual extern void Recalculate();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000D)]
-        public virtual extern void Remove([In()] [MarshalAs(UnmanagedType.BStr)] string TaxGroupID, [In()] short TaxSequenceID, [In()] AlnoVo.TaxItemTypeEnum TaxItemType = AlnoVo.TaxItemTypeEnum.ctptItemNormal, [In()] [MarshalAs(UnmanagedType.BStr)] string TaxCountryID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxRegionID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionReasonCode = "");
+        public virtual extern void Remove([In()] [MarshalAs(UnmanagedType.BStr)] string TaxGroupID, [In()] short TaxSequenceID, [In()] DranoTo.TaxItemTypeEnum TaxItemType = DranoTo.TaxItemTypeEnum.ctptItemNormal, [In()] [MarshalAs(UnmanagedType.BStr)] string TaxCountryID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxRegionID = "", [In()] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionReasonCode = "");
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]

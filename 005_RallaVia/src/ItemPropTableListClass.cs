@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
     /// <summary>
     /// COM coclass for the list of property tables; enumerable through the DispId -4 member.

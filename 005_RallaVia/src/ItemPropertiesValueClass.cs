@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
     /// <summary>
     /// COM coclass for a set of item property values.

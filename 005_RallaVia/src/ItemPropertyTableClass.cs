@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
     /// <summary>
     /// COM coclass for one property table; only XML export is declared on the class itself.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
     /// <summary>
     /// COM coclass for recalculation dates; the dates travel as VARIANTs and so may hold non-date

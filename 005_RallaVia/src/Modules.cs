@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// Sink handed to the connection point. Each instance holds one .NET handler and the cookie
   /// needed to undo its own Advise.

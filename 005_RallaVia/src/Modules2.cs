@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// Sink for the expression parser's event. Each instance carries one handler and the cookie its
   /// Advise returned.

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -12,7 +12,7 @@ namespace RallaVia {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class OtherContactClass : _OtherContact, OtherContact, AlnoVo._IEntity {
+    public class OtherContactClass : _OtherContact, OtherContact, DranoTo._IEntity {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_OrganizationName();
@@ -32,7 +32,7 @@ namespace RallaVia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_FiscalStatusID([In] short FiscalStatusID);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern AlnoVo.PartyTypeEnum get_PartyType();
+        public virtual extern DranoTo.PartyTypeEnum get_PartyType();
         /// <summary>
         /// Party identifiers travel as double, matching the list lookups that take a double key.
         /// </summary>
@@ -44,18 +44,18 @@ namespace RallaVia {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030017)]
-        public virtual extern AlnoVo.PartyTypeEnum getPartyType();
+        public virtual extern DranoTo.PartyTypeEnum getPartyType();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030018)]
         public virtual extern double getID();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern AlnoVo.TaxablePersonTypeEnum get_TaxablePersonType();
+        public virtual extern DranoTo.TaxablePersonTypeEnum get_TaxablePersonType();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AlnoVo.PartyAddress get_Address([In] short Index);
+        public virtual extern DranoTo.PartyAddress get_Address([In] short Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AlnoVo.PartyAddress get_AddressByKey([In] int AddressID);
+        public virtual extern DranoTo.PartyAddress get_AddressByKey([In] int AddressID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double get_AccountBalance();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -74,7 +74,7 @@ namespace RallaVia {
         /// Explicit interface implementation: these properties are visible only when the object is
         /// cast to the entity interface.
         /// </summary>
-        extern string AlnoVo._IEntity.AddressLine1 {
+        extern string DranoTo._IEntity.AddressLine1 {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -84,7 +84,7 @@ namespace RallaVia {
             set;
         }
 
-        extern string AlnoVo._IEntity.AddressLine2 {
+        extern string DranoTo._IEntity.AddressLine2 {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -94,7 +94,7 @@ namespace RallaVia {
             set;
         }
 
-        extern string AlnoVo._IEntity.PostalCode {
+        extern string DranoTo._IEntity.PostalCode {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -104,7 +104,7 @@ namespace RallaVia {
             set;
         }
 
-        extern string AlnoVo._IEntity.CountryID {
+        extern string DranoTo._IEntity.CountryID {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -114,7 +114,7 @@ namespace RallaVia {
             set;
         }
 
-        extern string AlnoVo._IEntity.ProvinceID {
+        extern string DranoTo._IEntity.ProvinceID {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -127,7 +127,7 @@ namespace RallaVia {
         /// <summary>
         /// LocalityID is a double rather than a string, unlike the other address fields.
         /// </summary>
-        extern double AlnoVo._IEntity.LocalityID {
+        extern double DranoTo._IEntity.LocalityID {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
@@ -138,19 +138,19 @@ namespace RallaVia {
         /// <summary>
         /// Email and Telephone expose only getters on the entity interface.
         /// </summary>
-        extern string AlnoVo._IEntity.Email {
+        extern string DranoTo._IEntity.Email {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
-        extern string AlnoVo._IEntity.Telephone {
+        extern string DranoTo._IEntity.Telephone {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
-        extern AlnoVo.Party AlnoVo._IEntity.PartyInfo {
+        extern DranoTo.Party DranoTo._IEntity.PartyInfo {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

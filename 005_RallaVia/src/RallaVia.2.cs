@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
     /// <summary>
     /// Dual COM interface for the bank remittance detail collection. The runtime calls members by

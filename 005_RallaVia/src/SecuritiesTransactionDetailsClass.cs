@@ -1,7 +1,7 @@
-namespace RallaVia
+namespace DorlaVex
 {
     using MSXML2;
-    using AlnoVo;
+    using DranoTo;
     using System;
     using System.Collections;
     using System.Runtime.CompilerServices;

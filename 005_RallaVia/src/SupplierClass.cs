@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// COM wrapper whose members are all extern, so every call goes to the registered component.
@@ -14,7 +14,7 @@ namespace RallaVia
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("0B502DB7-57FF-42E4-BC64-656B1DCFCC9F")]
 	[ComImport]
-	public class SupplierClass : _Supplier, Supplier, AlnoVo._IEntity
+	public class SupplierClass : _Supplier, Supplier, DranoTo._IEntity
 	{
 		[DispId(1610809367)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -30,7 +30,7 @@ namespace RallaVia
 
 		[DispId(1610809371)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual AlnoVo.PartyTypeEnum getPartyType();
+		public extern virtual DranoTo.PartyTypeEnum getPartyType();
 
 		/// <summary>
 		/// Returns an MSXML element, so callers need the MSXML2 interop to use the result.
@@ -53,7 +53,7 @@ namespace RallaVia
 		/// The _IEntity members are implemented explicitly, so they are reachable only through an
 		/// _IEntity reference, never through a SupplierClass variable.
 		/// </summary>
-		extern string AlnoVo._IEntity.OrganizationName
+		extern string DranoTo._IEntity.OrganizationName
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -64,7 +64,7 @@ namespace RallaVia
 			set;
 		}
 
-		extern string AlnoVo._IEntity.AddressLine1
+		extern string DranoTo._IEntity.AddressLine1
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -75,7 +75,7 @@ namespace RallaVia
 			set;
 		}
 
-		extern string AlnoVo._IEntity.AddressLine2
+		extern string DranoTo._IEntity.AddressLine2
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -86,7 +86,7 @@ namespace RallaVia
 			set;
 		}
 
-		extern string AlnoVo._IEntity.PostalCode
+		extern string DranoTo._IEntity.PostalCode
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -97,7 +97,7 @@ namespace RallaVia
 			set;
 		}
 
-		extern string AlnoVo._IEntity.CountryID
+		extern string DranoTo._IEntity.CountryID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -108,7 +108,7 @@ namespace RallaVia
 			set;
 		}
 
-		extern string AlnoVo._IEntity.ProvinceID
+		extern string DranoTo._IEntity.ProvinceID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -123,7 +123,7 @@ namespace RallaVia
 		/// Unlike the string address fields, the locality is a double identifier, matching the
 		/// double used by getID and PartyID.
 		/// </summary>
-		extern double AlnoVo._IEntity.LocalityID
+		extern double DranoTo._IEntity.LocalityID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -156,26 +156,26 @@ namespace RallaVia
 		/// </summary>
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public extern virtual AlnoVo.PartyTypeEnum get_PartyType();
+		public extern virtual DranoTo.PartyTypeEnum get_PartyType();
 
 		/// <summary>
 		/// PartyID, Fax, Email, PartyInfo, Locked and TaxablePersonType have only getters on
 		/// _IEntity, so writing them through that interface does not compile.
 		/// </summary>
-		extern double AlnoVo._IEntity.PartyID
+		extern double DranoTo._IEntity.PartyID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
-		extern string AlnoVo._IEntity.Fax
+		extern string DranoTo._IEntity.Fax
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
 
-		extern string AlnoVo._IEntity.Email
+		extern string DranoTo._IEntity.Email
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
@@ -194,14 +194,14 @@ namespace RallaVia
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public extern virtual AlnoVo.PartyAddress get_Address([In] short Index);
+		public extern virtual DranoTo.PartyAddress get_Address([In] short Index);
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public extern virtual AlnoVo.PartyAddress get_AddressByKey([In] int AddressID);
+		public extern virtual DranoTo.PartyAddress get_AddressByKey([In] int AddressID);
 
-		extern AlnoVo.Party AlnoVo._IEntity.PartyInfo
+		extern DranoTo.Party DranoTo._IEntity.PartyInfo
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -217,13 +217,13 @@ namespace RallaVia
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public extern virtual string get_AccountCurrencyID();
 
-		extern bool AlnoVo._IEntity.Locked
+		extern bool DranoTo._IEntity.Locked
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
-		extern AlnoVo.TaxablePersonTypeEnum AlnoVo._IEntity.TaxablePersonType
+		extern DranoTo.TaxablePersonTypeEnum DranoTo._IEntity.TaxablePersonType
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;

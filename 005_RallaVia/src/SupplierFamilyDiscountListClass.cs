@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// IEnumerable is backed by the hidden DISPID_NEWENUM member, so foreach works over the COM

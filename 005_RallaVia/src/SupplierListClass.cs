@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// Collection of suppliers. Items are removed and looked up by a double SupplierID, but read

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// Keyed by the string from SyncEntity.GetKey, so Remove and IsInColection take that string,

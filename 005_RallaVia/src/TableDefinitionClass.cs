@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// Field definitions kept as parallel per-field properties, each addressed by the same short

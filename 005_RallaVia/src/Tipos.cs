@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
   /// <summary>
   /// These numbers are shared with the COM component. Renumbering changes what it receives.
   /// </summary>

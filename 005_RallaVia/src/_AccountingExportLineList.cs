@@ -1,7 +1,7 @@
 #pragma warning disable 109
 #pragma warning disable 108
 
-namespace RallaVia
+namespace DorlaVex
 {
 	
 
@@ -83,7 +83,7 @@ namespace RallaVia
 		[System.Runtime.InteropServices.InAttribute()]
 		short TransYear, 
 		[System.Runtime.InteropServices.InAttribute()]
-		AlnoVo.ZoneTypeEnum ZoneType);
+		DranoTo.ZoneTypeEnum ZoneType);
 
 		/// <summary>
 		/// ToXML serialises every line into one MSXML element.

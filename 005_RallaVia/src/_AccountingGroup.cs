@@ -1,7 +1,7 @@
 #pragma warning disable 109
 #pragma warning disable 108
 
-namespace RallaVia
+namespace DorlaVex
 {
 	
 

@@ -1,7 +1,7 @@
 #pragma warning disable 109
 #pragma warning disable 108
 
-namespace RallaVia
+namespace DorlaVex
 {
 	
 
@@ -85,10 +85,10 @@ namespace RallaVia
 		[System.Runtime.InteropServices.InAttribute()]
 		short IsReturn, 
 		[System.Runtime.InteropServices.InAttribute()]
-		AlnoVo.ZoneTypeEnum ZoneType, 
+		DranoTo.ZoneTypeEnum ZoneType, 
 		[System.Runtime.InteropServices.InAttribute()]
 		bool IsTaxExempt, 
 		[System.Runtime.InteropServices.InAttribute()]
-		AlnoVo.ZoneTypeEnum PartyZoneType);
+		DranoTo.ZoneTypeEnum PartyZoneType);
 	}
 }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Collections;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Dual COM interface imported from a type library; method order and DispIds must match the COM
@@ -49,7 +49,7 @@ public interface _ConfExtraFieldList : IEnumerable
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809351)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    ConfExtraFieldList FilterForDocumentType([In] AlnoVo.DocumentTypeEnum TransDocType);
+    ConfExtraFieldList FilterForDocumentType([In] DranoTo.DocumentTypeEnum TransDocType);
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809352)]
     [return: MarshalAs(UnmanagedType.Interface)]

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Dual COM interface; DispIds and member order are fixed by the type library and must stay as

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Collections;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Dual COM collection interface whose member order and DispIds must match the type library.

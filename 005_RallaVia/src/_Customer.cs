@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Dual COM interface; DispIds and member order are fixed by the type library.
@@ -29,7 +29,7 @@ public interface _Customer
     double getID();
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809372)]
-    AlnoVo.PartyTypeEnum getPartyType();
+    DranoTo.PartyTypeEnum getPartyType();
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809373)]
     [return: MarshalAs(UnmanagedType.Interface)]

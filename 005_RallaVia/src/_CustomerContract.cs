@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Dual COM interface whose layout must follow the type library.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Collections;
 
-namespace RallaVia;
+namespace DorlaVex;
 
 /// <summary>
 /// Dual COM collection interface; DispIds are fixed by the type library.

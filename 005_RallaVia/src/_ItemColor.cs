@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// COM import of a dual interface; the GUID and DispIds must match the registered type library,

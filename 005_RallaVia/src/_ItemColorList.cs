@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// Colour collection; entries are identified by a short colour ID.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// DispIds start above the first slots, so the order here does not define the dispatch layout.

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// Contract item collection; Remove takes a short position index, not an identifier.

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
 	/// <summary>
 	/// Contract sale collection; Remove and ContractInUse look up entries by a contract GUID

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia 
+namespace DorlaVex 
 {
 	/// <summary>
 	/// Label information stored as indexed field and value pairs.

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     
@@ -18,7 +18,7 @@ namespace RallaVia {
         /// changing one sends calls to the wrong member.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemLabel objItemLabel);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemLabel objItemLabel);
         
         /// <summary>
         /// The index or key is a VARIANT passed by reference, so the callee may write back into the

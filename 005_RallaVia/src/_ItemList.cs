@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     using MSXML2;
@@ -14,7 +14,7 @@ namespace RallaVia {
     public interface _ItemList : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.Item objNewMember);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.Item objNewMember);
         
         /// <summary>
         /// Membership is checked by the item ID string, not by object identity, so two distinct

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System.Runtime.InteropServices;
     using MSXML2;
     
@@ -17,7 +17,7 @@ namespace RallaVia {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        RallaVia.ItemLot Clone();
+        DorlaVex.ItemLot Clone();
         
         /// <summary>
         /// The class name argument is passed as a BSTR and is used when building the returned MSXML

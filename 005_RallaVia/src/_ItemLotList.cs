@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     using MSXML2;
@@ -25,7 +25,7 @@ namespace RallaVia {
         /// reference with a different object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref RallaVia.ItemLot objItemLot);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref DorlaVex.ItemLot objItemLot);
         
         /// <summary>
         /// Removal is keyed by lot ID only, passed by reference as a BSTR that may be written back.
@@ -59,6 +59,6 @@ namespace RallaVia {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809352)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        RallaVia.ItemLotList Clone();
+        DorlaVex.ItemLotList Clone();
     }
 }

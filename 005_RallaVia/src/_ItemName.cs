@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System.Runtime.InteropServices;
     using MSXML2;
     
@@ -21,6 +21,6 @@ namespace RallaVia {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        RallaVia.ItemName Clone();
+        DorlaVex.ItemName Clone();
     }
 }

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     using MSXML2;
@@ -20,7 +20,7 @@ namespace RallaVia {
         bool IsInCollection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string LanguageID);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemName objItemName);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemName objItemName);
         
         /// <summary>
         /// Removal is keyed by language ID passed by reference, so the callee may write the string
@@ -48,6 +48,6 @@ namespace RallaVia {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        RallaVia.ItemNameList Clone();
+        DorlaVex.ItemNameList Clone();
     }
 }

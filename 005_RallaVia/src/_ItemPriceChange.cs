@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     
@@ -27,10 +27,10 @@ namespace RallaVia {
         /// binds.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        RallaVia.RoudingOptionEnum get_RoundingOption([System.Runtime.InteropServices.InAttribute()] short Index);
+        DorlaVex.RoudingOptionEnum get_RoundingOption([System.Runtime.InteropServices.InAttribute()] short Index);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        void set_RoundingOption([System.Runtime.InteropServices.InAttribute()] short Index, [System.Runtime.InteropServices.InAttribute()] RallaVia.RoudingOptionEnum p1);
+        void set_RoundingOption([System.Runtime.InteropServices.InAttribute()] short Index, [System.Runtime.InteropServices.InAttribute()] DorlaVex.RoudingOptionEnum p1);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
         double get_RoundingValue([System.Runtime.InteropServices.InAttribute()] short Index);

@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     using MSXML2;
@@ -18,7 +18,7 @@ namespace RallaVia {
         /// replaced by the object the list keeps.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref RallaVia.ItemPropertyTable objItemPropertyTable);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref DorlaVex.ItemPropertyTable objItemPropertyTable);
         
         /// <summary>
         /// Tables are removed by property value, a by-reference BSTR that the callee may write

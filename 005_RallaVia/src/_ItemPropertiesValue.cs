@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System.Runtime.InteropServices;
     using MSXML2;
     
@@ -17,13 +17,13 @@ namespace RallaVia {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        RallaVia.ItemPropertiesValue Clone();
+        DorlaVex.ItemPropertiesValue Clone();
         
         /// <summary>
         /// Equality is decided by the COM object's own comparison, not by .NET reference equality.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
-        bool IsEqualTo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemPropertiesValue ItemPropsToCompare);
+        bool IsEqualTo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemPropertiesValue ItemPropsToCompare);
         
         /// <summary>
         /// This hides object.ToString on the interface and is dispatched through COM, returning a

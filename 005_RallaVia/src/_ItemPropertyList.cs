@@ -1,4 +1,4 @@
-namespace RallaVia {
+namespace DorlaVex {
     using System;
     using System.Runtime.InteropServices;
     using MSXML2;
@@ -14,7 +14,7 @@ namespace RallaVia {
     public interface _ItemPropertyList : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
-        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemProperty objItemProperty);
+        void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemProperty objItemProperty);
         
         /// <summary>
         /// Unlike the other lists, the property ID is passed by value, so the caller's string is

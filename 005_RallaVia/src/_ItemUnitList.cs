@@ -1,7 +1,8 @@
+using DranoTo;
 using System;
 using System.Runtime.InteropServices;
 
-namespace RallaVia
+namespace DorlaVex
 {
     /// <summary>
     /// ComImport dual interface. In a dual interface, member order gives the vtable slot, so
@@ -54,13 +55,71 @@ namespace RallaVia
         [DispId(0x60030001)]
         bool HasExtendedProperties();
         [DispId(0x60030002)]
-        double UpdatePendingAmout([In] double value, [MarshalAs(UnmanagedType.Interface), In] AlnoVo.CurrencyDefinition ValueCurrency);
+        double UpdatePendingAmout([In] double value, [MarshalAs(UnmanagedType.Interface), In] DranoTo.CurrencyDefinition ValueCurrency);
         [DispId(0x60030003)]
         [return: MarshalAs(UnmanagedType.BStr)]
         String GetKey([In] bool GroupByAccountTypeID, [In] bool GroupByPartyID, [In] bool GroupByGuid);
         [DispId(0x60030006)]
         [return: MarshalAs(UnmanagedType.Interface)]
         LedgerAccount Clone();
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        DranoTo.CurrencyDefinition BaseCurrency { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092609)]
+        CashAccountingSchemeTypes CashAccountingSchemeType { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
+
+        [DispId(1745092610)]
+        string ContractReferenceNumber { [DispId(1745092610)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092610)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092611)]
+        System.DateTime CreateDate { [DispId(1745092611)] get; [DispId(1745092611)] [param: In] set; }
+
+        [DispId(1745092612)]
+        System.DateTime DeferredPaymentDate { [DispId(1745092612)] get; [DispId(1745092612)] [param: In] set; }
+
+        [DispId(1745092613)]
+        double DiscountPercent { [DispId(1745092613)] get; [DispId(1745092613)] [param: In] set; }
+
+        [DispId(1745092614)]
+        double DiscountValue { [DispId(1745092614)] get; [DispId(1745092614)] [param: In] set; }
+
+        [DispId(1745092615)]
+        string Guid { [DispId(1745092615)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092615)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092616)]
+        string PartyAccountTypeID { [DispId(1745092616)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092616)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092617)]
+        double PaymentValue { [DispId(1745092617)] get; [DispId(1745092617)] [param: In] set; }
+
+        [DispId(1745092618)]
+        double RetentionPayedAmount { [DispId(1745092618)] get; [DispId(1745092618)] [param: In] set; }
+
+        [DispId(1745092619)]
+        double RetentionPendingAmount { [DispId(1745092619)] get; [DispId(1745092619)] [param: In] set; }
+
+        [DispId(1745092620)]
+        double RetentionTotalAmount { [DispId(1745092620)] get; [DispId(1745092620)] [param: In] set; }
+
+        [DispId(1745092621)]
+        double TotalAmount { [DispId(1745092621)] get; [DispId(1745092621)] [param: In] set; }
+
+        [DispId(1745092622)]
+        double TotalPendingAmount { [DispId(1745092622)] get; [DispId(1745092622)] [param: In] set; }
+
+        [DispId(1745092623)]
+        double TransDocNumber { [DispId(1745092623)] get; [DispId(1745092623)] [param: In] set; }
+
+        [DispId(1745092624)]
+        string TransDocument { [DispId(1745092624)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092624)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092625)]
+        short TransInstallmentID { [DispId(1745092625)] get; [DispId(1745092625)] [param: In] set; }
+
+        [DispId(1745092626)]
+        string TransSerial { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     [ComImport]
@@ -270,7 +329,7 @@ namespace RallaVia
         [DispId(0x60030016)]
         bool HasExtendedProperties();
         [DispId(0x60030017)]
-        AlnoVo.PartyTypeEnum getPartyType();
+        DranoTo.PartyTypeEnum getPartyType();
         [DispId(0x60030018)]
         double getID();
     }

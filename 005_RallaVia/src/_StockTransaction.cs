@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Dual interface bound to this GUID. Keep member order and DispIds as the type library defines

@@ -2,9 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
-using AlnoVo;
+using DranoTo;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Supplier interface. The GUID and DispIds are fixed by the type library and must not be

@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using AlnoVo;
+using DranoTo;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Supplier collection keyed by the double supplier ID.

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Import table schema. Each indexed property addresses one field by a short Index returned

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Collection of ImportTable objects that supports foreach through DispId -4.

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Tax interface. Keep its GUID and DispIds aligned with the type library.

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace RallaVia {
+namespace DorlaVex {
 
     /// <summary>
     /// Tax authority serial range with a single DispId binding; keep DispId 1610809345 fixed.

@@ -18,5 +18,25 @@ namespace S50cPrint18
 
         [DispId(1610809349)]
         public virtual extern bool InitPrinterCheckValid();
+
+        // Events of __BSOPrintChecks; see __BSOPrintChecks_Event.
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WarningNotification(__BSOPrintChecks_WarningNotificationEventHandler handler);
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WarningNotification(__BSOPrintChecks_WarningNotificationEventHandler handler);
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_UpdateStatusBar(__BSOPrintChecks_UpdateStatusBarEventHandler handler);
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_UpdateStatusBar(__BSOPrintChecks_UpdateStatusBarEventHandler handler);
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OPOSError(__BSOPrintChecks_OPOSErrorEventHandler handler);
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OPOSError(__BSOPrintChecks_OPOSErrorEventHandler handler);
     }
 }

@@ -45,6 +45,14 @@ namespace S50cPrint18
         [DispId(1610809354)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern LanveTec.clsCollectionObjects GenerateDataColumnsFromRecordsetForGPE([In, MarshalAs(UnmanagedType.Interface)] ADODB.Recordset vrsData, [In, MarshalAs(UnmanagedType.BStr)] string vsPrefixToDisplayName, [In] bool vbUseDisplayNameDictionary);
+
+        // Events of __BSOPrintCustomDoc; see __BSOPrintCustomDoc_Event.
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OpenEditor(__BSOPrintCustomDoc_OpenEditorEventHandler handler);
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OpenEditor(__BSOPrintCustomDoc_OpenEditorEventHandler handler);
     }
 
 

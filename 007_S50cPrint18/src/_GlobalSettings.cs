@@ -14,6 +14,17 @@ namespace S50cPrint18
     public interface _GlobalSettings
     {
         /// <summary>
+        /// The library's printing manager; the engines read it from a new GlobalSettingsClass.
+        /// </summary>
+        [DispId(1745027072)]
+        PrintingManager PrintingManager
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        /// <summary>
         /// The splash interface is passed in so the callee can report progress while the printer
         /// list loads.
         /// </summary>

@@ -275,7 +275,7 @@ namespace S50cPrint18
 		{
 			// Suppressed first so the garbage collector does not run Finalize a second time.
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 	#endregion

@@ -138,7 +138,7 @@ namespace S50cPrint18
 		public void Dispose()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 	#endregion

@@ -179,6 +179,13 @@ namespace DorlaVex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020005)]
         void UpdateTaxableGroupRules();
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        short TaxableGroupID { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+        [DispId(1745092609)]
+        TaxableGroupRulesList TaxableGroupRulesList { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 
     [ComImport, Guid("6C86B0D9-2FB1-4247-BB49-A5914707826B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -311,5 +318,75 @@ namespace DorlaVex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000D)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TenderBillOfExchange Clone();
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        string Comments { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092609)]
+        System.DateTime CreateDate { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
+
+        [DispId(1745092610)]
+        System.DateTime DeferredPaymentDate { [DispId(1745092610)] get; [DispId(1745092610)] [param: In] set; }
+
+        [DispId(1745092611)]
+        string Guid { [DispId(1745092611)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092611)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092612)]
+        string PartyAccountCheckDigit { [DispId(1745092612)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092612)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092613)]
+        string PartyAccountNumber { [DispId(1745092613)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092613)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092614)]
+        int PartyBankAccountID { [DispId(1745092614)] get; [DispId(1745092614)] [param: In] set; }
+
+        [DispId(1745092615)]
+        string PartyBankCode { [DispId(1745092615)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092615)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092616)]
+        string PartyBranchCode { [DispId(1745092616)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092616)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092617)]
+        string PartyCountryID { [DispId(1745092617)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092617)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092618)]
+        double PartyID { [DispId(1745092618)] get; [DispId(1745092618)] [param: In] set; }
+
+        [DispId(1745092619)]
+        short PartyTypeCode { [DispId(1745092619)] get; [DispId(1745092619)] [param: In] set; }
+
+        [DispId(1745092620)]
+        string RemittanceAccountCheckDigit { [DispId(1745092620)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092620)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092621)]
+        int RemittanceAccountID { [DispId(1745092621)] get; [DispId(1745092621)] [param: In] set; }
+
+        [DispId(1745092622)]
+        string RemittanceAccountNumber { [DispId(1745092622)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092622)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092623)]
+        string RemittanceBankCode { [DispId(1745092623)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092623)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092624)]
+        int RemittanceBankID { [DispId(1745092624)] get; [DispId(1745092624)] [param: In] set; }
+
+        [DispId(1745092625)]
+        string RemittanceBranchCode { [DispId(1745092625)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092625)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092626)]
+        string RemittanceCountryID { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092627)]
+        string StampTaxGroupID { [DispId(1745092627)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092627)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092628)]
+        double StampTaxRate { [DispId(1745092628)] get; [DispId(1745092628)] [param: In] set; }
+
+        [DispId(1745092629)]
+        double StampTaxValue { [DispId(1745092629)] get; [DispId(1745092629)] [param: In] set; }
+
+        [DispId(1745092630)]
+        double TotalAmount { [DispId(1745092630)] get; [DispId(1745092630)] [param: In] set; }
     }
 }

@@ -23,6 +23,13 @@ namespace DorlaVex {
         bool HasExtendedProperties();
 
         #endregion
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        int BankID { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+        [DispId(1745092609)]
+        DranoTo.Party PartyInfo { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
     
     /// <summary>

@@ -33,4 +33,11 @@ namespace DorlaVex {
         ccpBiweekly = 7,
         ccpTriennial = 8,
     }
+
+    /// <summary>
+    /// Coclass interface: new CustomerContract() creates CustomerContractClass; it carries the Guid of _CustomerContract.
+    /// </summary>
+    [ComImport, Guid("DC871F8C-9531-4475-85ED-F129820E253E"), CoClass(typeof(CustomerContractClass))]
+    public interface CustomerContract : _CustomerContract {
+    }
 }

@@ -34,5 +34,15 @@ namespace DorlaVex {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809346)]
         public virtual extern void Remove([In][Out][MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+
+        [DispId(1745027072)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; }
+
+        /// <summary>
+        /// DispId 0 makes this the default member, so late-bound callers can index the list without
+        /// naming the property.
+        /// </summary>
+        [DispId(0)]
+        public virtual extern Customer this[[In, Out][MarshalAs(UnmanagedType.Struct)] object vntIndexKey] { [DispId(0)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

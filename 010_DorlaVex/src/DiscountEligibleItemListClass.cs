@@ -66,5 +66,30 @@ namespace DorlaVex
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern DiscountEligibleItem AddEx([MarshalAs(UnmanagedType.BStr)][In] string ItemID, [In] short SizeID, [In] double FamilyID, [In] double CustomerID, [In] short CustomerLevel, [In] short SalesmanLevel, [In] short ColorID, [MarshalAs(UnmanagedType.BStr)][In] string PriceUnitID);
+
+        /// <summary>
+        /// The number of items, read-only.
+        /// </summary>
+        [DispId(0x68030000)]
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(0x68030000)]
+            get;
+        }
+
+        /// <summary>
+        /// IndexerName gives the integer indexer the name ItemByIndex, which sets it apart from the
+        /// string-keyed get_Item.
+        /// </summary>
+        [IndexerName("ItemByIndex")]
+        [DispId(0x68030001)]
+        public virtual extern DiscountEligibleItem this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(0x68030001)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }

@@ -1,3 +1,5 @@
+using DranoTo;
+using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -482,5 +484,165 @@ namespace DorlaVex
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		public virtual extern DranoTo.TaxablePersonTypeEnum get_TaxablePersonType();
+
+		[DispId(0x40030002)]
+		public virtual extern string AddressLine1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030003)]
+		public virtual extern string AddressLine2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030003)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030003)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030005)]
+		public virtual extern string CountryID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030005)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030005)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x4003000c)]
+		public virtual extern string CurrencyID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000c)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000c)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x4003000a)]
+		public virtual extern string Email { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000a)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000a)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		/// <summary>
+		/// Read-only. It returns the property list object rather than accepting a replacement.
+		/// </summary>
+		[DispId(0x68030015)]
+		public virtual extern ExtendedPropertyList ExtendedProperties { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(0x40030008)]
+		public virtual extern string FederalTaxId { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030008)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030008)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030019)]
+		public virtual extern bool GDPRConsent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030019)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030019)] [param: In] set; }
+
+		/// <summary>
+		/// Marshalled as a COM DATE. The other GDPR date properties share the same precision and
+		/// range.
+		/// </summary>
+		[DispId(0x4003001a)]
+		public virtual extern DateTime GDPRConsentDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001a)] [param: In] set; }
+
+		[DispId(0x4003001c)]
+		public virtual extern DateTime GDPRForgetDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001c)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001c)] [param: In] set; }
+
+		[DispId(0x4003001d)]
+		public virtual extern string GDPRForgetUserGUID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001d)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001d)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x4003001e)]
+		public virtual extern DateTime GDPRRequestDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001e)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001e)] [param: In] set; }
+
+		[DispId(0x4003001f)]
+		public virtual extern string GDPRRequestEmail { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001f)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001f)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030020)]
+		public virtual extern string GDPRRequestUserGUID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030020)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030020)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		/// <summary>
+		/// The state value is recorded together with GDPRStateDate and GDPRStateUserGUID, which
+		/// identify when and by whom it was set.
+		/// </summary>
+		[DispId(0x40030023)]
+		public virtual extern GDPRConsentState GDPRState { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030023)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030023)] [param: In] set; }
+
+		[DispId(0x40030021)]
+		public virtual extern DateTime GDPRStateDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030021)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030021)] [param: In] set; }
+
+		[DispId(0x40030022)]
+		public virtual extern string GDPRStateUserGUID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030022)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030022)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		/// <summary>
+		/// User identifiers are passed as BSTR strings, not System.Guid, so they need no parsing
+		/// when crossing to COM.
+		/// </summary>
+		[DispId(0x4003001b)]
+		public virtual extern string GDPRSystemUserGUID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001b)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003001b)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		/// <summary>
+		/// Held as a double, so amounts carry binary floating-point rounding. Compare with a
+		/// tolerance rather than exact equality.
+		/// </summary>
+		[DispId(0x4003000b)]
+		public virtual extern double LedgerAccountBalance { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000b)] [param: In] set; }
+
+		[DispId(0x40030007)]
+		public virtual extern double LocalityID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030007)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030007)] [param: In] set; }
+
+		[DispId(0x40030001)]
+		public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030001)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030001)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		/// <summary>
+		/// Key used by OtherContactList.get_Item, Remove and IsInCollection. Changing it after the
+		/// contact is added to a list can make those lookups miss.
+		/// </summary>
+		[DispId(0x40030000)]
+		public virtual extern double OtherContactID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030000)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030000)] [param: In] set; }
+
+		/// <summary>
+		/// Typed as double although the values come from OtherContactTypeEnum. Callers must cast,
+		/// for example (double)OtherContactTypeEnum.Creditor gives 2.
+		/// </summary>
+		[DispId(0x40030025)]
+		public virtual extern double OtherContactType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030025)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030025)] [param: In] set; }
+
+		/// <summary>
+		/// Party details are exposed as an interface pointer. Assigning here replaces the reference
+		/// the contact holds.
+		/// </summary>
+		[DispId(0x4003000d)]
+		public virtual extern Party PartyInfo { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000d)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000d)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		/// <summary>
+		/// Settable interface reference. Assigning a list replaces the contact's tax groups as a
+		/// whole.
+		/// </summary>
+		[DispId(0x40030026)]
+		public virtual extern PartyTaxGroupList PartyTaxGroupList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030026)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030026)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(0x40030004)]
+		public virtual extern string PostalCode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030004)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030004)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030006)]
+		public virtual extern string ProvinceID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030006)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030006)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030009)]
+		public virtual extern string Telephone { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030009)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030009)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030024)]
+		public virtual extern string WebAddress { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030024)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030024)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		/// <summary>
+		/// Placeholder that reserves vtable slots for members not declared here. Removing it shifts
+		/// every later member onto the wrong slot.
+		/// </summary>
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap34();
+
+		/// <summary>
+		/// Reserves a further run of vtable slots so that ExtendedProperties and the members after
+		/// it stay on their slots.
+		/// </summary>
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap36_3();
+
+		/// <summary>
+		/// Trailing slot reservation. Any member added after it would still have to account for
+		/// these slots.
+		/// </summary>
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap70();
+
+		extern string _IEntity.Fax { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		extern short _IEntity.FiscalStatusID { get; [param: In] set; }
+
+		extern bool _IEntity.Locked { get; }
+
+		extern string _IEntity.OrganizationName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		extern double _IEntity.PartyID { get; }
+
+		extern PartyTypeEnum _IEntity.PartyType { get; }
+
+		extern TaxablePersonTypeEnum _IEntity.TaxablePersonType { get; }
 	}
 }

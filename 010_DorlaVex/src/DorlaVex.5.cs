@@ -1,3 +1,9 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.CustomMarshalers;
 namespace DorlaVex
 {
     /// <summary>
@@ -62,6 +68,33 @@ namespace DorlaVex
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809352)]
         public virtual extern TranAllowanceChargeList Clone();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809346)]
+    public virtual extern void Add([In][MarshalAs(UnmanagedType.Interface)] TranAllowanceCharge TraItem);
+
+    /// <summary>
+    /// Key defaults to -1 when omitted; any other meaning of -1 is decided by the COM side.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809347)]
+    public virtual extern void AddEx([In][MarshalAs(UnmanagedType.Interface)] TranAllowanceCharge TraItem, [In][Optional] [DefaultParameterValue(-1)] int Key);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809350)]
+    public virtual extern bool Exists([In] short AllowanceChargeID);
+
+    /// <summary>
+    /// DispId 0 makes this the default member used by indexer-style access.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern TranAllowanceCharge Item([In] short AllowanceChargeID);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [DispId(1610809349)]
+    public virtual extern void RemoveByAllowanceChargeReason([In] AllowanceReasonEnum AllowanceChargeReason);
     }
 
     [System.Runtime.InteropServices.Guid("2CD16266-CDEF-49F6-893E-EDEA3AA19D48")]
@@ -566,5 +599,258 @@ namespace DorlaVex
         }
         
         public virtual extern bool get_ExportToStore();
+
+    [DispId(1073938436)]
+    public virtual extern string Comments
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938436)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938436)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938446)]
+    public virtual extern string CostCenterID1
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938446)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938446)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938447)]
+    public virtual extern string CostCenterID2
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938447)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938447)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938448)]
+    public virtual extern string CostCenterID3
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938448)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938448)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938449)]
+    public virtual extern string CostCenterID4
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938449)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938449)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938433)]
+    public virtual extern double CustomerID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938433)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938433)]
+        [param: In]
+        set;
+    }
+
+    /// <summary>
+    /// Dispatch IDs are fixed by the COM type library and must match it exactly; a changed ID
+    /// routes late-bound calls to the wrong member.
+    /// </summary>
+    [DispId(1073938432)]
+    public virtual extern int CustomerImputeID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938432)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938432)]
+        [param: In]
+        set;
+    }
+
+    /// <summary>
+    /// Read-only: only a getter is declared, so the type can be read through this interface but
+    /// never assigned.
+    /// </summary>
+    [DispId(1745027085)]
+    public virtual extern DranoTo.CustomerImputeTypeEnum CustomerImputeType
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027085)]
+        get;
+    }
+
+    /// <summary>
+    /// Passed as a COM interface pointer; the getter hands back the library's object rather than a
+    /// managed copy.
+    /// </summary>
+    [DispId(1073938441)]
+    public virtual extern POSDataFieldList DataFields
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938441)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938441)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.Interface)]
+        set;
+    }
+
+    [DispId(1073938434)]
+    public virtual extern double DefaultBillToCustomerID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938434)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938434)]
+        [param: In]
+        set;
+    }
+
+    [DispId(1073938435)]
+    public virtual extern string Description
+    {
+        // Strings marshal as BSTR in both directions, so the runtime allocates and frees the
+        // native string on each call.
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938435)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938435)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938440)]
+    public virtual extern bool Discontinued
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938440)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938440)]
+        [param: In]
+        set;
+    }
+
+    [DispId(1073938443)]
+    public virtual extern string ImputeDescription
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938443)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938443)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938442)]
+    public virtual extern string ImputeName
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938442)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938442)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938439)]
+    public virtual extern double LastTransDocNumber
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938439)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938439)]
+        [param: In]
+        set;
+    }
+
+    [DispId(1073938438)]
+    public virtual extern string LastTransDocument
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938438)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938438)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    [DispId(1073938437)]
+    public virtual extern string LastTransSerial
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938437)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1073938437)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+
+    /// <summary>
+    /// Placeholder for vtable slots this interface leaves unnamed, so the members below keep the
+    /// slot offsets the COM object expects. Removing or moving it shifts every later call onto the
+    /// wrong method.
+    /// </summary>
+    [SpecialName]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void _VtblGap26();
+
+    /// <summary>
+    /// Reserves the next run of vtable slots; members after it must stay in this order for
+    /// early-bound calls to land on the right entries.
+    /// </summary>
+    [SpecialName]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void _VtblGap32_6();
     }
 }

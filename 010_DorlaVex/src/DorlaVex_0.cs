@@ -1,3 +1,8 @@
+using DranoTo;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace DorlaVex
 {
 
@@ -8,7 +13,7 @@ namespace DorlaVex
     [global::System.Runtime.InteropServices.Guid("413137B0-4484-4D19-9332-FF968060FC01")]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ComImport()]
-    public interface VehicleImpute___v0
+    public interface VehicleImpute
     {
         /// <summary>
         /// Each property's DispId must match the type library exactly; late-bound callers resolve
@@ -521,5 +526,135 @@ namespace DorlaVex
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern global::DorlaVex._ICustomerImpute Clone();
+
+        [DispId(0x40030004)]
+        public virtual extern string Comments { [DispId(0x40030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x40030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        /// <summary>
+        /// Four cost centre codes, each a BSTR that is read and written on its own.
+        /// </summary>
+        [DispId(0x4003000d)]
+        public virtual extern string CostCenterID1 { [DispId(0x4003000d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x4003000d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        [DispId(0x4003000e)]
+        public virtual extern string CostCenterID2 { [DispId(0x4003000e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x4003000e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        [DispId(0x4003000f)]
+        public virtual extern string CostCenterID3 { [DispId(0x4003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x4003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        [DispId(0x40030010)]
+        public virtual extern string CostCenterID4 { [DispId(0x40030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x40030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        /// <summary>
+        /// Customer IDs are doubles in this library, so compare them with care rather than as
+        /// integer keys.
+        /// </summary>
+        [DispId(0x40030001)]
+        public virtual extern double CustomerID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030001)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030001)] [param: In]
+set; }
+
+        /// <summary>
+        /// Each property uses one DispId for both get and set, as fields exported as properties do.
+        /// </summary>
+        [DispId(0x40030000)]
+        public virtual extern int CustomerImputeID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030000)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030000)] [param: In]
+set; }
+
+        /// <summary>
+        /// Read-only property; its 0x68 DispId range sets it apart from the field-style 0x40
+        /// properties.
+        /// </summary>
+        [DispId(0x6803000a)]
+        public virtual extern CustomerImputeTypeEnum CustomerImputeType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000a)]
+get; }
+
+        [DispId(0x40030002)]
+        public virtual extern double DefaultBillToCustomerID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030002)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030002)] [param: In]
+set; }
+
+        [DispId(0x40030003)]
+        public virtual extern string Description { [DispId(0x40030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x40030003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        [DispId(0x4003000c)]
+        public virtual extern bool Discontinued { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4003000c)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4003000c)] [param: In]
+set; }
+
+        /// <summary>
+        /// The document number is a double, matching the TransDocNumber argument of the detail
+        /// list's Find.
+        /// </summary>
+        [DispId(0x4003000b)]
+        public virtual extern double LastTransDocNumber { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4003000b)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4003000b)] [param: In]
+set; }
+
+        [DispId(0x4003000a)]
+        public virtual extern string LastTransDocument { [DispId(0x4003000a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x4003000a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        [DispId(0x40030009)]
+        public virtual extern string LastTransSerial { [DispId(0x40030009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
+get; [DispId(0x40030009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)]
+set; }
+
+        [DispId(0x40030007)]
+        public virtual extern double WorkBudgetValue { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030007)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030007)] [param: In]
+set; }
+
+        /// <summary>
+        /// The currency is an object reference, so setting it passes an interface pointer rather
+        /// than a copy of the value.
+        /// </summary>
+        [DispId(0x40030008)]
+        public virtual extern CurrencyDefinition WorkCurrency { [DispId(0x40030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
+get; [DispId(0x40030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)]
+set; }
+
+        [DispId(0x40030006)]
+        public virtual extern DateTime WorkEndDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030006)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030006)] [param: In]
+set; }
+
+        /// <summary>
+        /// Dates are marshalled as COM DATE values and map to DateTime.
+        /// </summary>
+        [DispId(0x40030005)]
+        public virtual extern DateTime WorkStartDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030005)]
+get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030005)] [param: In]
+set; }
+
+        /// <summary>
+        /// Reserves vtable slots for members not declared here, so LastTransSerial lands at the
+        /// right offset; removing this would shift every slot that follows.
+        /// </summary>
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap24();
+
+        /// <summary>
+        /// Another slot placeholder that must stay before CustomerImputeType to keep the vtable
+        /// offsets right.
+        /// </summary>
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap34_3();
     }
 }

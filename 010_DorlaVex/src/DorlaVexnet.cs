@@ -75,6 +75,69 @@ namespace DorlaVex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030007)]
         public virtual extern bool HasExtendedProperties();
+
+        [DispId(0x60030003)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern String GetKey([In] bool GroupByAccountTypeID, [In] bool GroupByPartyID, [In] bool GroupByGuid);
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        public virtual extern DranoTo.CurrencyDefinition BaseCurrency { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092609)]
+        public virtual extern CashAccountingSchemeTypes CashAccountingSchemeType { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
+
+        [DispId(1745092610)]
+        public virtual extern string ContractReferenceNumber { [DispId(1745092610)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092610)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092611)]
+        public virtual extern System.DateTime CreateDate { [DispId(1745092611)] get; [DispId(1745092611)] [param: In] set; }
+
+        [DispId(1745092612)]
+        public virtual extern System.DateTime DeferredPaymentDate { [DispId(1745092612)] get; [DispId(1745092612)] [param: In] set; }
+
+        [DispId(1745092613)]
+        public virtual extern double DiscountPercent { [DispId(1745092613)] get; [DispId(1745092613)] [param: In] set; }
+
+        [DispId(1745092614)]
+        public virtual extern double DiscountValue { [DispId(1745092614)] get; [DispId(1745092614)] [param: In] set; }
+
+        [DispId(1745092615)]
+        public virtual extern string Guid { [DispId(1745092615)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092615)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092616)]
+        public virtual extern string PartyAccountTypeID { [DispId(1745092616)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092616)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092617)]
+        public virtual extern double PaymentValue { [DispId(1745092617)] get; [DispId(1745092617)] [param: In] set; }
+
+        [DispId(1745092618)]
+        public virtual extern double RetentionPayedAmount { [DispId(1745092618)] get; [DispId(1745092618)] [param: In] set; }
+
+        [DispId(1745092619)]
+        public virtual extern double RetentionPendingAmount { [DispId(1745092619)] get; [DispId(1745092619)] [param: In] set; }
+
+        [DispId(1745092620)]
+        public virtual extern double RetentionTotalAmount { [DispId(1745092620)] get; [DispId(1745092620)] [param: In] set; }
+
+        [DispId(1745092621)]
+        public virtual extern double TotalAmount { [DispId(1745092621)] get; [DispId(1745092621)] [param: In] set; }
+
+        [DispId(1745092622)]
+        public virtual extern double TotalPendingAmount { [DispId(1745092622)] get; [DispId(1745092622)] [param: In] set; }
+
+        [DispId(1745092623)]
+        public virtual extern double TransDocNumber { [DispId(1745092623)] get; [DispId(1745092623)] [param: In] set; }
+
+        [DispId(1745092624)]
+        public virtual extern string TransDocument { [DispId(1745092624)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092624)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092625)]
+        public virtual extern short TransInstallmentID { [DispId(1745092625)] get; [DispId(1745092625)] [param: In] set; }
+
+        [DispId(1745092626)]
+        public virtual extern string TransSerial { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }
 
@@ -148,6 +211,141 @@ namespace DorlaVex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001b)]
         public virtual extern bool HasExtendedProperties();
+
+        /// <summary>
+        /// Interface reference to a CurrencyDefinition; the getter and setter marshal it as a COM
+        /// interface pointer.
+        /// </summary>
+        [DispId(0x40030011)]
+        public virtual extern CurrencyDefinition BaseCurrency
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030011)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030011)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(0x68030000)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
+
+        /// <summary>
+        /// Read-only interface pointer; HasExtendedProperties can be checked before this property
+        /// is read.
+        /// </summary>
+        [DispId(0x6803001a)]
+        public virtual extern ExtendedPropertyList ExtendedProperties
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001a)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(0x4003000d)]
+        public virtual extern bool GroupByAccountType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000d)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000d)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x4003000f)]
+        public virtual extern bool GroupByGuid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000f)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000f)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x4003000e)]
+        public virtual extern bool GroupByPartyID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000e)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000e)]
+            [param: In]
+            set;
+        }
+
+        // Properties
+        [DispId(0x4003000c)]
+        public virtual extern bool Merging
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000c)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4003000c)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x40030010)]
+        public virtual extern bool Sorted
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030010)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030010)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x68030008)]
+        public virtual extern double TotalAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] get; }
+
+        [DispId(0x68030001)]
+        public virtual extern double TotalDiscountAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] get; }
+
+        [DispId(0x68030002)]
+        public virtual extern double TotalExchangeDifference { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] get; }
+
+        [DispId(0x68030005)]
+        public virtual extern double TotalPaymentAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030005)] get; }
+
+        /// <summary>
+        /// The Total* getters are read-only; their DispIds count down from 0x6803000b, and their
+        /// order here follows the vtable, so it must not be changed.
+        /// </summary>
+        [DispId(0x6803000b)]
+        public virtual extern double TotalPendingAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)] get; }
+
+        [DispId(0x68030007)]
+        public virtual extern double TotalRetentionAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007)] get; }
+
+        [DispId(0x68030004)]
+        public virtual extern double TotalRetentionPaymentAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)] get; }
+
+        [DispId(0x6803000a)]
+        public virtual extern double TotalRetentionPendingAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)] get; }
+
+        [DispId(0x68030006)]
+        public virtual extern double TotalRetentionStampDutyAmount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)] get; }
+
+        [DispId(0x68030003)]
+        public virtual extern double TotalRetentionStampDutyPayment { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] get; }
+
+        [DispId(0x68030009)]
+        public virtual extern double TotalRetentionStampDutyPending { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] get; }
+
+        /// <summary>
+        /// Placeholder that keeps the vtable slots aligned: members declared after it map to fixed
+        /// COM slots by position, so removing it or moving members across it shifts every later
+        /// call onto the wrong native function.
+        /// </summary>
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap18();
+
+        /// <summary>
+        /// Default member (DispId 0), so COM clients can index the list directly; the key is passed
+        /// as a VARIANT, so it may be a number or a string key, and it is marshalled in both
+        /// directions.
+        /// </summary>
+        [DispId(0)]
+        public virtual extern LedgerAccount this[[MarshalAs(UnmanagedType.Struct), Out, In] object IndexKey] {[MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get;}
     }
 }
 
@@ -168,7 +366,7 @@ namespace DorlaVex
     /// DispId.
     /// </summary>
     [ComImport, Guid("C76D19B2-9051-48E8-B62B-58CEF3727671"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface LedgerAccountList___v0 : System.Collections.IEnumerable
+    public interface LedgerAccountList : System.Collections.IEnumerable
     {
         // Properties
         [DispId(0x4003000c)]

@@ -62,4 +62,12 @@ public class FunctionNodeClass : _FunctionNode, FunctionNode, __FunctionNode_Eve
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     public virtual extern double CalculateEx();
+
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FoundVariable(__FunctionNode_FoundVariableEventHandler handler);
+
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FoundVariable(__FunctionNode_FoundVariableEventHandler handler);
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -214,4 +215,8 @@ public class GenericEntityClass : _GenericEntity, GenericEntity, DranoTo._IEntit
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     public virtual extern DranoTo.TaxablePersonTypeEnum get_TaxablePersonType();
+
+    extern DranoTo.TaxablePersonTypeEnum DranoTo._IEntity.TaxablePersonType { get; }
+
+    extern string DranoTo._IEntity.Telephone { [return: MarshalAs(UnmanagedType.BStr)] get; }
 }

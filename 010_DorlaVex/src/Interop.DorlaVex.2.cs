@@ -284,6 +284,13 @@ namespace DorlaVex
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60030003)]
         MSXML2.IXMLDOMElement ToXML([In][MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        string Description { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092609)]
+        short SizeID { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

@@ -57,5 +57,12 @@ namespace DorlaVex
         [DispId(0x60020009)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern MSXML2.IXMLDOMElement ToXML([In][MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+        /// <summary>
+        /// DispId 0 makes this the default member, so COM callers can write list(sizeID); it
+        /// indexes by size ID.
+        /// </summary>
+        [DispId(0)]
+        extern ItemSize _ItemSizeList.this[short intSizeID] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

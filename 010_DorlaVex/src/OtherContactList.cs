@@ -12,7 +12,7 @@ namespace DorlaVex
     [ComImport]
     [Guid("204A4076-C4BB-4E1E-99BA-5E38546267C7")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface OtherContactList___v0 : IEnumerable
+    public interface OtherContactList : IEnumerable
     {
         /// <summary>
         /// Takes an OtherContact marshalled as a COM interface pointer.
@@ -97,5 +97,16 @@ namespace DorlaVex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030004)]
         public virtual extern void Remove([In] double OtherContactID);
+
+        [DispId(0x68030000)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030000)] get; }
+
+        /// <summary>
+        /// Positional lookup by int index. It is renamed through IndexerName so it does not clash
+        /// with the ID-based get_Item accessor.
+        /// </summary>
+        [DispId(0x68030002)]
+        [IndexerName("ItemByIndex")]
+        public virtual extern OtherContact this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -10,8 +10,8 @@ namespace DorlaVex
 	/// Versioned, hidden COM interface; the GUID and DispIds must match the registered type library
 	/// exactly or late-bound and vtable calls reach the wrong member.
 	/// </summary>
-	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden), Guid("927E2312-51A6-4432-A0F8-DD13805F02B4")]
-	public interface PriceList___v0 : IEnumerable
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden), Guid("927E2312-51A6-4432-A0F8-DD13805F02B4"), CoClass(typeof(PriceListClass))]
+	public interface PriceList : IEnumerable
 	{
 		/// <summary>
 		/// A price is keyed by price line plus optional size, lot, colour and unit; omitted keys
@@ -127,7 +127,7 @@ namespace DorlaVex
 	/// registered.
 	/// </summary>
 	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden), Guid("C36C9727-E4EE-49BC-94EC-909F19D2891D")]
-	public interface Price___v0
+	public interface Price
 	{
 		[DispId(1073938432)]
 		string LotID { [DispId(1073938432)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938432)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }

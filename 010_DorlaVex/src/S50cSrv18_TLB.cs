@@ -1,3 +1,7 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace DorlaVex
 {
   /// <summary>
@@ -162,6 +166,240 @@ namespace DorlaVex
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern SimpleDocument Clone();
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938434)]
+    public virtual extern System.DateTime CreateDate{
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938434)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938434)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938443)]
+    public virtual extern double CurrencyExchange
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938443)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938443)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938444)]
+    public virtual extern double CurrencyFactor
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938444)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938444)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938442)]
+    public virtual extern string CurrencyID
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938442)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938442)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938435)]
+    public virtual extern System.DateTime DeferredPaymentDate{
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938435)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938435)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    /// <summary>
+    /// Details is read-only and returns the line list of this document. It is changed through that
+    /// list object, not by assigning a new one.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+    public virtual extern global::DorlaVex.SimpleItemDetailList Details
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938445)]
+    public virtual extern string ExtraInfo
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938445)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938445)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938436)]
+    public virtual extern double PartyID
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938436)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938436)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938438)]
+    public virtual extern string PartyOrganizationName
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938438)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938438)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938437)]
+    public virtual extern DranoTo.PartyTypeEnum PartyTypeCode
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938437)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938437)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938440)]
+    public virtual extern double TotalPayedAmount
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938440)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938440)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938439)]
+    public virtual extern double TotalTransactionAmount
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938439)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938439)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    /// <summary>
+    /// The document number is a double in the COM contract, so compare values that came from the
+    /// server rather than ones computed by arithmetic.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+    public virtual extern double TransDocNumber
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+    public virtual extern string TransDocument
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    /// <summary>
+    /// TransID is get-only and separate from the writable key fields below. Its DispId sits in the
+    /// property-get range with them.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+    public virtual extern DranoTo.TransactionID TransID
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+    }
+
+    /// <summary>
+    /// A document's key is serial, document, number and this installment id, as in the Ex lookups
+    /// of SimpleDocumentList.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938433)]
+    public virtual extern short TransInstallmentID
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938433)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938433)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+    public virtual extern string TransSerial
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+      [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(1073938441)]
+    public virtual extern TransStatusEnum TransStatus
+    {
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938441)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      get;
+      [global::System.Runtime.InteropServices.DispIdAttribute(1073938441)]
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [param: global::System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
   }
   /// <summary>
   /// This is a document list coclass that also supports foreach through its DispId -4 enumerator.
@@ -260,6 +498,14 @@ namespace DorlaVex
     [global::System.Runtime.InteropServices.DispIdAttribute(1610809357)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern void Sort([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=global::System.Runtime.InteropServices.VarEnum.VT_VARIANT)] params object[] Fields);
+
+        /// <summary>
+        /// Fields crosses as a SAFEARRAY of VARIANT and is passed by reference, so the array the
+        /// caller holds may be replaced after the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x6003000D)]
+        public virtual extern void Sort([In][Out][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_VARIANT)] ref object[] Fields);
   }
   /// <summary>
   /// This is a hidden dispatch interface, and each property uses one DispId for both its get and
@@ -268,7 +514,7 @@ namespace DorlaVex
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.GuidAttribute("CBCAB533-D726-4E41-956E-454796308BDA")]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-  public interface SimpleDocument___v0
+  public interface SimpleDocument
   {
     /// <summary>
     /// A document's key is serial, document, number and this installment id, as in the Ex lookups

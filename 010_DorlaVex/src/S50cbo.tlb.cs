@@ -3,12 +3,12 @@
 namespace DorlaVex
 {
     /// <summary>
-    /// Generated Interface: Stock___v0
+    /// Generated Interface: Stock
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("71B1C86D-54DB-4BE3-9359-FEC4859B93BD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
-    public interface Stock___v0
+    public interface Stock
     {
         
         /// <summary>

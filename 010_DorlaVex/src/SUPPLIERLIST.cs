@@ -42,6 +42,28 @@ namespace DorlaVex
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern Supplier get_ItemByIndex([In] int Index);
+
+		[DispId(1745027072)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027072)]
+			get;
+		}
+
+		/// <summary>
+		/// Default member (FUiDefault): late-bound callers indexing the list without a name reach
+		/// this ID lookup.
+		/// </summary>
+		[DispId(1745027074)]
+		public virtual extern Supplier this[[In] double SupplierID]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027074)]
+			[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 	}
 	/// <summary>
 	/// Hidden interface kept for the earlier layout of the list; its DispIds match
@@ -50,7 +72,7 @@ namespace DorlaVex
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[Guid("58B09A66-2E93-43FC-93E8-546D1FD8F604")]
-	public interface SupplierList___v0 : IEnumerable
+	public interface SupplierList : IEnumerable
 	{
 		[DispId(1610809347)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,3 +1,7 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 #pragma warning disable 1591
 
 namespace DorlaVex {
@@ -33,6 +37,13 @@ namespace DorlaVex {
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809347)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::MSXML2.IXMLDOMElement ToXML([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ClassName);
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        public virtual extern string Description { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092609)]
+        public virtual extern short SizeID { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
     }
 }
 #pragma warning restore 1591

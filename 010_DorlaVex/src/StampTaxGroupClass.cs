@@ -1,3 +1,7 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 #pragma warning disable 1591
 
 namespace DorlaVex {

@@ -1,3 +1,4 @@
+using DranoTo;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -247,5 +248,153 @@ namespace DorlaVex
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
+
+		// Members the callers use (the service controllers), dispatched by DispId like the others.
+		[DispId(1745092608)]
+		public virtual extern string AccountingGeneralLedgerID { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092609)]
+		public virtual extern bool ActiveParty { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
+
+		[DispId(1745092610)]
+		public virtual extern bool AplyRetentionTax { [DispId(1745092610)] get; [DispId(1745092610)] [param: In] set; }
+
+		[DispId(1745092611)]
+		public virtual extern string CashDiscountTermID { [DispId(1745092611)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092611)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092612)]
+		public virtual extern string CashDiscountTermName { [DispId(1745092612)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092612)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092613)]
+		public virtual extern string Comments { [DispId(1745092613)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092613)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092614)]
+		public virtual extern System.DateTime CreateDate { [DispId(1745092614)] get; [DispId(1745092614)] [param: In] set; }
+
+		[DispId(1745092615)]
+		public virtual extern string CurrencyID { [DispId(1745092615)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092615)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092616)]
+		public virtual extern double DirectDiscount { [DispId(1745092616)] get; [DispId(1745092616)] [param: In] set; }
+
+		[DispId(1745092617)]
+		public virtual extern short EntityFiscalStatusID { [DispId(1745092617)] get; [DispId(1745092617)] [param: In] set; }
+
+		[DispId(1745092618)]
+		public virtual extern SupplierFamilyDiscountList FamilyDiscountList { [DispId(1745092618)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092618)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745092619)]
+		public virtual extern string FederalTaxId { [DispId(1745092619)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092619)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092620)]
+		public virtual extern bool GDPRConsent { [DispId(1745092620)] get; [DispId(1745092620)] [param: In] set; }
+
+		[DispId(1745092621)]
+		public virtual extern System.DateTime GDPRConsentDate { [DispId(1745092621)] get; [DispId(1745092621)] [param: In] set; }
+
+		[DispId(1745092622)]
+		public virtual extern System.DateTime GDPRForgetDate { [DispId(1745092622)] get; [DispId(1745092622)] [param: In] set; }
+
+		[DispId(1745092623)]
+		public virtual extern string GDPRForgetUserGUID { [DispId(1745092623)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092623)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092624)]
+		public virtual extern System.DateTime GDPRRequestDate { [DispId(1745092624)] get; [DispId(1745092624)] [param: In] set; }
+
+		[DispId(1745092625)]
+		public virtual extern string GDPRRequestEmail { [DispId(1745092625)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092625)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092626)]
+		public virtual extern string GDPRRequestUserGUID { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092627)]
+		public virtual extern System.DateTime GDPRStateDate { [DispId(1745092627)] get; [DispId(1745092627)] [param: In] set; }
+
+		[DispId(1745092628)]
+		public virtual extern string GDPRStateUserGUID { [DispId(1745092628)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092628)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092629)]
+		public virtual extern string GDPRSystemUserGUID { [DispId(1745092629)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092629)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092630)]
+		public virtual extern string IntraStatPortID { [DispId(1745092630)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092630)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092631)]
+		public virtual extern string LastTransDocument { [DispId(1745092631)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092631)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092632)]
+		public virtual extern string LastTransSerial { [DispId(1745092632)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092632)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092633)]
+		public virtual extern System.DateTime LastUpdated { [DispId(1745092633)] get; [DispId(1745092633)] [param: In] set; }
+
+		[DispId(1745092634)]
+		public virtual extern double LedgerAccountBalance { [DispId(1745092634)] get; [DispId(1745092634)] [param: In] set; }
+
+		[DispId(1745092635)]
+		public virtual extern string MobileTelephone1 { [DispId(1745092635)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092635)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092636)]
+		public virtual extern string MobileTelephone2 { [DispId(1745092636)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092636)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092637)]
+		public virtual extern double PaymentID { [DispId(1745092637)] get; [DispId(1745092637)] [param: In] set; }
+
+		[DispId(1745092638)]
+		public virtual extern string PaymentName { [DispId(1745092638)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092638)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092639)]
+		public virtual extern int RelationshipID { [DispId(1745092639)] get; [DispId(1745092639)] [param: In] set; }
+
+		[DispId(1745092640)]
+		public virtual extern bool SendXMLMailAfterSave { [DispId(1745092640)] get; [DispId(1745092640)] [param: In] set; }
+
+		[DispId(1745092641)]
+		public virtual extern double SupplierID { [DispId(1745092641)] get; [DispId(1745092641)] [param: In] set; }
+
+		[DispId(1745092642)]
+		public virtual extern string SupplierKey { [DispId(1745092642)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092642)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092643)]
+		public virtual extern string SupplierPicturePath { [DispId(1745092643)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092643)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092644)]
+		public virtual extern string Telephone1 { [DispId(1745092644)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092644)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092645)]
+		public virtual extern string Telephone2 { [DispId(1745092645)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092645)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092646)]
+		public virtual extern string Telephone3 { [DispId(1745092646)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092646)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092647)]
+		public virtual extern string Telephone4 { [DispId(1745092647)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092647)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092648)]
+		public virtual extern short TenderID { [DispId(1745092648)] get; [DispId(1745092648)] [param: In] set; }
+
+		[DispId(1745092649)]
+		public virtual extern bool UseIntraStat { [DispId(1745092649)] get; [DispId(1745092649)] [param: In] set; }
+
+		[DispId(1745092650)]
+		public virtual extern string WebAddress { [DispId(1745092650)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092650)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092651)]
+		public virtual extern short ZoneID { [DispId(1745092651)] get; [DispId(1745092651)] [param: In] set; }
+
+		[DispId(1745092652)]
+		public virtual extern string ZoneName { [DispId(1745092652)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092652)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		extern short _IEntity.FiscalStatusID { get; [param: In] set; }
+
+		extern PartyTypeEnum _IEntity.PartyType { get; }
+
+		extern string _IEntity.Telephone { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		/// <summary>
+		/// OrganizationName as _IEntity declares it, under the class-level name that tlbimp gives a
+		/// member the class receives from two interfaces.
+		/// </summary>
+		public virtual extern string _IEntity_OrganizationName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 	}
 }

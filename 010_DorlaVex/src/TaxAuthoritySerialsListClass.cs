@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 namespace DorlaVex {
     using System;
     using System.Collections;

@@ -1,3 +1,5 @@
+using DranoTo;
+using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

@@ -28,5 +28,12 @@ namespace DorlaVex {
     [DispId(0x60030003)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     MSXML2.IXMLDOMElement ToXML([In] [MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+      // Members the callers use (the service controllers), dispatched by DispId like the others.
+      [DispId(1745092608)]
+      short ColorID { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+      [DispId(1745092609)]
+      string Description { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
   }
 }

@@ -1,3 +1,5 @@
+using DranoTo;
+using System.Runtime.InteropServices;
 namespace DorlaVex
 {
     /// <summary>
@@ -40,5 +42,141 @@ namespace DorlaVex
         [System.Runtime.InteropServices.DispId(1610809374)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         DorlaVex.Supplier Clone();
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        string AccountingGeneralLedgerID { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092609)]
+        bool ActiveParty { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
+
+        [DispId(1745092610)]
+        bool AplyRetentionTax { [DispId(1745092610)] get; [DispId(1745092610)] [param: In] set; }
+
+        [DispId(1745092611)]
+        string CashDiscountTermID { [DispId(1745092611)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092611)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092612)]
+        string CashDiscountTermName { [DispId(1745092612)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092612)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092613)]
+        string Comments { [DispId(1745092613)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092613)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092614)]
+        System.DateTime CreateDate { [DispId(1745092614)] get; [DispId(1745092614)] [param: In] set; }
+
+        [DispId(1745092615)]
+        string CurrencyID { [DispId(1745092615)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092615)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092616)]
+        double DirectDiscount { [DispId(1745092616)] get; [DispId(1745092616)] [param: In] set; }
+
+        [DispId(1745092617)]
+        short EntityFiscalStatusID { [DispId(1745092617)] get; [DispId(1745092617)] [param: In] set; }
+
+        [DispId(1745092618)]
+        SupplierFamilyDiscountList FamilyDiscountList { [DispId(1745092618)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092618)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092619)]
+        string FederalTaxId { [DispId(1745092619)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092619)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092620)]
+        bool GDPRConsent { [DispId(1745092620)] get; [DispId(1745092620)] [param: In] set; }
+
+        [DispId(1745092621)]
+        System.DateTime GDPRConsentDate { [DispId(1745092621)] get; [DispId(1745092621)] [param: In] set; }
+
+        [DispId(1745092622)]
+        System.DateTime GDPRForgetDate { [DispId(1745092622)] get; [DispId(1745092622)] [param: In] set; }
+
+        [DispId(1745092623)]
+        string GDPRForgetUserGUID { [DispId(1745092623)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092623)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092624)]
+        System.DateTime GDPRRequestDate { [DispId(1745092624)] get; [DispId(1745092624)] [param: In] set; }
+
+        [DispId(1745092625)]
+        string GDPRRequestEmail { [DispId(1745092625)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092625)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092626)]
+        string GDPRRequestUserGUID { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092627)]
+        System.DateTime GDPRStateDate { [DispId(1745092627)] get; [DispId(1745092627)] [param: In] set; }
+
+        [DispId(1745092628)]
+        string GDPRStateUserGUID { [DispId(1745092628)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092628)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092629)]
+        string GDPRSystemUserGUID { [DispId(1745092629)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092629)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092630)]
+        string IntraStatPortID { [DispId(1745092630)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092630)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092631)]
+        string LastTransDocument { [DispId(1745092631)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092631)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092632)]
+        string LastTransSerial { [DispId(1745092632)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092632)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092633)]
+        System.DateTime LastUpdated { [DispId(1745092633)] get; [DispId(1745092633)] [param: In] set; }
+
+        [DispId(1745092634)]
+        double LedgerAccountBalance { [DispId(1745092634)] get; [DispId(1745092634)] [param: In] set; }
+
+        [DispId(1745092635)]
+        string MobileTelephone1 { [DispId(1745092635)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092635)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092636)]
+        string MobileTelephone2 { [DispId(1745092636)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092636)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092637)]
+        double PaymentID { [DispId(1745092637)] get; [DispId(1745092637)] [param: In] set; }
+
+        [DispId(1745092638)]
+        string PaymentName { [DispId(1745092638)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092638)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092639)]
+        int RelationshipID { [DispId(1745092639)] get; [DispId(1745092639)] [param: In] set; }
+
+        [DispId(1745092640)]
+        bool SendXMLMailAfterSave { [DispId(1745092640)] get; [DispId(1745092640)] [param: In] set; }
+
+        [DispId(1745092641)]
+        double SupplierID { [DispId(1745092641)] get; [DispId(1745092641)] [param: In] set; }
+
+        [DispId(1745092642)]
+        string SupplierKey { [DispId(1745092642)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092642)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092643)]
+        string SupplierPicturePath { [DispId(1745092643)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092643)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092644)]
+        string Telephone1 { [DispId(1745092644)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092644)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092645)]
+        string Telephone2 { [DispId(1745092645)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092645)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092646)]
+        string Telephone3 { [DispId(1745092646)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092646)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092647)]
+        string Telephone4 { [DispId(1745092647)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092647)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092648)]
+        short TenderID { [DispId(1745092648)] get; [DispId(1745092648)] [param: In] set; }
+
+        [DispId(1745092649)]
+        bool UseIntraStat { [DispId(1745092649)] get; [DispId(1745092649)] [param: In] set; }
+
+        [DispId(1745092650)]
+        string WebAddress { [DispId(1745092650)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092650)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092651)]
+        short ZoneID { [DispId(1745092651)] get; [DispId(1745092651)] [param: In] set; }
+
+        [DispId(1745092652)]
+        string ZoneName { [DispId(1745092652)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092652)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

@@ -20,5 +20,24 @@ public interface _TenderCheck
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809354)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     TenderCheck Clone();
+
+    // Members the callers use (the service controllers), dispatched by DispId like the others.
+    [DispId(1745092608)]
+    string BankID { [DispId(1745092608)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092608)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(1745092609)]
+    double CheckAmount { [DispId(1745092609)] get; [DispId(1745092609)] [param: In] set; }
+
+    [DispId(1745092610)]
+    System.DateTime CheckDeferredDate { [DispId(1745092610)] get; [DispId(1745092610)] [param: In] set; }
+
+    [DispId(1745092611)]
+    string CheckSequenceNumber { [DispId(1745092611)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092611)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(1745092612)]
+    string Guid { [DispId(1745092612)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092612)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(1745092613)]
+    string TillId { [DispId(1745092613)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092613)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 }
 }

@@ -17,7 +17,7 @@ namespace DranoTo
 	[ComImport,
 	TypeLibType(TypeLibTypeFlags.FHidden),
 	Guid("4BA68069-BC69-4B34-A41B-8806EEBEDEC6")]
-	public interface AccountingS4Acc___v3
+	public interface AccountingS4Acc
 	{
 		/// <summary>
 		/// These SQL settings are write-only; the COM side keeps them, and no getter exists to read
@@ -98,141 +98,6 @@ namespace DranoTo
 		string SQLA50cDatabaseName { set; }
 	}
 
-	/// <summary>
-	/// Same member layout as the v3 interface; only the GUID differs.
-	/// </summary>
-	[ComImport,
-	TypeLibType(TypeLibTypeFlags.FHidden),
-	Guid("9324E596-C762-46CB-A7AD-5E46C96266DE")]
-	public interface AccountingS4Acc___v4
-	{
-		[DispId(1745027083)]
-		string SQLDataSource { set; }
-		[DispId(1745027082)]
-		string SQLUserID { set; }
-		[DispId(1745027081)]
-		string SQLPassword { set; }
-		[DispId(1745027080)]
-		string SFaccPassword { set; }
-
-		[DispId(1745027079)]
-		string SFaccUserID { [return: MarshalAs(UnmanagedType.BStr)] get; set; }
-
-		[DispId(1745027078)]
-		CompanyType Company { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
-
-		[DispId(1745027077)]
-		bool IsInstaled { get; }
-
-		[DispId(1745027076)]
-		bool IsInitialized { get; }
-
-		[DispId(1745027075)]
-		string SharedDataFolder { [return: MarshalAs(UnmanagedType.BStr)] get; }
-
-		[DispId(1745027073)]
-		LicenseData License { [return: MarshalAs(UnmanagedType.Interface)] get; }
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1610809361)]
-		void Initialize();
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1745027072)]
-		[return: MarshalAs (UnmanagedType.Interface)]
-		SystemUser get_SysUser([MarshalAs(UnmanagedType.Interface), In, Out] ref  SystemManager oSystemManager);
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1610809362)]
-		bool UpdateCompany();
-
-		[DispId(1745027093)]
-		string SFaccCompanyID { set; }
-
-		[DispId(1745027092)]
-		short SFaccACCYear { set; }
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1610809377)]
-		void ShowSFaccLauncher();
-
-		[DispId(1745027107)]
-		bool SFaccIsDemo { set; }
-
-		[DispId(1745027109)]
-		short SFaccACCInitialYear { set; }
-
-		[DispId(1745027111)]
-		string SQLA50cDatabaseName { set; }
-	}
-
-	/// <summary>
-	/// Same member layout as the v3 and v4 interfaces; only the GUID differs.
-	/// </summary>
-	[ComImport,
-	TypeLibType(TypeLibTypeFlags.FHidden),
-	Guid("45CB6052-882A-4CC5-A069-0319848E8245")]
-	public interface AccountingS4Acc___v5
-	{
-		[DispId(1745027083)]
-		string SQLDataSource { set; }
-		[DispId(1745027082)]
-		string SQLUserID { set; }
-		[DispId(1745027081)]
-		string SQLPassword { set; }
-		[DispId(1745027080)]
-		string SFaccPassword { set; }
-
-		[DispId(1745027079)]
-		string SFaccUserID { [return: MarshalAs(UnmanagedType.BStr)] get; set; }
-
-		[DispId(1745027078)]
-		CompanyType Company { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
-
-		[DispId(1745027077)]
-		bool IsInstaled { get; }
-
-		[DispId(1745027076)]
-		bool IsInitialized { get; }
-
-		[DispId(1745027075)]
-		string SharedDataFolder { [return: MarshalAs(UnmanagedType.BStr)] get; }
-
-		[DispId(1745027073)]
-		LicenseData License { [return: MarshalAs(UnmanagedType.Interface)] get; }
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1610809361)]
-		void Initialize();
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1745027072)]
-		[return: MarshalAs (UnmanagedType.Interface)]
-		SystemUser get_SysUser([MarshalAs(UnmanagedType.Interface), In, Out] ref  SystemManager oSystemManager);
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1610809362)]
-		bool UpdateCompany();
-
-		[DispId(1745027093)]
-		string SFaccCompanyID { set; }
-
-		[DispId(1745027092)]
-		short SFaccACCYear { set; }
-
-		[MethodImpl (MethodImplOptions.InternalCall)]
-		[DispId(1610809377)]
-		void ShowSFaccLauncher();
-
-		[DispId(1745027107)]
-		bool SFaccIsDemo { set; }
-
-		[DispId(1745027109)]
-		short SFaccACCInitialYear { set; }
-
-		[DispId(1745027111)]
-		string SQLA50cDatabaseName { set; }
-	}
 	#endregion "AccAppLaucher"
 
 	#region "AddTypeEnum"
@@ -343,6 +208,8 @@ namespace DranoTo
 		[DispId(1610809353)]
 		public virtual extern bool CanRun3([In] enumFeatures Value, [In] bool LicenseModule);
 
+		[DispId(1745027072)]
+		public virtual extern LicenseData CurrentLicense { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027072)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
 	}
 
 	#endregion "ApplicationFeaturesClass"

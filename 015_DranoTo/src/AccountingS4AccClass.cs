@@ -22,5 +22,55 @@ namespace DranoTo {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809377)]
 		public virtual extern void ShowSFaccLauncher();
+
+		[DispId(1745027083)]
+		public virtual extern string SQLDataSource { set; }
+
+		[DispId(1745027082)]
+		public virtual extern string SQLUserID { set; }
+
+		[DispId(1745027081)]
+		public virtual extern string SQLPassword { set; }
+
+		[DispId(1745027080)]
+		public virtual extern string SFaccPassword { set; }
+
+		[DispId(1745027079)]
+		public virtual extern string SFaccUserID { [return: MarshalAs(UnmanagedType.BStr)] get; set; }
+
+		[DispId(1745027078)]
+		public virtual extern CompanyType Company { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745027077)]
+		public virtual extern bool IsInstaled { get; }
+
+		[DispId(1745027076)]
+		public virtual extern bool IsInitialized { get; }
+
+		[DispId(1745027075)]
+		public virtual extern string SharedDataFolder { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(1745027073)]
+		public virtual extern LicenseData License { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[MethodImpl (MethodImplOptions.InternalCall)]
+		[DispId(1745027072)]
+		[return: MarshalAs (UnmanagedType.Interface)]
+		public virtual extern SystemUser get_SysUser([MarshalAs(UnmanagedType.Interface), In, Out] ref  SystemManager oSystemManager);
+
+		[DispId(1745027093)]
+		public virtual extern string SFaccCompanyID { set; }
+
+		[DispId(1745027092)]
+		public virtual extern short SFaccACCYear { set; }
+
+		[DispId(1745027107)]
+		public virtual extern bool SFaccIsDemo { set; }
+
+		[DispId(1745027109)]
+		public virtual extern short SFaccACCInitialYear { set; }
+
+		[DispId(1745027111)]
+		public virtual extern string SQLA50cDatabaseName { set; }
 	}
 }

@@ -44,5 +44,47 @@ namespace DranoTo
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809355)]
 		public extern virtual void MandatoryBackup();
+
+		[DispId(1073938432)]
+		public virtual extern string BackupJobMessage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1073938432)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1073938432)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1073938433)]
+		public virtual extern short BackupJobResult { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1073938433)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1073938433)] [param: In] set; }
+
+		[DispId(1745027073)]
+		public virtual extern BackupOperationEnum CurrentOperation { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027073)] get; }
+
+		[DispId(1745027072)]
+		public virtual extern BackupManager BackupManager { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027072)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027085)]
+		public virtual extern bool UseCloudBackup { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027085)] [param: In] set; }
+
+		[DispId(1745027084)]
+		public virtual extern bool UseOffice365 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027084)] [param: In] set; }
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_DisableMenus(__BackupJob_DisableMenusEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_DisableMenus(__BackupJob_DisableMenusEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_ApplyUserAndLicencePermissions(__BackupJob_ApplyUserAndLicencePermissionsEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_ApplyUserAndLicencePermissions(__BackupJob_ApplyUserAndLicencePermissionsEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_MustEndApplication(__BackupJob_MustEndApplicationEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_MustEndApplication(__BackupJob_MustEndApplicationEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_RestoreCompleted(__BackupJob_RestoreCompletedEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_RestoreCompleted(__BackupJob_RestoreCompletedEventHandler value);
 	}
 }

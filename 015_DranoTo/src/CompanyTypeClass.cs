@@ -56,5 +56,8 @@ namespace DranoTo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
         public virtual extern bool CashAccountingSchemeActiveOnDate([System.Runtime.InteropServices.InAttribute()] System.DateTime Value);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809367)]
+        public virtual extern void ResetGetDefaultIBAN();
     }
 }

@@ -25,5 +25,11 @@ namespace DranoTo
 		[MethodImpl( MethodImplOptions.InternalCall )]
 		[return: MarshalAs( UnmanagedType.BStr )]
 		public virtual extern string ToXML();
+
+		public virtual extern string Key1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern string Key2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern bool ExportToBranch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 }

@@ -33,6 +33,49 @@ namespace DranoTo
 		[MethodImpl( MethodImplOptions.InternalCall )]
 		[return: MarshalAs( UnmanagedType.BStr )]
 		public virtual extern string ToXML();
+
+		[DispId( 1073938435 )]
+		public virtual extern bool UseContractItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938435 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938435 )] [param: In] set; }
+
+		[DispId( 1073938436 )]
+		public virtual extern bool UsePropertyItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938436 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938436 )] [param: In] set; }
+
+		[DispId( 1073938437 )]
+		public virtual extern bool UseUnitWithFormulaItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938437 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938437 )] [param: In] set; }
+
+		[DispId( 1073938438 )]
+		public virtual extern bool UseLaundryItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938438 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938438 )] [param: In] set; }
+
+		[DispId( 1073938439 )]
+		public virtual extern bool UsePlantProtectionItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938439 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938439 )] [param: In] set; }
+
+		[DispId( 1073938440 )]
+		public virtual extern bool UseStockRawMaterialsConsumption { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938440 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938440 )] [param: In] set; }
+
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void _VtblGap19_3();
+
+		[DispId( 1745027078 )]
+		public virtual extern bool UseFishingItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1745027078 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1745027078 )] [param: In] set; }
+
+		[DispId( 1745027077 )]
+		public virtual extern bool UseKiosksItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1745027077 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1745027077 )] [param: In] set; }
+
+		[DispId( 1745027076 )]
+		public virtual extern bool UseColorSizeItems { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1745027076 )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1745027076 )] [param: In] set; }
+
+		[DispId( 1073938446 )]
+		public virtual extern string ContractItemsDocumentID { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938446 )] [return: MarshalAs( UnmanagedType.BStr )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938446 )] [param: In, MarshalAs( UnmanagedType.BStr )] set; }
+
+		[DispId( 1073938447 )]
+		public virtual extern string PlantProtectionActivityAuth { [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938447 )] [return: MarshalAs( UnmanagedType.BStr )] get; [MethodImpl( MethodImplOptions.InternalCall )] [DispId( 1073938447 )] [param: In, MarshalAs( UnmanagedType.BStr )] set; }
+
+		public virtual extern string Key1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern string Key2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern bool ExportToBranch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 
 	/// <summary>
@@ -42,7 +85,7 @@ namespace DranoTo
 	[ComImport]
 	[Guid( "FC38DC6B-FA43-495A-9EB9-BD317FE24694" )]
 	[TypeLibType( TypeLibTypeFlags.FHidden )]
-	public interface ConfFunctionalAreasNoAction___v0
+	public interface ConfFunctionalAreasNoAction
 	{
 		/// <summary>
 		/// Each property's getter and setter share one DispId, so a get and a set reach the same
@@ -228,5 +271,11 @@ namespace DranoTo
 		[MethodImpl( MethodImplOptions.InternalCall )]
 		[return: MarshalAs( UnmanagedType.BStr )]
 		public virtual extern string ToXML();
+
+		public virtual extern string Key1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern string Key2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		public virtual extern bool ExportToBranch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 }

@@ -68,60 +68,9 @@ namespace DranoTo {
         [DispId( 1610809352 )]
         [return: MarshalAs( UnmanagedType.Interface )]
         public virtual extern ConfGDPRFieldList Clone();
+
+        [DispId(1745027072)]
+        public virtual extern int Count { [DispId(1745027072)] get; }
     }
 
-    /// <summary>
-    /// Hidden interface whose member order has to match the COM vtable; Count sits between Item and
-    /// Clear, unlike the class, and must stay in that slot.
-    /// </summary>
-    [ComImport]
-    [Guid( "1478666D-9FF9-411A-9B5F-35B81652E6EA" )]
-    [DefaultMember( "Item" )]
-    [TypeLibType( TypeLibTypeFlags.FHidden )]
-    public interface ConfGDPRFieldList___v0 : IEnumerable {
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( 1610809346 )]
-        void Add( [In, Out, MarshalAs( UnmanagedType.Interface )] ref ConfGDPRField ConItem, [In, Out, MarshalAs( UnmanagedType.Struct )] ref object varKey );
-
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( 1610809347 )]
-        void Remove( [In, Out, MarshalAs( UnmanagedType.Struct )] ref object VarIndex );
-
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( 0 )]
-        [return: MarshalAs( UnmanagedType.Interface )]
-        ConfGDPRField Item( [In, Out, MarshalAs( UnmanagedType.Struct )] ref object VarIndex );
-
-        /// <summary>
-        /// Count is read-only through COM.
-        /// </summary>
-        [DispId( 1745027072 )]
-        int Count {
-            [MethodImpl( MethodImplOptions.InternalCall )]
-            [DispId( 1745027072 )]
-            get;
-        }
-
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( 1610809348 )]
-        void Clear();
-
-        /// <summary>
-        /// The "new" hides IEnumerable.GetEnumerator so this declaration carries the COM enumerator
-        /// marshalling.
-        /// </summary>
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( -4 )]
-        [return: MarshalAs( UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" )]
-        new IEnumerator GetEnumerator();
-
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( 1610809350 )]
-        bool Exists( [In, Out, MarshalAs( UnmanagedType.Struct )] ref object VarIndex );
-
-        [MethodImpl( MethodImplOptions.InternalCall )]
-        [DispId( 1610809352 )]
-        [return: MarshalAs( UnmanagedType.Interface )]
-        ConfGDPRFieldList Clone();
-    }
 }

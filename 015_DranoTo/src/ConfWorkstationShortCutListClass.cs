@@ -36,5 +36,11 @@ namespace DranoTo
         [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        public virtual extern ConfWorkstationShortCut this[[In] double AreaID] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x68030000)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
     }
 }

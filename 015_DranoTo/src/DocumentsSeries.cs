@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace DranoTo
 {
-	#region Interface: DocumentsSeries___v0
+	#region Interface: DocumentsSeries
 
 	/// <summary>
 	/// Member order is the COM vtable order: each declaration, including the gap methods, takes the
@@ -12,7 +12,7 @@ namespace DranoTo
 	/// native function. The GUID is the IID requested when a COM object is cast to this interface.
 	/// </summary>
 	[ComImport, Guid("40C6407C-8AF7-47E5-83A4-B081C6E15DE6"), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface DocumentsSeries___v0
+	public interface DocumentsSeries
 	{
 		/// <summary>
 		/// A property and both its accessors carry the same DispId so that late-bound and vtable
@@ -119,84 +119,6 @@ namespace DranoTo
 
 	#endregion
 	#region Interface: DocumentsSeries___v1
-
-	/// <summary>
-	/// This interface has the same members, DispIds and gap methods as DocumentsSeries___v0 under
-	/// its own IID. A cast to either interface asks the object for that IID and uses this slot
-	/// layout, so a change to one must be made to both.
-	/// </summary>
-	[ComImport, Guid("8DF09EAE-1148-41EB-9DBE-9FCF49DDE602"), TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface DocumentsSeries___v1
-	{
-		[DispId(1073938432)]
-		String Series { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938432)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938432)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }  
-		[DispId(1073938433)]
-		String SeriesKey { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938433)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938433)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }  
-		[DispId(1073938434)]
-		bool OfflineSeries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938434)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938434)] [param: In] set; }  
-		[DispId(1073938435)]
-		bool DoNotExportToBranch { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938435)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938435)] [param: In] set; }  
-		[DispId(1073938436)]
-		bool TaxOnPayment { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938436)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938436)] [param: In] set; }  
-		[DispId(1073938437)]
-		bool IsInactive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938437)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938437)] [param: In] set; }  
-		[DispId(1073938438)]
-		SeriesTypeEnum SeriesType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938438)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938438)] [param: In] set; }  
-		[DispId(1073938439)]
-		TaxAuthorityReportTypes TaxAuthorityReportType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938439)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938439)] [param: In] set; }  
-		[DispId(1073938440)]
-		Double SelfBillingSupplierID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938440)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938440)] [param: In] set; } 
-		[DispId(1073938441)]
-		GroupList Groups { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938441)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938441)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }  
-		/// <summary>
-		/// Same reserved slot as in DocumentsSeries___v0; removing it misplaces every later member.
-		/// </summary>
-		[SpecialName]
-		void _VtblGap26();
-		[DispId(1073938442)]
-		Int16 StoreId { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938442)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938442)] [param: In] set; }  
-		[DispId(1073938443)]
-		String EACode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938443)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938443)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }  
-		[DispId(1073938444)]
-		bool CashAccountingScheme { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938444)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938444)] [param: In] set; }  
-		[DispId(1073938445)]
-		bool SecondHandTaxRegimen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938445)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938445)] [param: In] set; }  
-		[DispId(1073938446)]
-		Int16 IssuingOutput { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938446)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938446)] [param: In] set; }  
-		[DispId(1073938447)]
-		String RXOStoreID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938447)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938447)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }  
-		[DispId(1073938448)]
-		DocumentsSeriesOtherList SeriesOtherList { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938448)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938448)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }  
-		/// <summary>
-		/// Same second reserved slot as in DocumentsSeries___v0.
-		/// </summary>
-		[SpecialName]
-		void _VtblGap41();
-		/// <summary>
-		/// Same overload rule as DocumentsSeries___v0.Equals: only an argument typed as
-		/// DocumentsSeries reaches the COM method.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809346)]
-		bool Equals([In, MarshalAs(UnmanagedType.Interface)] DocumentsSeries DocSeries ); 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809347)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		DocumentsSeries Clone(); 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809350)]
-		bool CheckActionPermission([In] TransactionActionFlags Action ); 
-		[DispId(1073938449)]
-		bool OnlineSeries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938449)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938449)] [param: In] set; }  
-		/// <summary>
-		/// Same OLE Automation DATE limits as DocumentsSeries___v0.ValidThrough.
-		/// </summary>
-		[DispId(1073938450)]
-		DateTime ValidThrough { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938450)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938450)] [param: In] set; }  
-		[DispId(1073938451)]
-		String ReplaceByTransSerial { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938451)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938451)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }  
-		[DispId(1073938452)]
-		bool OSS { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938452)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938452)] [param: In] set; }  
-		[DispId(1073938453)]
-		bool IOSS { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938453)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1073938453)] [param: In] set; }  
-	}
 
 	#endregion
 }

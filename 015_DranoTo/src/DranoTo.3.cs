@@ -9,7 +9,7 @@ namespace DranoTo
     /// treat both as fixed.
     /// </summary>
     [ComImport, Guid("2CC3A8E4-A408-4CA2-B4D6-A6684D5DC673"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface User___v2
+    public interface User
     {
         [DispId(1073938433)]
         short UserID { [DispId(1073938433), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938433)] [param: In] set; }
@@ -134,6 +134,45 @@ namespace DranoTo
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
         public extern virtual bool HasExtendedProperties();
+
+        [DispId(1073938432)]
+        public virtual extern short WarehouseID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)] [param: In] set; }
+
+        [DispId(1073938433)]
+        public virtual extern string WarehouseKey { [DispId(1073938433), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938433), MethodImpl(MethodImplOptions.InternalCall)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938434)]
+        public virtual extern string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938434)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938434)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938435)]
+        public virtual extern string AddressLine1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938435)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938435)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938436)]
+        public virtual extern string AddressLine2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938436)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938436)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938437)]
+        public virtual extern string PostalCode { [DispId(1073938437), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938437)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938438)]
+        public virtual extern string CountryID { [DispId(1073938438), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938438), MethodImpl(MethodImplOptions.InternalCall)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938439)]
+        public virtual extern string ProvinceID { [DispId(1073938439), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938439)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938440)]
+        public virtual extern double LocalityID { [DispId(1073938440), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938440)] [param: In] set; }
+
+        [DispId(1073938441)]
+        public virtual extern bool IsExternal { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938441)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938441)] [param: In] set; }
+
+        [DispId(1073938442)]
+        public virtual extern ProductCategoryEnum ProductCategory { [DispId(1073938442), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938442)] [param: In] set; }
+
+        [DispId(1745027072)]
+        public virtual extern ExtendedPropertyList ExtendedProperties { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1073938443)]
+        public virtual extern double StoreId { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938443)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938443)] [param: In] set; }
     }
 
     /// <summary>
@@ -175,13 +214,19 @@ namespace DranoTo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809352)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string ToString([In][MarshalAs(UnmanagedType.BStr)] string Delimiter = ",");
+
+        [DispId(0)]
+        public virtual extern Warehouse this[[In] short intWarehouseID] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1745027072)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] get; }
     }
 
     /// <summary>
     /// Hidden versioned list interface; its GUID and member order fix the vtable layout.
     /// </summary>
     [ComImport, Guid("4FDBBBF8-4B41-42D6-896E-D2B60B187126"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface WarehouseList___v0 : IEnumerable
+    public interface WarehouseList : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
         void Add([In][MarshalAs(UnmanagedType.Interface)][Out] ref Warehouse objWarehouse);
@@ -220,7 +265,7 @@ namespace DranoTo
     /// Hidden versioned warehouse interface; its GUID and member order fix the vtable layout.
     /// </summary>
     [ComImport, Guid("1F933D59-0738-4AFC-9727-AFFE73540667"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface Warehouse___v0
+    public interface Warehouse
     {
         /// <summary>
         /// The identifier is a short, matching the key type used by the list indexer, Remove and

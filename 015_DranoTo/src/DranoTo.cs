@@ -7,7 +7,7 @@ namespace DranoTo
     /// the component's and must not be renumbered or shared between unrelated members.
     /// </summary>
     [ComImport, Guid("0DDBE1C4-23EB-4CC1-9319-131BAA9F88C1"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface BackupManager___v0
+    public interface BackupManager
     {
         /// <summary>
         /// mBackupResult and BackupResult carry different DispIds, so they are separate members
@@ -109,7 +109,7 @@ namespace DranoTo
         bool UpdateSettingsAfterBackup { [DispId(1745027073)] get; [DispId(1745027073)] [param: In] set; }
 
         /// <summary>
-        /// SpanMultipleDisks is a short here but a bool on Backup___v0, so copying between the two
+        /// SpanMultipleDisks is a short here but a bool on Backup, so copying between the two
         /// needs a conversion.
         /// </summary>
         [DispId(1745027072)]
@@ -274,7 +274,7 @@ namespace DranoTo
     /// COM view of the stored backup settings, with its DispIds in the 1073938432 range.
     /// </summary>
     [ComImport, Guid("EADD22DC-D12A-4363-A953-63C2A4DA53B8"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface Backup___v0
+    public interface Backup
     {
         [DispId(1073938432)]
         DateTime LastRestore { [DispId(1073938432)] get; [DispId(1073938432)] [param: In] set; }

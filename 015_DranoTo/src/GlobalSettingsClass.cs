@@ -92,5 +92,44 @@ namespace DranoTo
 		[DispId(1610809373)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern bool InitializePreferences([In, MarshalAs(UnmanagedType.BStr)] string username);
+
+		[DispId(1745027083)]
+		public virtual extern short Major { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] get; }
+
+		[DispId(1745027082)]
+		public virtual extern short Minor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027082)] get; }
+
+		[DispId(1745027081)]
+		public virtual extern short Revision { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] get; }
+
+		[DispId(1745027080)]
+		public virtual extern LicenseManager LicenseManager { [DispId(1745027080)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027080)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745027079)]
+		public virtual extern SystemSettings SystemSettings { [DispId(1745027079)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027078)]
+		public virtual extern SystemFolders SystemFolders { [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745027077)]
+		public virtual extern ApplicationFeatures SystemFeatures { [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027076)]
+		public virtual extern ISplash SystemSplash { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745027075)]
+		public virtual extern S50cLocalize18._ILocalizer gLng { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027074)]
+		public virtual extern SageCoreUtil10.UPUtil GlobalPreferences { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027073)]
+		public virtual extern SageCoreUtil10.UPUtil CompanyPreferences { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027072)]
+		public virtual extern int MainWindowHandler { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(1745027102)]
+		public virtual extern Preferences WorkstationPreferences { [DispId(1745027102)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

@@ -77,6 +77,51 @@ namespace DranoTo
         [DispId(1610809345)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PartyAddress Clone();
+
+        [DispId(1073938432)]
+        public virtual extern int AddressID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938432)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938432)] [param: In] set; }
+
+        [DispId(1073938433)]
+        public virtual extern string AddressKey { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938433)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938433)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938434)]
+        public virtual extern double PartyID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938434)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938434)] [param: In] set; }
+
+        [DispId(1073938435)]
+        public virtual extern string AddressLine1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938435)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938435)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938436)]
+        public virtual extern string AddressLine2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938436)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938436)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938437)]
+        public virtual extern string PostalCode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938437)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938437)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938438)]
+        public virtual extern string CountryID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938438)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938438)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938439)]
+        public virtual extern string CountryName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938439)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938439)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938440)]
+        public virtual extern string ProvinceID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938440)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938440)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938441)]
+        public virtual extern string ProvinceName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938441)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938441)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938442)]
+        public virtual extern int LocalityID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938442)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938442)] [param: In] set; }
+
+        [DispId(1073938443)]
+        public virtual extern string LocalityName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938443)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938443)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938444)]
+        public virtual extern AddressTypeEnum AddressType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938444)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938444)] [param: In] set; }
+
+        [DispId(1073938445)]
+        public virtual extern bool SendMail { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938445)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938445)] [param: In] set; }
+
+        [DispId(1073938446)]
+        public virtual extern string GLN { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938446)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1073938446)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     /// <summary>
@@ -134,7 +179,7 @@ namespace DranoTo
     [global::System.Runtime.InteropServices.Guid("67D40E88-CB4A-48D7-A95D-2440E7832187")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface POSFolders___v3
+    public interface POSFolders
     {
         /// <summary>
         /// Only a setter exists, so the mode is write-only here.

@@ -34,5 +34,16 @@ namespace DranoTo {
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXML();
+
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap7_3();
+
+        [DispId(0x68030003)]
+        public virtual extern PasswordStrengthEnum PasswordStrength { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] [param: In] set; }
+
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap12_3();
     }
 }

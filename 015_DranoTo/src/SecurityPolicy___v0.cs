@@ -9,7 +9,7 @@ namespace DranoTo {
     /// exactly.
     /// </summary>
     [Guid("332DCE31-E2C7-4DF9-8E7C-A0FDEB17D05F"), TypeLibType(TypeLibTypeFlags.FHidden), ComImport]
-    public interface SecurityPolicy___v0 {
+    public interface SecurityPolicy {
         /// <summary>
         /// Placeholder that skips vtable slots for members not declared here, keeping the slots
         /// that follow aligned.

@@ -10,7 +10,7 @@ namespace DranoTo
     /// breaks the call.
     /// </summary>
     [ComImport, Guid("970ED0D1-EF70-4228-A355-A38618022E45"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface TransactionNature___v0
+    public interface TransactionNature
     {
         [DispId(1745027081)]
         TransactionNatureEnum NatureID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)] [param: In] set; }
@@ -89,7 +89,7 @@ namespace DranoTo
     /// dispatch member.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("4CA4FF2F-3EE0-429B-A8CC-AFC9ACB98073")]
-    public interface UnitOfMeasure___v0
+    public interface UnitOfMeasure
     {
         /// <summary>
         /// Strings cross the boundary as BSTRs in both directions. The runtime allocates and frees
@@ -237,6 +237,12 @@ namespace DranoTo
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809353)]
         public virtual extern bool HasWhatsNew();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_UpdateAvailable(__UpdateServices_UpdateAvailableEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_UpdateAvailable(__UpdateServices_UpdateAvailableEventHandler value);
     }
 
     /// <summary>
@@ -270,6 +276,81 @@ namespace DranoTo
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809352)]
         public virtual extern bool AuthorizedModule([In] ApplicationModuleType Module);
+
+        [DispId(1073938433)]
+        public virtual extern short UserID { [DispId(1073938433), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938433)] [param: In] set; }
+
+        [DispId(1073938434)]
+        public virtual extern string UserKey { [DispId(1073938434), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938434)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938435)]
+        public virtual extern string SystemUserGUID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938435)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938435)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938436)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938436)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938436)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938437)]
+        public virtual extern string Password { [DispId(1073938437), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938437)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938438)]
+        public virtual extern string PicturePath { [DispId(1073938438), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938438)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938439)]
+        public virtual extern GroupList UserGroups { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938439)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938439)] [param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap20();
+
+        [DispId(1073938440)]
+        public virtual extern short LastUserID { [DispId(1073938440), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938440), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938441)]
+        public virtual extern FingerPrintRecord FingerPrint { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938441)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938441)] [param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap25();
+
+        [DispId(1073938442)]
+        public virtual extern bool CanConfQuickSearchs { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938442)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938442)] [param: In] set; }
+
+        [DispId(1073938443)]
+        public virtual extern bool CanConfReports { [DispId(1073938443), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938443)] [param: In] set; }
+
+        [DispId(1073938444)]
+        public virtual extern bool CanPrintReports { [DispId(1073938444), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938444)] [param: In] set; }
+
+        [DispId(1073938445)]
+        public virtual extern bool CanExportReports { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938445)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938445)] [param: In] set; }
+
+        [DispId(1073938446)]
+        public virtual extern bool UseBackoffice { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938446)] get; [DispId(1073938446), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938447)]
+        public virtual extern EmailSettings EmailSettings { [DispId(1073938447), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938447)] [param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap38();
+
+        [DispId(1745027073)]
+        public virtual extern bool Admin { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)] get; [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027072)]
+        public virtual extern PermissionList Permissions { [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)] [param: In][param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1073938449)]
+        public virtual extern bool CanConfGDPRPersonal { [DispId(1073938449), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938449)] [param: In] set; }
+
+        [DispId(1073938450)]
+        public virtual extern bool CanConfGDPRSensitive { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938450)] get; [DispId(1073938450), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938451)]
+        public virtual extern bool CanConfGDPRForget { [DispId(1073938451), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938451)] [param: In] set; }
+
+        [DispId(1073938453)]
+        public virtual extern bool CanConfGDPRConsent { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938453)] get; [DispId(1073938453), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("17CC9C03-0F2E-4CE5-AD90-79049BEEB2AC"), ClassInterface(ClassInterfaceType.None)]

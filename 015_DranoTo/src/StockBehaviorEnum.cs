@@ -23,6 +23,11 @@ namespace DranoTo
 		// Token: 0x04000030 RID: 48
 		sbStockTransfer,
 		// Token: 0x04000031 RID: 49
-		sbStockInventory
+		sbStockInventory,
+		/// <summary>
+		/// A document that only brings stock in, or only takes it out.
+		/// </summary>
+		tbInput,
+		tbOutput
 	}
 }

@@ -15,5 +15,17 @@ namespace DranoTo
 		// Token: 0x06000064 RID: 100
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int Message([In] int hWnd, [In] int uiMsg, [In] int wParam, [In] int lParam, [In] int dwRefData);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_EndSession(__SysInfoGeneral_EndSessionEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_EndSession(__SysInfoGeneral_EndSessionEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_QueryEndSession(__SysInfoGeneral_QueryEndSessionEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_QueryEndSession(__SysInfoGeneral_QueryEndSessionEventHandler value);
 	}
 }

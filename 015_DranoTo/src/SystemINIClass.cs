@@ -83,5 +83,20 @@ namespace DranoTo
 		[DispId(1610809372)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object UpdateINIProperties([In][MarshalAs(UnmanagedType.Interface)] Collection INIPropColl, [In][Out][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] ref string[] SaleOrderFields, [In][Out][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] ref string[] PurchaseOrderFields);
+
+		[DispId(1745027075)]
+		public virtual extern string CommandLine { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] [param: MarshalAs(UnmanagedType.BStr)] [param: In] set; }
+
+		[DispId(1745027074)]
+		public virtual extern GarvoRix.ConnectionSettings DatabaseSettings { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027073)]
+		public virtual extern GarvoRix.ConnectionSettings DataReportSettings { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1745027072)]
+		public virtual extern short TerminalNumber { [MethodImpl(MethodImplOptions.InternalCall)][DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] set; }
+
+		[DispId(1745027101)]
+		public virtual extern SetupModeEnum SetupMode { [MethodImpl(MethodImplOptions.InternalCall)][DispId(1745027101)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027101)] [param: In] set; }
 	}
 }

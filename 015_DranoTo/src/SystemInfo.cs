@@ -22,32 +22,6 @@ namespace DranoTo
 	}	
 
 	/// <summary>
-	/// The values start at 1, so a zero received from COM or from storage matches no member.
-	/// </summary>
-	public enum AddressTypeEnum
-	{
-		/// <summary>
-		/// Later members are implicitly numbered 2 and 3, so their order is part of the contract.
-		/// </summary>
-		ateShippingAddress = 1,
-		ateDeliveryAddress,
-		ateInvoiceAddress
-	}
-
-	/// <summary>
-	/// These numbers are explicit because they cross the COM boundary. sceNoSet is zero, which is
-	/// what an uninitialised field reads as.
-	/// </summary>
-	public enum StockControlEnum
-	{
-		sceNoSet = 0,
-		sceByWarehouse = 1,
-		sceByStore = 2,
-		sceByUniqueStore = 3,
-		sceByWarehouseAndStore = 4
-	}
-
-	/// <summary>
 	/// Zero means no permission, so a default value grants no front-office access through this
 	/// setting.
 	/// </summary>
@@ -59,97 +33,12 @@ namespace DranoTo
 	}
 
 	/// <summary>
-	/// The explicit values cross COM, and zero is the default, which is sabNone.
-	/// </summary>
-	public enum StockAdjustBehaviorEnum
-	{
-		sabNone = 0,
-		sabPurchase = 1,
-		sabAlways = 2
-	}
-
-	/// <summary>
-	/// A zero or default value maps to citNone.
-	/// </summary>
-	public enum CustomerImputeTypeEnum
-	{
-		citNone = 0,		
-		citPendingDebt = 1
-	}
-
-	public enum CalcFieldUnitDiscountValueEnum
-	{
-		cfuNone = 0,
-		cfuShow = 1,
-		cfuShowEditable = 2
-	}
-
-	public enum CalculateDiscountPlanOnEnum
-	{
-		cdpNone = 0,
-		cdpAssistant = 1,
-		cdpVoucher = 2
-	}
-
-	public enum TouchFamilySortOrderEnum
-	{
-		tfsoNone = 0,
-		tfsoByName = 1,
-		tfsoByCode = 2
-	}
-
-	public enum TouchItemSortOrderEnum
-	{
-		tiso_None = 0,
-		tiso_Name = 1,
-		tiso_Code = 2
-	}
-
-	/// <summary>
 	/// This enum holds the explicit values 0 and 1, and zero is the default, Auto.
 	/// </summary>
 	public enum SageSearhIndexType
 	{
 		ssitAuto = 0,
 		ssitManual = 1
-	}
-
-	/// <summary>
-	/// These values are passed as integers through ExtendedExecutionFlags, so they must keep their
-	/// numbers. They are plain sequential values, not distinct bits.
-	/// </summary>
-	public enum ExtendedAssemblyExecutionType
-	{
-		eaeOld = 0,
-		eaeTrialOld = 1,
-		eaeIncrementPB = 2,
-		eaeIncrementAgro = 3,
-		eaeIncrementAgroImpExp = 4
-	}
-
-	public enum FinancialDiscountPercentBaseEnum
-	{
-		fdpbNone = 0,
-		fdpbTotalNoTaxSum = 1,
-		fdpbTotalSum = 2
-	}
-
-	public enum GlobalShipmentControlTypes
-	{
-		gsctNone = 0,
-		gsctManual = 1,
-		gsctAutomatic = 2
-	}
-
-	/// <summary>
-	/// Zero means no certificate encoding is selected. The member names are part of the interop
-	/// contract as they stand.
-	/// </summary>
-	public enum EInvoicingCertificateEnum
-	{
-		eceNone = 0,
-		eceDecimal = 1,
-		eceHaxadecimal = 2
 	}
 
 	/// <summary>
@@ -170,7 +59,7 @@ namespace DranoTo
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("BECDC3D9-FF1F-487E-A3B3-DC61151F7ADB")]
-	public interface SystemInfo___v19
+	public interface SystemInfo
 	{
 		//Variables
 		#region Sistema

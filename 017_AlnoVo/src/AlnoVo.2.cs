@@ -1,4 +1,4 @@
-namespace AlnoVo
+namespace DranoTo
 {
     using AltalorData22;
     using System;

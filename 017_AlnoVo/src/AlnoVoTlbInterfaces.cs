@@ -1,4 +1,4 @@
-namespace AlnoVo {
+namespace DranoTo {
     using System;
     
     
@@ -13,14 +13,14 @@ namespace AlnoVo {
         
         /// <param name="objCardServiceFee">CardServiceFee</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809345)]
-        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.CardServiceFee objCardServiceFee);
+        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.CardServiceFee objCardServiceFee);
         
         /// <param name="TenderID">Int16</param>
         /// <param name="TransactionDate">Date</param>
         /// <param name="Amount">Double</param>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809346)]
-        AlnoVo.CardServiceFee Find([System.Runtime.InteropServices.In] short TenderID, [System.Runtime.InteropServices.In] System.DateTime TransactionDate, [System.Runtime.InteropServices.In] double Amount);
+        DranoTo.CardServiceFee Find([System.Runtime.InteropServices.In] short TenderID, [System.Runtime.InteropServices.In] System.DateTime TransactionDate, [System.Runtime.InteropServices.In] double Amount);
         
         /// <param name="TenderID">Int16</param>
         /// <param name="ExpirationDate">Date</param>
@@ -40,7 +40,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809350)]
-        AlnoVo.CardServiceFeeList Clone();
+        DranoTo.CardServiceFeeList Clone();
     }
     
     /// <summary>
@@ -68,7 +68,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809348)]
-        AlnoVo.Carrier Clone();
+        DranoTo.Carrier Clone();
     }
     
     /// <summary>
@@ -80,7 +80,7 @@ namespace AlnoVo {
         
         /// <param name="Value">Carrier</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809345)]
-        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.Carrier Value);
+        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.Carrier Value);
         
         /// <param name="CarrierID">Int16</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809346)]
@@ -108,7 +108,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809344)]
-        AlnoVo.ComissionBySalesman Clone();
+        DranoTo.ComissionBySalesman Clone();
     }
     
     /// <summary>
@@ -120,7 +120,7 @@ namespace AlnoVo {
         
         /// <param name="objNewMember">ComissionBySalesman</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809345)]
-        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.ComissionBySalesman objNewMember);
+        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.ComissionBySalesman objNewMember);
         
         /// <param name="vntIndexKey">Int16</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809346)]
@@ -137,7 +137,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809349)]
-        AlnoVo.ComissionBySalesmanList Clone();
+        DranoTo.ComissionBySalesmanList Clone();
     }
     
     /// <summary>
@@ -150,7 +150,7 @@ namespace AlnoVo {
         
         /// <param name="Value">CompanyApplications</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809345)]
-        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.CompanyApplications Value);
+        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.CompanyApplications Value);
         
         /// <param name="ApplicationID">String</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809346)]
@@ -181,11 +181,11 @@ namespace AlnoVo {
         /// <param name="CompanyID">String</param>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809344)]
-        AlnoVo.CompanyApplicationsList GetCompanyApplicationsList([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CompanyID);
+        DranoTo.CompanyApplicationsList GetCompanyApplicationsList([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CompanyID);
         
         /// <param name="Company">CompanyType</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809345)]
-        bool SaveCompanyApplicationsList([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.CompanyType Company);
+        bool SaveCompanyApplicationsList([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.CompanyType Company);
     }
     
     /// <summary>
@@ -204,7 +204,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809355)]
-        AlnoVo.CompanyFolders Clone();
+        DranoTo.CompanyFolders Clone();
     }
     
     /// <summary>
@@ -216,12 +216,12 @@ namespace AlnoVo {
         
         /// <param name="Company">CompanyType</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809347)]
-        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.CompanyType Company);
+        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.CompanyType Company);
         
         /// <param name="Index">Integer</param>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027073), System.Runtime.CompilerServices.SpecialName()]
-        AlnoVo.CompanyType get_ItemByIndex([System.Runtime.InteropServices.In] int Index);
+        DranoTo.CompanyType get_ItemByIndex([System.Runtime.InteropServices.In] int Index);
         
         /// <param name="CompanyID">String</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809348)]
@@ -244,7 +244,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809352)]
-        AlnoVo.CompanyList FindForLicense([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string LicenseSerialNumber);
+        DranoTo.CompanyList FindForLicense([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string LicenseSerialNumber);
     }
     
     /// <summary>
@@ -269,7 +269,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809360)]
-        AlnoVo.CompanyType Clone();
+        DranoTo.CompanyType Clone();
         
         /// <summary>
         /// Returns an ADODB.Recordset RCW created by the component. The caller owns it, and it
@@ -308,7 +308,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809354)]
-        AlnoVo.ConfFunctionalAreasNoAction Clone();
+        DranoTo.ConfFunctionalAreasNoAction Clone();
     }
     
     /// <summary>
@@ -323,7 +323,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809351)]
-        AlnoVo.ConfFunctionalAreasWithAction Clone();
+        DranoTo.ConfFunctionalAreasWithAction Clone();
     }
     
     /// <summary>
@@ -338,7 +338,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809361)]
-        AlnoVo.ConfGDPR Clone();
+        DranoTo.ConfGDPR Clone();
     }
     
     /// <summary>
@@ -352,7 +352,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809344)]
-        AlnoVo.ConfGDPRField Clone();
+        DranoTo.ConfGDPRField Clone();
     }
     
     /// <summary>
@@ -367,7 +367,7 @@ namespace AlnoVo {
         /// <param name="ConItem">ConfGDPRField</param>
         /// <param name="varKey">Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809347)]
-        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref AlnoVo.ConfGDPRField ConItem, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varKey);
+        void Add([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref DranoTo.ConfGDPRField ConItem, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varKey);
 
         /// <param name="VarIndex">Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809348)]
@@ -376,7 +376,7 @@ namespace AlnoVo {
         /// <param name="VarIndex">Variant</param>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)]
-        AlnoVo.ConfGDPRField Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object VarIndex);
+        DranoTo.ConfGDPRField Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object VarIndex);
         
         /// <summary>
         /// Empties the collection in place. Wrappers already obtained from Item remain separate
@@ -400,7 +400,7 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809351)]
-        AlnoVo.ConfGDPRFieldList Clone();
+        DranoTo.ConfGDPRFieldList Clone();
     }
     
     /// <summary>
@@ -413,7 +413,7 @@ namespace AlnoVo {
         
         /// <param name="Purpose">ConfGDPRPurpose</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809346)]
-        void AddPurpose([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AlnoVo.ConfGDPRPurpose Purpose);
+        void AddPurpose([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DranoTo.ConfGDPRPurpose Purpose);
         
         /// <param name="PurposeId">Int32</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809347)]
@@ -424,6 +424,6 @@ namespace AlnoVo {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809351)]
-        AlnoVo.ConfGDPRFieldPurpose Clone();
+        DranoTo.ConfGDPRFieldPurpose Clone();
     }
 }

@@ -2,7 +2,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Creating this interface with new builds a ConfItemDefaultsClass. This type has no Clone, so

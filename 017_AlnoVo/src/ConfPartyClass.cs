@@ -2,18 +2,8 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
-    /// <summary>
-    /// Creating this interface with new builds a ConfPartyClass. This type has no Clone.
-    /// </summary>
-    [ComImport]
-    [CoClass(typeof(ConfPartyClass))]
-    [Guid("62789A90-2C2F-4A24-B232-430C8008C195")]
-    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public interface ConfParty : _ConfParty, _IGenericSetting
-    {
-    }
     /// <summary>
     /// Dual interface whose slot order follows the type library.
     /// </summary>
@@ -53,5 +43,56 @@ namespace AlnoVo
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string ToXML();
+
+        [DispId(1073938432)]
+        public virtual extern double CustomerRangeStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] [param: In] set; }
+
+        [DispId(1073938433)]
+        public virtual extern double CustomerRangeEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] [param: In] set; }
+
+        [DispId(1073938434)]
+        public virtual extern double SupplierRangeStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] [param: In] set; }
+
+        [DispId(1073938435)]
+        public virtual extern double SupplierRangeEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938435)] [param: In] set; }
+
+        [DispId(1073938436)]
+        public virtual extern short SystemFiscalStatusID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938436)] [param: In] set; }
+
+        [DispId(1073938437)]
+        public virtual extern short SupplierFiscalStatusID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938437)] [param: In] set; }
+
+        [DispId(1073938438)]
+        public virtual extern bool ValidateFederalTaxID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938438)] [param: In] set; }
+
+        [DispId(1073938439)]
+        public virtual extern short CustomerDefaultTaxablePersonType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938439)] [param: In] set; }
+
+        [DispId(1073938440)]
+        public virtual extern short CustomerLimitType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938440)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938440)] [param: In] set; }
+
+        [DispId(1073938441)]
+        public virtual extern double CustomerLimitPurchaseValue { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938441)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938441)] [param: In] set; }
+
+        [DispId(1073938442)]
+        public virtual extern short CustomerLimitPurchaseDays { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938442)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938442)] [param: In] set; }
+
+        [DispId(1073938443)]
+        public virtual extern short AgeBalanceDays1 { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938443)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938443)] [param: In] set; }
+
+        [DispId(1073938444)]
+        public virtual extern short AgeBalanceDays2 { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938444)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938444)] [param: In] set; }
+
+        [DispId(1073938445)]
+        public virtual extern short AgeBalanceDays3 { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938445)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938445)] [param: In] set; }
+
+        [DispId(1073938446)]
+        public virtual extern FinancialDiscountPercentBaseEnum FinancialDiscountPercentBase { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938446)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938446)] [param: In] set; }
+
+        [DispId(1073938447)]
+        public virtual extern string StampDutyInterest { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938447)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938447)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938448)]
+        public virtual extern bool OSSFiscalStatusID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938448)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938448)] [param: In] set; }
     }
 }

@@ -1,9 +1,9 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using AlnoVo;
+using DranoTo;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Creating this interface with new builds a ConfShopConnDocTurnAroundClass. The Guid must

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// COM coclass wrapper; every member is implemented by the registered COM server, so behaviour

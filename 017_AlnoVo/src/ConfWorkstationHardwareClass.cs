@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// The class itself adds only ToXML; the hardware's properties come through the inherited

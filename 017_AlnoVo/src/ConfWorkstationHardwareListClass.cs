@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Collections;
 using MSXML2;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Entries are keyed by the pair of hardware type and hardware ID, so the Remove and

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Collections;
 using VBRUN;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// The shift and key-code parameters use the VBRUN ShiftConstants and KeyCodeConstants enums,

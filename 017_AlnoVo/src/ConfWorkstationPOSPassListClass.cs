@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// The list holds POS passes; FindFunctionOptionID maps a function name to its option ID.

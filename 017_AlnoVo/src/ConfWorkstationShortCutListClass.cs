@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Shortcuts are keyed by AreaID, which is a double here; compare exact values when calling

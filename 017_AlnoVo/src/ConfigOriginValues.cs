@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Values follow declaration order starting at 0, which the COM side relies on; keep the

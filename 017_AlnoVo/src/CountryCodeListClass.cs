@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Country codes are keyed by the CountryID string used in Remove and IsInCollection.

@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Currency definition; CreateMoneyMask builds a format string from the currency's settings.

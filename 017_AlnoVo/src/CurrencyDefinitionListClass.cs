@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Currency definitions are keyed by the CurrencyID string.

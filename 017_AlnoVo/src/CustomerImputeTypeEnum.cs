@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Numbering starts at 0 in declaration order; do not reorder, because the stored values map by

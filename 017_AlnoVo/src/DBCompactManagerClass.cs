@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Both runs return a short status code whose meaning is defined by the COM server.

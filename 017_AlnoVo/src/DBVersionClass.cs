@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Database version, with conversions to and from string and double.

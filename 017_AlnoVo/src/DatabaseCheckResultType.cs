@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// The values are implicitly numbered 0 to 5, with dcConnectedOk as 0; keep the order.

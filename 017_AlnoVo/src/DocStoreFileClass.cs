@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Clone returns a DocStoreFile interface, not the class type.

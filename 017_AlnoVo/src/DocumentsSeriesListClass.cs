@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass wrapper: instances are created by the COM runtime from this GUID, and every
@@ -59,5 +59,23 @@ namespace AlnoVo
 		[DispId(1610809351)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern public virtual void Remove([In] [MarshalAs(UnmanagedType.BStr)] string Series);
+
+		[DispId(1745027075)]
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027075)] get; }
+
+		[DispId(0)]
+		public virtual extern DocumentsSeries this[[MarshalAs(UnmanagedType.BStr), In] string Series] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0)] get; }
+
+		[DispId(1745027074)]
+		public virtual extern bool HasActiveExternalSeries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027074)] get; }
+
+		[DispId(1745027073)]
+		public virtual extern bool HasActiveEInvoicingSeries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027073)] get; }
+
+		[DispId(1745027072)]
+		public virtual extern bool HasActiveCashAccountingSchemeSeries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027072)] get; }
+
+		[DispId(1745027085)]
+		public virtual extern bool HasActiveIOSSSeries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027085)] get; }
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// Entries are keyed by the triple of series ID, document type and transaction nature, not by

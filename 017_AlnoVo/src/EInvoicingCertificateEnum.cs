@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// Values are implicit, from 0 to 3, and are stored and passed as integers, so order matters.

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// Values are implicit, from 0 to 5; appending is safe, reordering is not.

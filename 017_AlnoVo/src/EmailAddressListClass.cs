@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass for an e-mail list, enumerable through the DispId -4 enumerator.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass for e-mail settings; Clone returns a new COM object.

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// Values mirror Windows end-session flags; esShutdown is 0, so it cannot be tested as a bit.

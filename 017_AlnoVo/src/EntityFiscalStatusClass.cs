@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass for a taxpayer fiscal status entry.

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// ExecutionNone is 0, the default of an uninitialised field.

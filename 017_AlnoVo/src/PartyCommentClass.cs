@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass for a single party comment; creatable from this Guid.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass for a list of party messages; creatable from this Guid.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using MSXML2;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// COM coclass for a party relationship; creatable from this Guid.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// The numeric values are kept in the type library, so reordering the members would change

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// The numbering jumps from 7 to 50, so range checks must not assume the values are contiguous.

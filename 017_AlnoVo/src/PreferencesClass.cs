@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// Unlike its neighbours, this coclass lacks FCanCreate, so its type library does not mark it

@@ -1,4 +1,4 @@
-namespace AlnoVo
+namespace DranoTo
 {
 	using System;
 	using System.Runtime.CompilerServices;
@@ -25,10 +25,10 @@ namespace AlnoVo
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		public extern virtual string get_TransDocument([In]TenderUseEnum TenderUseType, [In]AlnoVo.AccountUsedEnum AccountUsed); 
+		public extern virtual string get_TransDocument([In]TenderUseEnum TenderUseType, [In]DranoTo.AccountUsedEnum AccountUsed); 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]
-		public extern virtual void set_TransDocument([In]TenderUseEnum TenderUseType, [In]AlnoVo.AccountUsedEnum AccountUsed, [In][MarshalAs(UnmanagedType.BStr)]string p2);
+		public extern virtual void set_TransDocument([In]TenderUseEnum TenderUseType, [In]DranoTo.AccountUsedEnum AccountUsed, [In][MarshalAs(UnmanagedType.BStr)]string p2);
 		/// <summary>
 		/// DispId 0 makes this the default member, so COM clients can index the collection
 		/// directly; the index is a 16-bit short.

@@ -1,4 +1,4 @@
-namespace AlnoVo
+namespace DranoTo
 {
 	using System;
 	using System.Runtime.InteropServices;

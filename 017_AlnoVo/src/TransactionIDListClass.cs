@@ -1,4 +1,4 @@
-namespace AlnoVo
+namespace DranoTo
 {
 	using System;
 	using System.Runtime.CompilerServices;
@@ -60,5 +60,8 @@ namespace AlnoVo
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public extern virtual string ToXML();
+
+		[DispId(0x68030001)]
+		extern TransactionID _TransactionIDList.this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// The COM object supplies every method body. ClassInterfaceType.None means callers reach it

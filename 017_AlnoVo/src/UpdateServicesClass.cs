@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// ComSourceInterfaces exposes __UpdateServices as the event source. That lets .NET code
@@ -11,7 +11,7 @@ namespace AlnoVo
 	[ComImport()]
 	[Guid("B7D5F626-5A21-4C5A-9E4B-DA032DB1E56B")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComSourceInterfaces("AlnoVo.__UpdateServices\0\0")]
+	[ComSourceInterfaces("DranoTo.__UpdateServices\0\0")]
 	[TypeLibType(2)]
 	public class UpdateServicesClass : _UpdateServices, UpdateServices, __UpdateServices_Event
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[Guid("8002AB7B-578C-4BFB-AF92-53CD56B38456")]
 	public enum UploadSAFTNotifyEnum

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[ComImport()]
 	[Guid("DE39B6A4-8CE7-4CA1-8F15-3335AF21F3C4")]

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[ComImport()]
 	[Guid("AD876C9B-F717-4D46-9708-F76C93E803AF")]

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[ComImport()]
 	[Guid("A95E0DAF-3A51-4216-91C4-56A03D1B8378")]

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[ComImport()]
 	[Guid("67CFC663-35DF-4419-A041-E1323DB84F39")]

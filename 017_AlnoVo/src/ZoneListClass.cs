@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[ComImport()]
 	[Guid("77A8B582-A29E-4CC0-A6A4-7BDF7E317C9E")]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	[Guid("5D3E7447-849A-4C48-B267-68FE07F700BA")]
 	public enum ZoneTypeEnum

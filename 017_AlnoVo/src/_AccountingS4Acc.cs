@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
 	/// <summary>
 	/// A hidden dual interface. Each DispId must match the type library, so keep the values as

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// COM interop view of a keyed collection of field purposes. The GUID and dispatch IDs must

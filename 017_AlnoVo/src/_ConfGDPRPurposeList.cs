@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Keyed purpose collection whose keys and indexes travel as VARIANTs passed by reference.

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// COM interop view of the global transport settings. The GUID and DISPID must match the

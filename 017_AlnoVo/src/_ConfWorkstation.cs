@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// COM interop view of workstation settings. DISPIDs 1610809345, 1610809347 and 1610809348 must

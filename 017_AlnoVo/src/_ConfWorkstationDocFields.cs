@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Collection of document fields that are added as objects and removed by their read order.

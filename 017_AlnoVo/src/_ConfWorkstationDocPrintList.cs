@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Collection of document print settings for a workstation.

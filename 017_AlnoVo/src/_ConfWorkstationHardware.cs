@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MSXML2;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// COM interop view of one attached hardware entry, which can be serialized to MSXML.

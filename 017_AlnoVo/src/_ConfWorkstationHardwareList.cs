@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using MSXML2;
 
-namespace AlnoVo
+namespace DranoTo
 {
     /// <summary>
     /// Collection of attached hardware, where each entry is identified by its hardware type

@@ -148,7 +148,7 @@ namespace S50cSC22
         public virtual extern bool CheckChangeTrackingContext(
                         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string TableName, 
                         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ChangeContext, 
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.CompilerServices.IDispatchConstantAttribute()] AlnoVo.TransactionID TransID);
+                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.CompilerServices.IDispatchConstantAttribute()] DranoTo.TransactionID TransID);
         
         /// <summary>
         /// This is a method of the COM object, not IDisposable.Dispose. The class does not
@@ -209,7 +209,7 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809389)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern AlnoVo.DocumentsSeries FindCurrentStoreOnlineSeries();
+        public virtual extern DranoTo.DocumentsSeries FindCurrentStoreOnlineSeries();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809390)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -234,7 +234,7 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809394)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern AlnoVo.DocumentsSeriesList FindCurrentStoreOnlineSeriesList();
+        public virtual extern DranoTo.DocumentsSeriesList FindCurrentStoreOnlineSeriesList();
         
         /// <summary>
         /// The return is a VARIANT, so the managed type of the result depends on what the COM side
@@ -244,6 +244,14 @@ namespace S50cSC22
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object ValidadeSupplier([System.Runtime.InteropServices.InAttribute()] short SupplierID);
+
+        // Events of __BSOSCEngine; see __BSOSCEngine_Event.
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_Progress(__BSOSCEngine_ProgressEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_Progress(__BSOSCEngine_ProgressEventHandler h);
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -257,7 +265,7 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoteSaveAsync(
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemTransaction Transaction, 
+                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemTransaction Transaction, 
                         [System.Runtime.InteropServices.InAttribute()] bool UpdateCustomerPoints);
         
         /// <summary>
@@ -268,17 +276,17 @@ namespace S50cSC22
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SCFrequentShopperPointsResult RemoteSave(
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemTransaction Transaction, 
+                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemTransaction Transaction, 
                         [System.Runtime.InteropServices.InAttribute()] bool UpdateCustomerPoints);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void RemoteDeleteAsync([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemTransaction Transaction);
+        public virtual extern void RemoteDeleteAsync([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemTransaction Transaction);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern SCFrequentShopperPointsResult RemoteDelete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.ItemTransaction Transaction);
+        public virtual extern SCFrequentShopperPointsResult RemoteDelete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.ItemTransaction Transaction);
         
         /// <summary>
         /// TransDocNumber is a double. Document numbers above 2^53 are not represented exactly.
@@ -293,12 +301,32 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern SCFrequentShopperPointsResult RemoteSaveDiscPointsTransaction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.DiscPointsTransaction Transaction);
+        public virtual extern SCFrequentShopperPointsResult RemoteSaveDiscPointsTransaction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.DiscPointsTransaction Transaction);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern SCFrequentShopperPointsResult RemoteDeleteDiscPointsTransaction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.DiscPointsTransaction Transaction);
+        public virtual extern SCFrequentShopperPointsResult RemoteDeleteDiscPointsTransaction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.DiscPointsTransaction Transaction);
+
+        // Events of __BSOSCFrequentShopperPoints; see __BSOSCFrequentShopperPoints_Event.
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PointsSaved(__BSOSCFrequentShopperPoints_PointsSavedEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PointsSaved(__BSOSCFrequentShopperPoints_PointsSavedEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PointsDeleted(__BSOSCFrequentShopperPoints_PointsDeletedEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PointsDeleted(__BSOSCFrequentShopperPoints_PointsDeletedEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_TaskProgress(__BSOSCFrequentShopperPoints_TaskProgressEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_TaskProgress(__BSOSCFrequentShopperPoints_TaskProgressEventHandler h);
     }
     
     /// <summary>
@@ -318,12 +346,12 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809345)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern RallaVia.Item RemoteGet([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ItemID);
+        public virtual extern DorlaVex.Item RemoteGet([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ItemID);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern RallaVia.Item RemoteSave([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.Item Entity);
+        public virtual extern DorlaVex.Item RemoteSave([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.Item Entity);
         
         /// <summary>
         /// Both identifiers are passed as BSTRs. Passing null sends a null BSTR, which COM treats
@@ -332,7 +360,7 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern RallaVia.Item RemoteItemSearch(
+        public virtual extern DorlaVex.Item RemoteItemSearch(
                         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ItemID, 
                         [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Barcode);
         
@@ -343,8 +371,8 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern RallaVia.Item RemoteSave2(
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RallaVia.Item Entity, 
+        public virtual extern DorlaVex.Item RemoteSave2(
+                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DorlaVex.Item Entity, 
                         [System.Runtime.InteropServices.InAttribute()] bool IsNew);
 
         /// <summary>
@@ -364,5 +392,13 @@ namespace S50cSC22
         [System.Runtime.InteropServices.DispIdAttribute(1610809358)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Dispose();
+
+        // Events of __BSOSCItem; see __BSOSCItem_Event.
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_ItemReceived(__BSOSCItem_ItemReceivedEventHandler h);
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_ItemReceived(__BSOSCItem_ItemReceivedEventHandler h);
     }
 }

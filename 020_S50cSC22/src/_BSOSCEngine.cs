@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using ADODB;
-using AlnoVo;
+using DranoTo;
 
 namespace S50cSC22
 {

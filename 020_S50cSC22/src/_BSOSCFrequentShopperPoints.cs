@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using RallaVia;
+using DorlaVex;
 
 namespace S50cSC22
 {

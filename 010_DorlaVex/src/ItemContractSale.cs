@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+
+namespace DorlaVex
+{
+    /// <summary>
+    /// Interface of a ItemContractSale object; it carries the Guid of _ItemContractSale.
+    /// </summary>
+    [ComImport, Guid("56978F11-2F75-4BE8-BE3A-8B3E3C518A77")]
+    public interface ItemContractSale : _ItemContractSale
+    {
+    }
+}

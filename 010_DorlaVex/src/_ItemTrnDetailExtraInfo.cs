@@ -1,0 +1,30 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DorlaVex
+{
+    /// <summary>
+    /// Dispatch interface of ItemTrnDetailExtraInfoClass: the members the class declares, with the same DispIds.
+    /// </summary>
+    [ComImport, Guid("26EB0F65-D192-49E5-A802-35DA9A776E9F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _ItemTrnDetailExtraInfo
+    {
+		/// <summary>
+		/// The setter and the getter share one DispId because COM treats them as a single indexed
+		/// property.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(1745027072)]
+		void set_ItemInformationField([In] short Index, [In][MarshalAs(UnmanagedType.BStr)] string p1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(1745027072)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_ItemInformationField([In] short Index);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(1610809346)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ItemTrnDetailExtraInfo Clone();
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using MSXML2;
+
+namespace DranoTo
+{
+	[ComImport]
+	[Guid("97A8EA15-B0C7-4574-AABB-5E7C159C53E4")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class SalesmanClass : _Salesman, Salesman
+	{
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809367)]
+		public virtual extern bool HasExtendedProperties();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809368)]
+		public virtual extern double getID();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809369)]
+		public virtual extern PartyTypeEnum getPartyType();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809370)]
+		public virtual extern bool CheckPermission([In][MarshalAs(UnmanagedType.BStr)] string PermissionName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809371)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IXMLDOMElement ToXML([In][MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809374)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern Salesman Clone();
+	}
+}
