@@ -62,5 +62,13 @@ namespace DorlaVex {
         public virtual extern bool HasExtendedProperties();
 
         #endregion
+
+
+        // Members the callers use (the service controllers), dispatched by DispId like the others.
+        [DispId(1745092608)]
+        public virtual extern int BankID { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+        [DispId(1745092609)]
+        public virtual extern DranoTo.Party PartyInfo { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -29,6 +30,13 @@ namespace DorlaVex
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809349)]
 		public virtual extern void UpdateTaxableGroupRules();
+
+		// Members the callers use (the service controllers), dispatched by DispId like the others.
+		[DispId(1745092608)]
+		public virtual extern short TaxableGroupID { [DispId(1745092608)] get; [DispId(1745092608)] [param: In] set; }
+
+		[DispId(1745092609)]
+		public virtual extern TaxableGroupRulesList TaxableGroupRulesList { [DispId(1745092609)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092609)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 		}
 
 	[ComImport]

@@ -277,37 +277,4 @@ namespace BrameVik {
 		void set_SageD2UService([In][Out][MarshalAs(UnmanagedType.Interface)] ref COMServices RHS);
 	}
 
-	/// <summary>
-	/// The runtime creates this class through COM using the Guid. The class is only a shell, and
-	/// its extern members dispatch to the COM object.
-	/// </summary>
-	[ComImport]
-	[Guid("8E1860E3-E9E5-4677-932F-A27A3EC4428F")]
-	[ComConversionLoss]
-	[TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
-	[ClassInterface(ClassInterfaceType.None)]
-	public class ImportarXmlExtendedClass : _ImportarXmlExtended, ImportarXmlExtended {
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[DispId(1610809371)]
-		public virtual extern void Run();
-
-		/// <summary>
-		/// The getter and the setter share DispId 1745027101 because together they form one COM
-		/// property.
-		/// </summary>
-		[SpecialName]
-		[DispId(1745027101)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern LinhasProduto get_SubLinhaProduto();
-
-		/// <summary>
-		/// The setter takes the value by ref with In and Out, so the COM side may write back to the
-		/// caller's variable.
-		/// </summary>
-		[SpecialName]
-		[DispId(1745027101)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_SubLinhaProduto([In][Out] ref LinhasProduto RHS
-		);
-	}
 }

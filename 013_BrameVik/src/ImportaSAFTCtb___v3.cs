@@ -158,22 +158,4 @@ namespace BrameVik
         [DispId(0x68030024), MethodImpl(MethodImplOptions.InternalCall)]
         void set_SageD2UService([In, Out, MarshalAs(UnmanagedType.Interface)] ref COMServices p0);
     }
-
-    /// <summary>
-    /// The event source string lists its interface names separated by NUL characters and ends with
-    /// a double NUL, as ComSourceInterfaces expects.
-    /// </summary>
-    [ClassInterface(ClassInterfaceType.None),
-    ComSourceInterfaces("BrameVik.__ImportaSAFTGco\0\0"),
-    Guid("B9D6B1A1-F2A2-489B-99B3-E4A63F66E915"),
-    TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ComImport, ComConversionLoss]
-    public class ImportaSAFTGcoClass : _ImportaSAFTGco, ImportaSAFTGco, __ImportaSAFTGco_Event
-    {
-        /// <summary>
-        /// Run on the coclass has DispId 0x60030003, which differs from the interface Run's DispId.
-        /// The two are separate dispatch entries.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
-        public virtual extern void Run();
-    }
 }

@@ -6,12 +6,12 @@ using System.Runtime.InteropServices;
 namespace BrameVik
 {
     /// <summary>
-    /// Definition of PaymentItem___v0 Interface
+    /// Definition of PaymentItem Interface
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("469BEA11-9083-448B-A89F-CCFC77F3A007")]
-    public interface PaymentItem___v0
+    public interface PaymentItem
     {
         [DispId(1745027086)]
         string PaymentRefNo

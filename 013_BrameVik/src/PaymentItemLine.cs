@@ -6,12 +6,12 @@ using System.Runtime.InteropServices;
 namespace BrameVik
 {
     /// <summary>
-    /// Definition of PaymentItemLine___v0 Interface
+    /// Definition of PaymentItemLine Interface
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("C3A65126-AD71-46A2-A2BF-158DB140B4BD")]
-    public interface PaymentItemLine___v0
+    public interface PaymentItemLine
     {
         /// <summary>
         /// DISPIDs are fixed by the component's type library and are not in declaration order here;

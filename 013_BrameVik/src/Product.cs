@@ -19,12 +19,12 @@ namespace BrameVik
 
 
     /// <summary>
-    /// Definition of Product___v0 Interface
+    /// Definition of Product Interface
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("3617A6A9-8E36-48A9-9C26-1B4A302D7FC0")]
-    public interface Product___v0
+    public interface Product
     {
         /// <summary>
         /// Enum property with no MarshalAs, so it crosses as a plain integer and must match one of

@@ -11,7 +11,7 @@ namespace BrameVik
     /// and not by name.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("2A03C64F-15E8-4B68-85D7-02FF146D89DE")]
-    public interface Invoice___v0
+    public interface Invoice
     {
         /// <summary>
         /// DispIds on this interface run from 0x68030000 upward in reverse declaration order, with

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// COM class wrapper for one document line; instances are created by the runtime through the

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// COM class wrapper for the uploader. Callers run Initialize, then AddMovement for each

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ADODB;
 
-namespace IxveDex
+namespace BrameVik
 {
   /// <summary>
   /// COM coclass wrapper: instances are created through the registered class GUID, and every member

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
   /// <summary>
   /// COM coclass wrapper for writing audit files; members bind by DispId, which must match the
@@ -102,5 +102,14 @@ namespace IxveDex
     /// </summary>
     [DispId(0x6003001d), MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool CreatePaymentItem([In, MarshalAs(UnmanagedType.Interface)] PaymentItem Value);
+
+    [DispId(0x68030001)]
+    public virtual extern AuditException AuditException { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(0x68030000)]
+    public virtual extern string AuditFileName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(0x68030002)]
+    public virtual extern string Token { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
   }
 }

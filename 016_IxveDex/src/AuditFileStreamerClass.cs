@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
   /// <summary>
   /// ComSourceInterfaces wires the component's __AuditFileStreamer events to .NET handlers, which
@@ -10,7 +10,7 @@ namespace IxveDex
   /// </summary>
   [ComImport]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-  [ComSourceInterfaces("IxveDex.__AuditFileStreamer\0\0")]
+  [ComSourceInterfaces("BrameVik.__AuditFileStreamer\0\0")]
   [Guid("F4B789F6-2593-4A90-A322-E38E9DA33E84")]
   [ClassInterface(ClassInterfaceType.None)]
   public class AuditFileStreamerClass : _AuditFileStreamer, AuditFileStreamer, __AuditFileStreamer_Event
@@ -31,5 +31,8 @@ namespace IxveDex
     /// </summary>
     [DispId(0x60030026), MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void AbortReading();
+
+    public virtual extern event __AuditFileStreamer_ReadEntityEventHandler ReadEntity;
+    public virtual extern event __AuditFileStreamer_FinishedReadingEventHandler FinishedReading;
   }
 }

@@ -1,4 +1,4 @@
-namespace IxveDex {
+namespace BrameVik {
     using System;
     using System.Runtime.InteropServices;
     

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Runtime-callable wrapper over a registered COM coclass identified by this GUID; members are

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Creatable COM coclass wrapper; Reset and Refresh keep DispIds 1610809347 and 1610809348, so

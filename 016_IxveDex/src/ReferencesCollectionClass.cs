@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// COM collection wrapper with the same DispId layout as the other collections: Add 1610809345,

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Same layout as ReferencesCollectionClass but holds ReferencesW items; DispIds must stay in

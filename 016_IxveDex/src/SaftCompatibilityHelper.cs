@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Collection interfaces follow the COM collection pattern: Add, Remove and Clear, plus an

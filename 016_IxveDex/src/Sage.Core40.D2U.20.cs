@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// One sink object is created per subscription and advised on its own. Only the one delegate
@@ -254,9 +254,37 @@ namespace IxveDex
 			this.m_wkConnectionPointContainer = new WeakReference((object) (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container, false);
 		}
 
+		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point; Dispose runs it
+		/// before it suppresses finalization.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+						return;
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						__ImportaSAFTGco_SinkHelper importaSaftGcoSinkHelper = (__ImportaSAFTGco_SinkHelper) this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(importaSaftGcoSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+					this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+					this.m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize((object) this);
 		}
 	}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Unlike the IEnumerable collections, DispIds begin at 1610809346 and enumeration is exposed

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Creatable collection using DispIds 1610809346 to 1610809349; enumeration gives IUnknown via

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Starts at 1; 0 does not name a direction.

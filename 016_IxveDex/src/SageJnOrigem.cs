@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Values 1 to 9 are fixed by the COM type library.

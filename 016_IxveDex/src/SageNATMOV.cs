@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// One-based; keep the numbers stable for COM callers.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Zero-based; SageAppOutra at 8 is the last value, so new entries would shift nothing only if

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// The value is one higher than the digit in each name, e.g. tmEL0 is 1.

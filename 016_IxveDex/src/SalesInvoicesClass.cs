@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Creatable wrapper; Reset and Refresh use DispIds 1610809347 and 1610809348, and calls bind

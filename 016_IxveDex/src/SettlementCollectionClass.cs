@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Standard COM collection wrapper; the hidden get__NewEnum at DispId -4 is adapted to

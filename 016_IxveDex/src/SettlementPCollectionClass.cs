@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Holds SettlementP items with the standard collection DispIds; Remove accepts a VARIANT

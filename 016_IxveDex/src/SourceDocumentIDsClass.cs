@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Standard collection DispIds 1610809345 to 1610809347 plus the hidden enumerator at -4; keep

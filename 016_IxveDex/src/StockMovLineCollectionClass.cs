@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// COM-imported coclass. The runtime forwards each extern member to the registered COM object,

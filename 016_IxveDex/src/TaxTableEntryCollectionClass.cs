@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// COM coclass wrapper. The Guid and DispIds must match the registered component.

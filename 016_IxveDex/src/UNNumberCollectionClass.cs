@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Unlike the object collections, items here are strings marshalled as BSTR.

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// COM coclass wrapper. The attributes are merged onto one line but carry the same meaning as

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.Versioning;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// FCanCreate lets clients instantiate this coclass directly with new. Only Refresh and Reset

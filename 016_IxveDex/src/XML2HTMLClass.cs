@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Creatable coclass. Both arguments are passed by reference as BSTRs, so the COM side may

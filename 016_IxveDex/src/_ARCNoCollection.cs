@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Dual, non-extensible, hidden interface. Its Guid and DispIds must stay identical to the type

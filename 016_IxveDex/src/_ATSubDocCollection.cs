@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Unlike the other collections, this interface starts at DispId 2. It does not derive from

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Dual hidden interface. Its DispIds follow the same 1 to 3 and -4 layout as the other line

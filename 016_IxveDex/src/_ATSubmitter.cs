@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Dual hidden interface. Every argument is passed by reference, matching the COM signatures,

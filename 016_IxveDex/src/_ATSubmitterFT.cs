@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// COM dual interface for the submitter; the GUID and DispIds must match the registered type

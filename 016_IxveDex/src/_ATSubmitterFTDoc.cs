@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Document header properties are exposed as get_/set_ pairs that share one DispId, which is

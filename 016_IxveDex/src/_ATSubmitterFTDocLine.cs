@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-namespace IxveDex
+namespace BrameVik
 {
     /// <summary>
     /// Tax line interface. CreateLine builds a line from its four values in one call and returns it

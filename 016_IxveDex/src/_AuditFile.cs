@@ -1,4 +1,4 @@
-namespace IxveDex
+namespace BrameVik
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex {
+namespace BrameVik {
     /// <summary>
     /// This interface is a dual COM interface imported from a type library, so the runtime
     /// dispatches calls by DispId and the vtable order of the members must match the native

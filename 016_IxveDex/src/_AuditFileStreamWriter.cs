@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxveDex {
+namespace BrameVik {
     /// <summary>
     /// Although the DispIds here overlap those on the reader, each interface has its own Guid, so
     /// the numbers only need to be unique within this interface.

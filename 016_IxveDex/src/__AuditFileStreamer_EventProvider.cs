@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
 
-namespace IxveDex
+namespace BrameVik
 {
 	internal sealed partial class __AuditFileStreamer_EventProvider : __AuditFileStreamer_Event, IDisposable
 	{
@@ -167,9 +167,44 @@ namespace IxveDex
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)RCW, false);
 		}
 
+		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point; Dispose runs it
+		/// before it suppresses finalization.
+		/// </summary>
+		private void Cleanup()
+		{
+			bool flag = false;
+			try
+			{
+				Monitor.Enter(this, ref flag);
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__AuditFileStreamer_SinkHelper sinkHelper = (__AuditFileStreamer_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 

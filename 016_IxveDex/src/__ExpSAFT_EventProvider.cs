@@ -3,7 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace IxveDex
+namespace BrameVik
 {
     internal sealed partial class __ExpSAFT_EventProvider : __ExpSAFT_Event, IDisposable
     {
@@ -1127,12 +1127,41 @@ namespace IxveDex
         }
 
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize stops the runtime from running the
-        /// finalizer again later.
+        /// Unadvises every helper still connected and releases the connection point; Dispose runs
+        /// it before it suppresses finalization.
+        /// </summary>
+        void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int cookie = 0; cookie < count; cookie++)
+                        {
+                            __ExpSAFT_SinkHelper __ExpSAFT_SinkHelper = (__ExpSAFT_SinkHelper)m_aEventSinkHelpers[cookie];
+                            m_ConnectionPoint.Unadvise(__ExpSAFT_SinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Calls Cleanup, then SuppressFinalize stops the runtime from running the finalizer
+        /// later.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -1,7 +1,7 @@
 using SageCoreUtil10;
 using System.Runtime.InteropServices;
 
-namespace IxveDex
+namespace BrameVik
 {
 	/// <summary>
 	/// Forwards each export notification to the delegate stored for it; one instance serves one

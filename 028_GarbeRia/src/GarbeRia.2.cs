@@ -10,7 +10,7 @@ namespace GarbeRia
     /// </summary>
     [Guid("1411B4AE-BA38-441B-B23F-C490389D0981"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface SAFTPayments14___v0
+    public interface SAFTPayments14
     {
         /// <summary>
         /// These properties are write-only from managed code; the component reads them when
@@ -105,5 +105,10 @@ namespace GarbeRia
         public virtual extern string GetSQLEntries();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030013)]
         public virtual extern bool CreatePayments();
+
+        [DispId(1)]
+        public virtual extern void add_StatusProgressValues(__SAFTPayments_StatusProgressValuesEventHandler value);
+        [DispId(1)]
+        public virtual extern void remove_StatusProgressValues(__SAFTPayments_StatusProgressValuesEventHandler value);
     }
 }

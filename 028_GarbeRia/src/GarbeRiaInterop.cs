@@ -39,10 +39,25 @@ namespace GarbeRia
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetStockFileName([In] DateTime docDate);
+
+        public virtual extern event __StockExport_ProgressEventHandler Progress;
+        public virtual extern event __StockExport_RequestReplaceFileEventHandler RequestReplaceFile;
+
+        [DispId(0x40030000)]
+        public virtual extern string filePath { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030000)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(0x40030001)]
+        public virtual extern ExportFileFormatEnum FileFormat { [DispId(0x40030001), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030001)] [param: In] set; }
+
+        [DispId(0x40030002)]
+        public virtual extern string fileVersion { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(0x40030009)]
+        public virtual extern ExportFileFormatV103Enum FileFormatV103 { [DispId(0x40030009), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030009)] [param: In] set; }
     }
 
     [Guid("EEA4E76E-8FB9-4187-BE30-95117B678A77"), TypeLibType(TypeLibTypeFlags.FHidden), ComImport]
-    public interface StockExport___v0
+    public interface StockExport
     {
         /// <summary>
         /// filePath, FileFormat and fileVersion are read-write properties that share one DispId

@@ -32,5 +32,14 @@ namespace GarbeRia {
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool ValidateDates();
+
+    [DispId(1)]
+    public virtual extern void add_StatusProgressValues(__SAFTExport13_StatusProgressValuesEventHandler value);
+    [DispId(1)]
+    public virtual extern void remove_StatusProgressValues(__SAFTExport13_StatusProgressValuesEventHandler value);
+    [DispId(2)]
+    public virtual extern void add_UpdateSAFTTracker(__SAFTExport13_UpdateSAFTTrackerEventHandler value);
+    [DispId(2)]
+    public virtual extern void remove_UpdateSAFTTracker(__SAFTExport13_UpdateSAFTTrackerEventHandler value);
   }
 }

@@ -50,5 +50,46 @@ namespace GarbeRia {
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern BrameVik.PaymentItem GetPayment([In, MarshalAs(UnmanagedType.BStr)] string TransSerial, [In, MarshalAs(UnmanagedType.BStr)] string TransDocument, [In] double TransDocNumber);
     #endregion Functions
+
+    public virtual extern event __SAFTPayments14_StatusProgressValuesEventHandler StatusProgressValues;
+
+    [DispId(0x6803000c)]
+    public virtual extern System.DateTime ValidInitialDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000c)] [param: In] set; }
+
+    [DispId(0x6803000b)]
+    public virtual extern System.DateTime InitialDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)] [param: In] set; }
+
+    [DispId(0x6803000a)]
+    public virtual extern System.DateTime FinalDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)] [param: In] set; }
+
+    [DispId(0x68030009)]
+    public virtual extern string SAFTSeriesList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(0x68030008)]
+    public virtual extern string SAFTSeriesExcludeList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(0x68030007)]
+    public virtual extern bool SAFTSelfBilling { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007)] [param: In] set; }
+
+    [DispId(0x68030006)]
+    public virtual extern bool SaftSimplified { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)] [param: In] set; }
+
+    [DispId(0x68030005)]
+    public virtual extern bool OnlyCurrentStore { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030005)] [param: In] set; }
+
+    [DispId(0x68030004)]
+    public virtual extern BrameVik.AuditFileStreamWriter AuditFile { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(0x68030003)]
+    public virtual extern LanveTec.clsCollection CustomerFederalTaxIDList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(0x68030002)]
+    public virtual extern LanveTec.clsCollection TaxCodeList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(0x68030001)]
+    public virtual extern string GetSAFTDocumentList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    [DispId(0x68030000)]
+    public virtual extern LanveTec.clsCollection GetTransactionSQLBuilderList { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
   }
 }

@@ -1,0 +1,11 @@
+namespace GarbeRia
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Hidden from COM; takes the arguments of __SAFTExport12.StatusProgressValues.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __SAFTExport12_StatusProgressValuesEventHandler([In, MarshalAs(UnmanagedType.BStr)] string TextID, [In] int Current, [In] int Total);
+}

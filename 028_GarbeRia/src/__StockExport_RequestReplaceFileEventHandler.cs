@@ -1,0 +1,11 @@
+namespace GarbeRia
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Hidden from COM; takes the arguments of __StockExport.RequestReplaceFile.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __StockExport_RequestReplaceFileEventHandler([In, MarshalAs(UnmanagedType.BStr)] string File, [In, Out] ref bool Cancel);
+}
