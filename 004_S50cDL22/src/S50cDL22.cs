@@ -1,4 +1,4 @@
-namespace S50cDL22
+namespace ZenteRio
 {
 
     /// <summary>
@@ -544,7 +544,7 @@ namespace S50cDL22
         /// Arguments are passed through untouched. The range and meaning of dblProgress come from
         /// the COM source.
         /// </summary>
-        public void UpdateStockExtractProgress(double dblProgress, string bstrActionText, AlnoVo.TransactionID transaction)
+        public void UpdateStockExtractProgress(double dblProgress, string bstrActionText, DranoTo.TransactionID transaction)
         {
             if (m_UpdateStockExtractProgressDelegate != null)
             {

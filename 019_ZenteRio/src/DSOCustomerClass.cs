@@ -801,5 +801,16 @@ namespace ZenteRio
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual DranoTo._IEntity NewEntity([In] double PartyID);
+
+        [DispId(1745027074)]
+        public extern virtual DSOParty DSOParty { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        public extern virtual void add_FoundCustomer(__DSOCustomer_FoundCustomerEventHandler handler);
+
+        public extern virtual void remove_FoundCustomer(__DSOCustomer_FoundCustomerEventHandler handler);
+
+        public extern virtual void add_SearchFinished(__DSOCustomer_SearchFinishedEventHandler handler);
+
+        public extern virtual void remove_SearchFinished(__DSOCustomer_SearchFinishedEventHandler handler);
     }
 }

@@ -155,18 +155,6 @@ namespace ZenteRio
         ADODB.Recordset GetPaymentDateTypeRS([In(), Out(), MarshalAs(UnmanagedType.BStr), Optional(), DefaultParameterValue("")] ref string LanguageID);
     }
     
-    /// <summary>
-    /// An empty class interface. It exists so the coclass can list the interface the type library
-    /// declares. Its GUID must stay as given.
-    /// </summary>
-    [Guid("779BD3C5-A309-4e30-AA87-57A3B10E8F02")]
-    [ComImport()]
-    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public interface _DSOPayment
-    {
-
-    }
-    
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("22D8859A-1550-468F-9D55-F610305452D2")]

@@ -36,17 +36,6 @@ namespace ZenteRio
     }
     
     /// <summary>
-    /// An empty interface that the coclass lists. Its GUID has to match the type library.
-    /// </summary>
-    [Guid("69DAD41C-0AC1-49d3-9DE7-3F964B1506B8")]
-    [ComImport()]
-    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public interface _DSOPinPadAccountPeriod
-    {
-
-    }
-    
-    /// <summary>
     /// Creatable coclass wrapper. Its extern members bind by DispId to DSOPinPadAccountPeriod.
     /// </summary>
     [ComImport()]

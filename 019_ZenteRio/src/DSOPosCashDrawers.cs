@@ -56,18 +56,6 @@ namespace ZenteRio
     }
     
     /// <summary>
-    /// An empty interface, marked hidden and OLE-automation compatible, that the coclass lists. Its
-    /// GUID must stay fixed.
-    /// </summary>
-    [Guid("B97695E9-EA94-4781-AEF4-0083A2E63A6C")]
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
-    [ComImport()]
-    public interface _DSOPosCashDrawers
-    {
-
-    }
-    
-    /// <summary>
     /// Creatable coclass wrapper. Its extern members bind by DispId and must mirror
     /// DSOPosCashDrawers.
     /// </summary>

@@ -55,16 +55,6 @@ namespace ZenteRio
     }
 
     /// <summary>
-    /// An empty hidden interface that the coclass lists. Its GUID must match the type library.
-    /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
-    [ComImport()]
-    [Guid("54396235-F2B4-44ee-B6B0-224ECD8FA48D")]
-    public interface _DSOPosCustomerDisplays
-    {
-    }
-    
-    /// <summary>
     /// Creatable coclass wrapper. Its extern members bind by DispId and must mirror
     /// DSOPosCustomerDisplays.
     /// </summary>

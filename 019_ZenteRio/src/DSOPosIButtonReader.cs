@@ -57,17 +57,6 @@ namespace ZenteRio
     }
     
     /// <summary>
-    /// An empty hidden interface that the coclass lists. Its GUID must stay fixed.
-    /// </summary>
-    [Guid("905F6955-6C16-4484-89C7-2E1B88FD00E3")]
-    [ComImport()]
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
-    public interface _DSOPosIButtonReader
-    {
-
-    }
-    
-    /// <summary>
     /// Creatable coclass wrapper. Its extern members bind by DispId and must mirror
     /// DSOPosIButtonReader.
     /// </summary>

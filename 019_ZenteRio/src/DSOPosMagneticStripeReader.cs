@@ -58,16 +58,6 @@ namespace ZenteRio
     }
 
     /// <summary>
-    /// An empty hidden interface that the coclass lists. Its GUID must match the type library.
-    /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
-    [ComImport()]
-    [Guid("B067C7AE-1896-4B55-A2F8-68C502F1D2F3")]
-    public interface _DSOPosMagneticStripeReader
-    {
-    }
-    
-    /// <summary>
     /// Creatable coclass wrapper. Its extern members bind by DispId and must mirror
     /// DSOPosMagneticStripeReader.
     /// </summary>

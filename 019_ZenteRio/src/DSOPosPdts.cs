@@ -77,17 +77,6 @@ namespace ZenteRio
     }
     
     /// <summary>
-    /// An empty hidden interface that the coclass lists. Its GUID must stay fixed.
-    /// </summary>
-    [Guid("C98CAB18-D413-4b33-A6D2-6AF41A741E9B")]
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
-    [ComImport()]
-    public interface _DSOPosPdts
-    {
-
-    }
-    
-    /// <summary>
     /// Creatable coclass wrapper. Its extern members bind by DispId and must mirror DSOPosPdts.
     /// </summary>
     [ComImport()]

@@ -28,7 +28,7 @@ namespace ZenteRio {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809347)]
-        public virtual extern bool HasRelatedRecords([In] short PosPrinterID, [In] bool WindowsDriver = false, [In] DranoTo.HardwareTechnologyEnum POSTemplateTechnology = DranoTo.HardwareTechnologyEnum.COMPORT);
+        public virtual extern bool HasRelatedRecords([In] short PosPrinterID, [In] bool WindowsDriver = false, [In] DranoTo.HardwareTechnologyEnum POSTemplateTechnology = DranoTo.HardwareTechnologyEnum.HrdDirectPort);
         [DispId(1610809349)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern short GetNewID([In] bool WindowsDriver = false);

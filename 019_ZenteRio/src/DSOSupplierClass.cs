@@ -136,5 +136,11 @@ namespace ZenteRio
         public virtual extern DranoTo.IEntityList GetEntities([In, MarshalAs(UnmanagedType.BStr)] string FederalTaxID);
         [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DranoTo._IEntity NewEntity([In] double PartyID);
+        [DispId(0x68030002)]
+        public virtual extern ZenteRio.DSOParty DSOParty { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern void add_FoundSupplier(__DSOSupplier_FoundSupplierEventHandler handler);
+        public virtual extern void remove_FoundSupplier(__DSOSupplier_FoundSupplierEventHandler handler);
+        public virtual extern void add_SearchFinished(__DSOSupplier_SearchFinishedEventHandler handler);
+        public virtual extern void remove_SearchFinished(__DSOSupplier_SearchFinishedEventHandler handler);
     }
 }

@@ -16,7 +16,7 @@ namespace ZenteRio
     [ComImport]
 	[Guid("19D5DC77-0BD2-4639-AE56-2D7C4182090F")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface DBToHistoryOptions___v0
+	public interface DBToHistoryOptions
 	{
 		/// <summary>
 		/// DispIds must match the type library's numbers. Here they run consecutively from this

@@ -463,7 +463,7 @@ namespace ZenteRio
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("6E07402D-AC72-460C-B769-48C135B46F71")]
-    public interface DsoConfStores___v9
+    public interface DsoConfStores
     {
 
         /// <summary>
@@ -710,7 +710,7 @@ namespace ZenteRio
     {
 
         /// <summary>
-        /// DispIds 1610809349 and 1610809350 also appear on DsoConfStores___v9. They are only
+        /// DispIds 1610809349 and 1610809350 also appear on DsoConfStores. They are only
         /// unique within a single interface, so the two sets do not clash.
         /// </summary>
         [DispId(1610809349)]
@@ -726,6 +726,14 @@ namespace ZenteRio
 
         [DispId(1610809352)]
         public virtual extern void Dispose();
+
+        [DispId(1745027072)]
+        public virtual extern DSOFactory DSOCache
+        {
+            [DispId(1745027072)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     [Guid("D6E45E1B-B84E-4213-AE5F-DFE8D807E220")]

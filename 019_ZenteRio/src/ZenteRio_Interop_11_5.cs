@@ -98,6 +98,13 @@ namespace ZenteRio
         
         [DispIdAttribute(1610809352), MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Dispose();
+        
+        /// <summary>
+        /// The shared data provider cache: one provider object per entity, created once per
+        /// company.
+        /// </summary>
+        [DispIdAttribute(1745027072)]
+        DSOFactory DSOCache { [DispIdAttribute(1745027072), MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [ComImport()]

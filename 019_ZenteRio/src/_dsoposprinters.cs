@@ -32,11 +32,11 @@ namespace ZenteRio
         /// <summary>
         /// The DispIds here differ from the other device contracts because of this extra member,
         /// and every later DispId is shifted. POSTemplateTechnology defaults to
-        /// HardwareTechnologyLocal at the caller.
+        /// HrdDirectPort at the caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809347)]
-        bool HasRelatedRecords([System.Runtime.InteropServices.In()] short PosPrinterID, [System.Runtime.InteropServices.In()] bool WindowsDriver = false, [System.Runtime.InteropServices.In()] DranoTo.HardwareTechnologyEnum POSTemplateTechnology = DranoTo.HardwareTechnologyEnum.HardwareTechnologyLocal);
+        bool HasRelatedRecords([System.Runtime.InteropServices.In()] short PosPrinterID, [System.Runtime.InteropServices.In()] bool WindowsDriver = false, [System.Runtime.InteropServices.In()] DranoTo.HardwareTechnologyEnum POSTemplateTechnology = DranoTo.HardwareTechnologyEnum.HrdDirectPort);
 
         /// <summary>
         /// GetNewID sits at DispId ...349, not ...347. Late-bound callers must use the number shown

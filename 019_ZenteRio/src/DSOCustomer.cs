@@ -14,7 +14,7 @@ namespace ZenteRio
 	/// name.
 	/// </summary>
 	[ComImport,Guid("67C1E4BE-456D-4A16-9B26-2A6864F0F7BF"),TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface DSOCustomer___v1
+	public interface DSOCustomer
 	{
 		/// <summary>
 		/// The property and its getter carry the same DispId so that late-bound and early-bound

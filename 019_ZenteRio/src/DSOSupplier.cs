@@ -13,7 +13,7 @@ namespace ZenteRio
     /// follows declaration order here; reordering or inserting members breaks binary compatibility.
     /// </summary>
     [ComImport, Guid("1851AA8C-9AA2-4CD2-8BE9-C349F03D609C"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface DSOSupplier___v5
+    public interface DSOSupplier
     {
         /// <summary>
         /// The getter carries the same DispId as the property so that IDispatch resolves the read

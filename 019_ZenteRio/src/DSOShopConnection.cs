@@ -10,7 +10,7 @@ namespace ZenteRio
     /// position.
     /// </summary>
     [ComImport, Guid("698BDD81-8A44-4708-B724-5962FDD4282F"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface DSOShopConnection___v4
+    public interface DSOShopConnection
     {
         /// <summary>
         /// These DispIds are what late-bound callers invoke by, so they must remain fixed.

@@ -11,7 +11,7 @@ namespace ZenteRio
    [ComImport]
    [Guid("1798174a-b1ca-4f66-9f52-f30ad4a7f372")]
    [TypeLibType(TypeLibTypeFlags.FHidden)]
-   public interface DSOConfWorkstationDocFields___v0
+   public interface DSOConfWorkstationDocFields
    {
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(0x60030000)]

@@ -13,7 +13,7 @@ namespace ZenteRio {
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("04C004E4-8928-4C69-852B-C0E0C5D1CB3B")]
-    public interface DSOWorkstation___v4 {
+    public interface DSOWorkstation {
         
         /// <summary>
         /// WhatHardwareType is passed by reference with an Optional default of Undefined. Callers
@@ -23,7 +23,7 @@ namespace ZenteRio {
         [return: MarshalAs(UnmanagedType.Interface)]
         ConfWorkstationHardwareList GetHardwareList(
                     [In] short WorkstationID, 
-                    [In, Out, Optional, DefaultParameterValue(HardwareTypeEnum.Undefined)] ref HardwareTypeEnum WhatHardwareType);
+                    [In, Out, Optional, DefaultParameterValue((HardwareTypeEnum)(-1))] ref HardwareTypeEnum WhatHardwareType);
         
         [DispId(1610809347)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -189,7 +189,7 @@ namespace ZenteRio {
         [return: MarshalAs(UnmanagedType.Interface)]
         DocumentList GetDocumentList(
                     [In, Out] ref short intWorkstationID, 
-                    [In, Optional, DefaultParameterValue(DocumentTypeEnum.Undefined)] DocumentTypeEnum DocumentType, 
+                    [In, Optional, DefaultParameterValue((DocumentTypeEnum)(-1))] DocumentTypeEnum DocumentType, 
                     [In, Out, Optional, DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] ref string LanguageID);
         
         [DispId(1610809376)]

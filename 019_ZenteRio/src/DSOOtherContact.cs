@@ -14,7 +14,7 @@ namespace ZenteRio
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("702F9BAD-6DC2-47F5-A7F9-A54AC3E08F35")]
     [ComImport]
-    public interface DSOOtherContact___v5
+    public interface DSOOtherContact
     {
         /// <summary>
         /// This placeholder keeps the following members at their native slot positions. It stands

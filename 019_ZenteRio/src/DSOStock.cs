@@ -12,7 +12,7 @@ namespace ZenteRio
 	[System.Runtime.InteropServices.Guid("AAFB24A3-9957-4AA6-ABBC-52CA18B0BA5F")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComImport]
-	public interface DSOStock___v0
+	public interface DSOStock
 	{
 		/// <summary>
 		/// The table-name properties are write-only; nothing on this interface reads them back, so

@@ -20,7 +20,7 @@ namespace ZenteRio
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("37CC5B43-CAE4-43AF-84EF-55AD64873C9C")] // Guid em Maiúsculas
-    public interface DSOParty___v1
+    public interface DSOParty
     {
         /// <summary>
         /// The InternalCall flag and the DispId values are part of the COM contract and must stay
@@ -146,7 +146,7 @@ namespace ZenteRio
         void ResetGeneralContacts([In] double PartyID, [In] double OldPartyID);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809388)]
-        void SaveGeneralTelephone([In] double PartyID, [In, MarshalAs(UnmanagedType.BStr)] string TelephoneNumber, [In, Optional] short TelephoneID, [In] TelephoneTypeEnum TelephoneType = TelephoneTypeEnum.telephone);
+        void SaveGeneralTelephone([In] double PartyID, [In, MarshalAs(UnmanagedType.BStr)] string TelephoneNumber, [In, Optional] short TelephoneID, [In] TelephoneTypeEnum TelephoneType = (TelephoneTypeEnum)0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809389)]
         void SaveGeneralFax([In] double PartyID, [In, MarshalAs(UnmanagedType.BStr)] string FaxNumber);
