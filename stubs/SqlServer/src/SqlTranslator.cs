@@ -3,7 +3,8 @@
 // CAST(.. AS DATE/DATETIME/INT), SCOPE_IDENTITY(), IF [NOT] EXISTS (..) BEGIN .. END,
 // INFORMATION_SCHEMA.TABLES, dbo.sysobjects with object_id(..), '..' + '..' concatenation,
 // CREATE TABLE with IDENTITY(1,1), (n)varchar(MAX), PRIMARY KEY [NON]CLUSTERED .. WITH (..),
-// ON [PRIMARY] / TEXTIMAGE_ON, ALTER TABLE .. ADD CONSTRAINT .. PRIMARY KEY, 'True'/'False' into bit columns.
+// ON [PRIMARY] / TEXTIMAGE_ON, ALTER TABLE .. ADD CONSTRAINT .. PRIMARY KEY, 'True'/'False' into bit columns,
+// INSERT without INTO.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -271,6 +272,9 @@ namespace SqlServerStandIn
             if (first == "CREATE" && t.Count > 1 && t[1].Is("TABLE")) return CreateTable(t);
             if (first == "ALTER" && t.Count > 6 && t[3].Is("ADD") && t[4].Is("CONSTRAINT") && t[6].Is("PRIMARY"))
                 return AddPrimaryKey(t);
+            // INSERT [table](..) without INTO, as Entity Framework writes it.
+            if (first == "INSERT" && t.Count > 1 && !t[1].Is("INTO"))
+                t.Insert(1, new Tok { Kind = TokKind.Word, Text = "INTO", Upper = "INTO" });
             Literals(t);
             return Emit(t, 0, t.Count);
         }
