@@ -12,5 +12,16 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface QuickSearchDefaults
 	{
+		string DefaultTransDocumentID { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		short WarehouseID { get; }
+
+		short PriceLineID { get; }
+
+		string LanguageID { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		bool DisplayDiscontinued { get; }
+
+		double EuroConversionRate { get; }
 	}
 }

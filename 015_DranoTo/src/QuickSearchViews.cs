@@ -1,16 +1,14 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace DranoTo
 {
 	/// <summary>
-	/// The views a quick search can show.
+	/// The quick search views the host can open; the id also keys its cache.
 	/// </summary>
-	[ComImport]
-	[Guid("E1E3021F-418D-47C4-BEDB-96D865BCE5C1")]
-	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-	public interface QuickSearchViews
+	[Guid("13BCAF73-5F87-422F-8A6F-569789D9042A")]
+	public enum QuickSearchViews
 	{
+		qsArticle = 0
 	}
 }

@@ -12,5 +12,6 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface TillSession
 	{
+		int SessionID { get; }
 	}
 }

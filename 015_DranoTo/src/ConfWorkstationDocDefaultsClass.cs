@@ -1,0 +1,17 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.CustomMarshalers;
+using MSXML2;
+
+namespace DranoTo
+{
+	[ComImport]
+	[Guid("EC0E9E90-AA6A-411C-815C-34FBD83631CE")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class ConfWorkstationDocDefaultsClass : ConfWorkstationDocDefaults
+	{
+	}
+}

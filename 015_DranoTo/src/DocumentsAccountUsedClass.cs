@@ -1,0 +1,23 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.CustomMarshalers;
+using MSXML2;
+
+namespace DranoTo
+{
+	[ComImport]
+	[Guid("0E28A5F8-7BB9-44C6-A3E8-15A551EBDA1C")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class DocumentsAccountUsedClass : _DocumentsAccountUsed, DocumentsAccountUsed
+	{
+
+		[SpecialName, DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_DefaultAccountType([In] short Index);
+
+		[DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern DocumentsAccountUsed Clone();
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.CustomMarshalers;
+using MSXML2;
+
+namespace DranoTo
+{
+	[ComImport]
+	[Guid("9C076241-D309-47D4-8AB9-772F58C781E7")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class PriceLineClass : _PriceLine, PriceLine
+	{
+
+		[System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern PriceLine Clone();
+	}
+}

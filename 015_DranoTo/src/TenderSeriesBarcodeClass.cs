@@ -1,0 +1,17 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.CustomMarshalers;
+using MSXML2;
+
+namespace DranoTo
+{
+	[ComImport]
+	[Guid("5C1AA170-77BB-49F7-8124-D767F4A70829")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class TenderSeriesBarcodeClass : TenderSeriesBarcode
+	{
+	}
+}
