@@ -39,6 +39,7 @@ namespace S50cAPI18
 			Product = product;
 			CompanyID = companyID;
 			ConnectionString = connection.ConnectionString;
+			CompanyData.Register();
 		}
 
 		public static void Stop()

@@ -1,0 +1,49 @@
+// Stand-in for the host's company data: at the start the host makes sure the company's database
+// has the tables it reads (CompanyData.sql), and the system settings' company, workstation, user
+// and till session are read from the first row of their tables.
+using System;
+using System.Data;
+using System.IO;
+
+namespace S50cAPI18
+{
+	internal static class CompanyData
+	{
+		static readonly string[,] settings =
+		{
+			{ "Company", "Company" },
+			{ "WorkstationInfo", "Workstation" },
+			{ "User", "Users" },
+			{ "TillSession", "TillSession" },
+		};
+
+		internal static void Register()
+		{
+			using (var script = new StreamReader(typeof(CompanyData).Assembly.GetManifestResourceStream("S50cAPI18.CompanyData.sql")))
+				Recordsets.Run(script.ReadToEnd());
+			for (int i = 0; i < settings.GetLength(0); i++)
+			{
+				var property = settings[i, 0];
+				var table = settings[i, 1];
+				Host.Handle("DranoTo.SystemSettings.get_" + property, call =>
+				{
+					object value;
+					if (!call.Target.Bag.TryGetValue(property, out value))
+						value = call.Target.Bag[property] = Load(call.Method.ReturnType, table);
+					return value;
+				});
+			}
+		}
+
+		/// <summary>A host object whose properties are the first row of the table.</summary>
+		static object Load(Type type, string table)
+		{
+			var obj = Host.Create(type);
+			var rows = Recordsets.Run("SELECT * FROM [" + table + "]");
+			if (rows.Rows.Count > 0)
+				foreach (DataColumn column in rows.Columns)
+					Host.Of(obj).Bag[column.ColumnName] = rows.Rows[0][column] is DBNull ? null : rows.Rows[0][column];
+			return obj;
+		}
+	}
+}
