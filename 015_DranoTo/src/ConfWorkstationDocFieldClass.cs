@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.CustomMarshalers;
-using MSXML2;
 
 namespace DranoTo
 {

@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.CustomMarshalers;
-using MSXML2;
 
 namespace DranoTo
 {
@@ -13,5 +10,6 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class CountryCodeClass : CountryCode
 	{
+		public virtual extern string CountryID { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 	}
 }

@@ -12,5 +12,7 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface DocumentSeriesNumberList
 	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void Add([In][MarshalAs(UnmanagedType.Interface)] DocumentSeriesNumber Value);
 	}
 }

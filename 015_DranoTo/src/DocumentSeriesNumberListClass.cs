@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.CustomMarshalers;
-using MSXML2;
 
 namespace DranoTo
 {
@@ -13,5 +10,7 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class DocumentSeriesNumberListClass : DocumentSeriesNumberList
 	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void Add([In][MarshalAs(UnmanagedType.Interface)] DocumentSeriesNumber Value);
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
-using MSXML2;
 
 namespace DranoTo
 {
@@ -13,7 +12,6 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class DocumentsAccountUsedListClass : _DocumentsAccountUsedList, DocumentsAccountUsedList
 	{
-
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030002)]
 		public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] DocumentsAccountUsed oDocumentsAccountUsed);
 

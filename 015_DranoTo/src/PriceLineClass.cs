@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.CustomMarshalers;
-using MSXML2;
 
 namespace DranoTo
 {
@@ -13,7 +10,6 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class PriceLineClass : _PriceLine, PriceLine
 	{
-
 		[System.Runtime.InteropServices.DispIdAttribute(1610809344)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -11,7 +11,6 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class SalesmanClass : _Salesman, Salesman
 	{
-
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809367)]
 		public virtual extern bool HasExtendedProperties();

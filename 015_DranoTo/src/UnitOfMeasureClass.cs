@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.CustomMarshalers;
-using MSXML2;
 
 namespace DranoTo
 {
@@ -13,7 +10,6 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class UnitOfMeasureClass : UnitOfMeasure
 	{
-
 		[DispId(1073938432)]
 		public virtual extern string UnitOfMeasureID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
