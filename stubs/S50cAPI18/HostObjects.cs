@@ -4,9 +4,11 @@
 // `new XClass()` (also through reflection and Json.NET) returns a remoting proxy and every member
 // call on it arrives here as a message, with no COM marshaling. Properties live in a bag per
 // object; an unset property answers its type's default, and one typed as a host object answers
-// a new host object that then stays in the bag. Methods run only where a handler was given for
+// a new host object that then stays in the bag; a collection keeps the items added to it and
+// answers their count and enumerator. Other methods run only where a handler was given for
 // them (see Host.Handle); any other method call fails with a NotSupportedException naming it.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -191,6 +193,31 @@ namespace S50cAPI18
 					return body(call);
 			}
 			var returnType = method.ReturnType;
+			if (method.DeclaringType == typeof(object))
+			{
+				if (name == "Equals")
+					return args[0] != null && Of(args[0]) == target;
+				if (name == "GetHashCode")
+					return target.Uri.GetHashCode();
+				return target.Type.FullName;
+			}
+			if (typeof(IEnumerable).IsAssignableFrom(target.Type))
+			{
+				// A host collection keeps its items in the order they were added.
+				object items;
+				if (!target.Bag.TryGetValue("items", out items))
+					items = target.Bag["items"] = new List<object>();
+				var list = (List<object>)items;
+				if (name == "GetEnumerator")
+					return list.GetEnumerator();
+				if (name == "get_Count")
+					return list.Count;
+				if (name == "Add" && args.Length > 0)
+				{
+					list.Add(args[0]);
+					return returnType.IsInstanceOfType(args[0]) ? args[0] : null;
+				}
+			}
 			if (name.StartsWith("set_") || name.StartsWith("let_"))
 			{
 				target.Bag[Key(name.Substring(4), args, args.Length - 1)] = args[args.Length - 1];

@@ -1,0 +1,58 @@
+using System;
+using System.ServiceProcess;
+using System.Threading;
+
+namespace SmartFramework.Sage50c
+{
+    /// <summary>
+    /// Runs a program as a Windows service, or simulates the service in the console: the config
+    /// method runs once with the start arguments, then the work method runs.
+    /// </summary>
+    public class ServiceRunner : ServiceBase
+    {
+        private readonly Action<string[]> _config;
+        private readonly Action<bool> _run;
+        private Thread _worker;
+
+        public ServiceRunner(string name, Action<string[]> config, Action<bool> run)
+        {
+            ServiceName = name;
+            _config = config;
+            _run = run;
+        }
+
+        protected override void OnStart(string[] args)
+        {
+            _worker = new Thread(() => Run(true, args)) { IsBackground = true, Name = ServiceName };
+            _worker.Start();
+        }
+
+        protected override void OnStop()
+        {
+            _worker?.Abort();
+        }
+
+        /// <summary>
+        /// Console run: with runForever false the work method makes a single pass.
+        /// </summary>
+        public void RunServiceSimulation(bool runForever, string[] args, bool debug)
+        {
+            Console.WriteLine(ServiceName + " running in the console" + (debug ? " (debug)" : string.Empty));
+            Run(runForever, args);
+        }
+
+        private void Run(bool runForever, string[] args)
+        {
+            try
+            {
+                _config(args);
+                _run(runForever);
+            }
+            catch (Exception ex)
+            {
+                SmartApp.Logger.Error(ex.ToString());
+                throw;
+            }
+        }
+    }
+}
