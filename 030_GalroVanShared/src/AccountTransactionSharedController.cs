@@ -127,9 +127,9 @@ namespace GalroVan.Shared
 
 
                 if (accountTransactionClass.TransDocument == "REC" || accountTransactionClass.TransDocument == "COB" || accountTransactionClass.TransDocument == "RTR")
-                    accountUsed = DranoTo.AccountUsedEnum.Debit;
+                    accountUsed = DranoTo.AccountUsedEnum.auCustomerLedgerAccount;
                 else
-                    accountUsed = DranoTo.AccountUsedEnum.Credit;
+                    accountUsed = DranoTo.AccountUsedEnum.auSupplierLedgerAccount;
 
 
                 atm.InitManager(accountUsed);
@@ -424,9 +424,9 @@ namespace GalroVan.Shared
                     lineValue.PartyID = trans.Entity.PartyID;
                     lineValue.CreateDate = DateTime.Today;
 
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.Cheque)
+                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndCheck)
                     {
-                        DranoTo.Tender chequeTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.Cheque, DranoTo.TenderUseEnum.Both);
+                        DranoTo.Tender chequeTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndCheck, DranoTo.TenderUseEnum.tndUsedOnBoth);
                         if (chequeTender != null)
                         {
                             lineValue.Tender = chequeTender;
@@ -442,9 +442,9 @@ namespace GalroVan.Shared
                             lineValue.Amount = tender.Amount;
                         }
                     }
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.LetterOfExchangeDelivery)
+                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndBillOfExchange)
                     {
-                        DranoTo.Tender bouTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.LetterOfExchangeDelivery, DranoTo.TenderUseEnum.Both);
+                        DranoTo.Tender bouTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndBillOfExchange, DranoTo.TenderUseEnum.tndUsedOnBoth);
 
                         int recordsAffected = 0;
                         int options = -1;
@@ -493,9 +493,9 @@ namespace GalroVan.Shared
 
                         }
                     }
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.WireTransfer)
+                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndBankWireTransfer)
                     {
-                        DranoTo.Tender wiretransferTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.WireTransfer, DranoTo.TenderUseEnum.Both);
+                        DranoTo.Tender wiretransferTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndBankWireTransfer, DranoTo.TenderUseEnum.tndUsedOnBoth);
 
                         int recordsAffected = 0;
                         int options = -1;
@@ -519,9 +519,9 @@ namespace GalroVan.Shared
                             lineValue.Amount = tender.Amount;
                         }
                     }
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.Voucher)
+                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndVoucher)
                     {
-                        DranoTo.Tender vTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.Voucher, DranoTo.TenderUseEnum.Both);
+                        DranoTo.Tender vTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndVoucher, DranoTo.TenderUseEnum.tndUsedOnBoth);
                         if (vTender != null)
                         {
                             lineValue.Tender = vTender;

@@ -148,7 +148,7 @@ namespace GalroVan.Shared
             {
                 // A new party ID is asked for on both insert and update, keyed by the bank party
                 // type and this bank's ID.
-                partyInfo.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.BankPartyType, sageObj.BankID);
+                partyInfo.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptBank, sageObj.BankID);
                 //// EXTRA FIELDS
                 if (!String.IsNullOrWhiteSpace(extraFieldString))
                 {

@@ -185,12 +185,12 @@ namespace GalroVan.Shared
             }
             else
             {
-                if (VarItemTransDetailBS.HandleItemDetail(Obj["ItemID"].ToString(), DranoTo.TransDocFieldIDEnum.fldSize, true))
+                if (VarItemTransDetailBS.HandleItemDetail(Obj["ItemID"].ToString(), DranoTo.TransDocFieldIDEnum.fldSizeID, true))
                 {
                     if (VarItemTransDetailBS.TransactionDetail.ItemID.Length > 0)
                     {
                         VarmpTransactionBS.AddDetail(VarItemTransDetailBS.TransactionDetail, true);
-                        VarItemTransDetailBS.HandleItemDetail(Obj["SizeID"].ToString(), DranoTo.TransDocFieldIDEnum.fldSize, true);
+                        VarItemTransDetailBS.HandleItemDetail(Obj["SizeID"].ToString(), DranoTo.TransDocFieldIDEnum.fldSizeID, true);
                     }
                 }
             }

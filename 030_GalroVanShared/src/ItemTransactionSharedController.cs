@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using DranoTo;
 using GalroVan.Shared.Helpers;
 using GalroVan.Shared.Engines;
-using GalroVan.Shared.Converters.Facade;
 using S50cPrint18;
 using LanveTec;
 using System.Data;
@@ -141,7 +140,7 @@ namespace GalroVan.Shared
                 var partyId = 0.0;
                 // Only commercial invoices may create or resolve a customer inline. Every other
                 // type must send a PartyID.
-                if (TransType == DocumentTypeEnum.ComercialInvoices)
+                if (TransType == DocumentTypeEnum.dcTypeSale)
                 {
                     if (createClient)
                     {
@@ -333,7 +332,7 @@ namespace GalroVan.Shared
                                 Message = errors
                             };
 
-                        if (BSOIT.Transaction.TransDocType == DocumentTypeEnum.ComercialInvoices)
+                        if (BSOIT.Transaction.TransDocType == DocumentTypeEnum.dcTypeSale)
                         {
                             // The stored line count is replaced with the number of top-level lines
                             // added by this request. Kit components share their header's number
@@ -761,8 +760,8 @@ namespace GalroVan.Shared
             var BSOIT = new BSOItemTransactionClass();
             BSOIT.UserPermissions = SmartApp.Engine.SystemSettings.User;
 
-            BSOIT.TransactionType = DocumentTypeEnum.ComercialInvoices;
-            BSOIT.BSOItemTransactionDetail = new BSOItemTransactionDetailClass() { TransactionType = DocumentTypeEnum.ComercialInvoices, UserPermissions = SmartApp.Engine.SystemSettings.User, PermissionsType = FrontOfficePermissionEnum.Read };
+            BSOIT.TransactionType = DocumentTypeEnum.dcTypeSale;
+            BSOIT.BSOItemTransactionDetail = new BSOItemTransactionDetailClass() { TransactionType = DocumentTypeEnum.dcTypeSale, UserPermissions = SmartApp.Engine.SystemSettings.User, PermissionsType = FrontOfficePermissionEnum.Read };
             BSOIT.InitNewTransaction(SageObj.TransDocument, SageObj.TransSerial, true, false, true);
 
             return new SmartResponseObj
@@ -783,8 +782,8 @@ namespace GalroVan.Shared
             var BSOIT = new BSOItemTransactionClass();
             BSOIT.UserPermissions = SmartApp.Engine.SystemSettings.User;
 
-            BSOIT.TransactionType = DocumentTypeEnum.ComercialInvoices;
-            BSOIT.BSOItemTransactionDetail = new BSOItemTransactionDetailClass() { TransactionType = DocumentTypeEnum.ComercialInvoices, UserPermissions = SmartApp.Engine.SystemSettings.User, PermissionsType = FrontOfficePermissionEnum.Read };
+            BSOIT.TransactionType = DocumentTypeEnum.dcTypeSale;
+            BSOIT.BSOItemTransactionDetail = new BSOItemTransactionDetailClass() { TransactionType = DocumentTypeEnum.dcTypeSale, UserPermissions = SmartApp.Engine.SystemSettings.User, PermissionsType = FrontOfficePermissionEnum.Read };
             BSOIT.InitNewTransaction(SageObj.TransDocument, SageObj.TransSerial, false, false, true);
 
 
@@ -834,8 +833,8 @@ namespace GalroVan.Shared
             var BSOIT = new BSOItemTransactionClass();
             BSOIT.UserPermissions = SmartApp.Engine.SystemSettings.User;
 
-            BSOIT.TransactionType = DocumentTypeEnum.ComercialInvoices;
-            BSOIT.BSOItemTransactionDetail = new BSOItemTransactionDetailClass() { TransactionType = DocumentTypeEnum.ComercialInvoices, UserPermissions = SmartApp.Engine.SystemSettings.User, PermissionsType = FrontOfficePermissionEnum.Read };
+            BSOIT.TransactionType = DocumentTypeEnum.dcTypeSale;
+            BSOIT.BSOItemTransactionDetail = new BSOItemTransactionDetailClass() { TransactionType = DocumentTypeEnum.dcTypeSale, UserPermissions = SmartApp.Engine.SystemSettings.User, PermissionsType = FrontOfficePermissionEnum.Read };
 
             BSOIT.LoadItemTransaction(SageObj.TransDocType, SageObj.TransSerial, SageObj.TransDocument, SageObj.TransDocNumber, true, true);
 
@@ -1432,7 +1431,7 @@ namespace GalroVan.Shared
                 Quantity4 = 1
             };
 
-            if (objd.ItemType == ItemTypeEnum.Kit)
+            if (objd.ItemType == ItemTypeEnum.itmKit)
             {
                 objd.ComponentQty = qty;
             }
@@ -1589,7 +1588,7 @@ namespace GalroVan.Shared
             BSOIT.Transaction.Details.Add(objd);
 
             #region KIT Table
-            if (objd.ItemType == ItemTypeEnum.Kit)
+            if (objd.ItemType == ItemTypeEnum.itmKit)
             {
                 var rs = Engine.DataManager.MainProvider.Execute($"SELECT ComponentItemID, ComponentColorID, ComponentSizeID, SequenceNumber, Quantity FROM ItemComponents WHERE ItemID ='{SqlText(objd.ItemID)}'", 0, -1);
                 int SeqNumber = 0;
@@ -1623,7 +1622,7 @@ namespace GalroVan.Shared
             objd.ProductCategory = HIT.ProductCategory;
             objd.ItemID = item.ItemID;
             objd.Description = item.Description;
-            objd.ItemType = ItemTypeEnum.Article;
+            objd.ItemType = ItemTypeEnum.itmStandard;
             objd.Units = Convert.ToDouble(Quantity) * OriginalQty;
             objd.StockUnits = Convert.ToDouble(Quantity) * OriginalQty;
             objd.TaxableGroupID = item.TaxableGroupID;
@@ -1726,7 +1725,7 @@ namespace GalroVan.Shared
             if (SageObj.FederalTaxID == "" && Engine.DSOCache.CustomerProvider.GetCustomerIDFromEmail(SageObj.Email) == 0)
             {
                 SageObj.CustomerID = Engine.DSOCache.CustomerProvider.GetNewID(true);
-                SageObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.System, SageObj.CustomerID);
+                SageObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptCustomer, SageObj.CustomerID);
 
                 partyId = SageObj.CustomerID;
 
@@ -1794,7 +1793,7 @@ namespace GalroVan.Shared
                 // A new customer is also created when a valid tax number was given but neither it
                 // nor the email matches anyone.
                 SageObj.CustomerID = Engine.DSOCache.CustomerProvider.GetNewID(true);
-                SageObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.System, SageObj.CustomerID);
+                SageObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptCustomer, SageObj.CustomerID);
 
                 partyId = SageObj.CustomerID;
 
@@ -1970,9 +1969,9 @@ namespace GalroVan.Shared
                     Amount = Amount > BSOIT.Transaction.TotalAmount ? Amount : BSOIT.Transaction.TotalAmount
                 };
 
-                if (tender.TenderType == TenderTypeEnum.Check)
+                if (tender.TenderType == TenderTypeEnum.tndCheck)
                 {
-                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.Check, TenderUseEnum.FrontOffice);
+                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndCheck, TenderUseEnum.tndUsedOnReceive);
 
                     //**Unused TransSerial, TransDocument,TransDocNumber
                     if (tenderCome!=null)
@@ -1995,9 +1994,9 @@ namespace GalroVan.Shared
                     }
 
                 }
-                if (tender.TenderType == TenderTypeEnum.ClosedDebt)
+                if (tender.TenderType == TenderTypeEnum.tndBillOfExchange)
                     {
-                    var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.ClosedDebt, TenderUseEnum.FrontOffice);
+                    var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndBillOfExchange, TenderUseEnum.tndUsedOnReceive);
                     // For a bill of exchange, each recordset must return at least one row. The
                     // field reads below fail on an empty result.
                     var partyBank = Engine.DataManager.MainProvider.Execute($"SELECT * FROM PartyBankAccount WHERE AccountNumber ='{SqlText(BSOIT.Transaction.PartyBankAccountNumber)}'", 0, -1);
@@ -2050,9 +2049,9 @@ namespace GalroVan.Shared
 
                 }
 
-            if (tender.TenderType == TenderTypeEnum.TransBank)
+            if (tender.TenderType == TenderTypeEnum.tndBankWireTransfer)
             {
-                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.TransBank, TenderUseEnum.FrontOffice); 
+                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndBankWireTransfer, TenderUseEnum.tndUsedOnReceive); 
                 
                 //**Unused IBANNumber, IBANCheckDigit, BankAccountSwift and BankAccountCheckDigit
                 var bankAccount = Engine.DataManager.MainProvider.Execute($"SELECT pba.* FROM dbo.PartyBankAccount pba INNER JOIN dbo.Bank b ON pba.BankID = {Convert.ToInt32(tenderInfo["BankID"])}", 0, -1);
@@ -2077,9 +2076,9 @@ namespace GalroVan.Shared
                 }
 
             }
-            if (tender.TenderType == TenderTypeEnum.Voucher)
+            if (tender.TenderType == TenderTypeEnum.tndVoucher)
             {
-                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.Voucher, TenderUseEnum.FrontOffice);
+                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndVoucher, TenderUseEnum.tndUsedOnReceive);
                 if (tenderCome != null)
                 {
                     TenderVoucher voucher = new TenderVoucherClass()

@@ -702,11 +702,11 @@ namespace GalroVan.Shared
 
                     if (BSOST.Transaction.TransStockBehavior == StockBehaviorEnum.tbInput)
                     {
-                        TransSignCode = StockQtyRuleEnum.srIncrease;
+                        TransSignCode = StockQtyRuleEnum.stkQtyReceipt;
                     }
                     else if (BSOST.Transaction.TransStockBehavior == StockBehaviorEnum.tbOutput)
                     {
-                        TransSignCode = StockQtyRuleEnum.srDecrease;
+                        TransSignCode = StockQtyRuleEnum.stkQtyOutgoing;
                     }
 
                     #endregion SET VALUESRULE
@@ -763,7 +763,7 @@ namespace GalroVan.Shared
             // permission control has to be implemented by Sage.
             BSOITD.UserPermissions = Engine.SystemSettings.User;
             // v1: no permissions control
-            BSOITD.PermissionsType = FrontOfficePermissionEnum.poPermissionOff;
+            BSOITD.PermissionsType = FrontOfficePermissionEnum.fopNoPermissions;
 
             // Set the BSOST.BSOStockTransactionDetail with the value of the BSOITD
             BSOST.BSOStockTransactionDetail = BSOITD;
@@ -855,7 +855,7 @@ namespace GalroVan.Shared
 
                     ItemInfo.ItemID = "=";
                     ItemInfo.Description = "";
-                    ItemInfo.ItemType = ItemTypeEnum.titFree;
+                    ItemInfo.ItemType = ItemTypeEnum.itmComments;
                     ItemInfo.UnitOfSaleID = Engine.SystemSettings.SystemInfo.ItemDefaultUnit;
                     ItemInfo.AlternativeUnitOfStock = Engine.SystemSettings.SystemInfo.ItemDefaultUnit;
                     ItemInfo.DefaultStockUnit = Engine.SystemSettings.SystemInfo.ItemDefaultUnit;

@@ -9,7 +9,7 @@ using GalroVan.Shared;
 using GalroVan.Shared.Controllers;
 using GalroVan.Shared.Helpers;
 using SmartFramework.Sage50c;
-using SmartFramework.Sage50c.Controllers.Sage.Models;
+using JaldaZo.GalroVan.Sage50c.Models;
 using SmartFramework.Sage50c.EF;
 using SmartFramework.Sage50c.Utilities;
 using Smart_WM.CS.Controllers;
@@ -27,6 +27,7 @@ using System.Net;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.ServiceProcess;
+using DataTable = System.Data.DataTable;
 
 namespace Smart_WM.CS
 {
@@ -167,7 +168,7 @@ namespace Smart_WM.CS
                     {
                         // ID is read with Convert.ToInt32 although the column is bigint, so IDs
                         // above Int32.MaxValue (2,147,483,647) throw an overflow here.
-                        UX_SWM_CS record = new UX_SWM_CS()
+                        Models.UX_SWM_CS record = new Models.UX_SWM_CS()
                         {
                             ID = Convert.ToInt32(dr["ID"]),
                             Command = dr["Command"].ToString(),
@@ -528,7 +529,7 @@ namespace Smart_WM.CS
                                     record.Response = ((JToken)PrintItemTransactionSharedController.GetV2((DocumentTypeEnum)Convert.ToInt16(parameters["TransType"]), parameters["TransDoc"].ToString(), parameters["TransSerial"].ToString(), Convert.ToInt32(parameters["TransDocNumber"])).Message).ToString();
                                     break;
                                 case "GET:V2/SUPPLIER/ALL":
-                                    record.Response = ((JToken)SmartApp.SageControllers.Supplier.Get(Convert.ToInt32(parameters["pageNumber"])).Data).ToString();
+                                    record.Response = ((JToken)SmartApp.SageControllers.Supplier.GetList(Convert.ToInt32(parameters["pageNumber"])).Data).ToString();
                                     break;
                                 case "GET:V2/SUPPLIER":
                                     record.Response = ((JToken)SmartApp.SageControllers.Supplier.Get(Convert.ToInt16(parameters["id"])).Data).ToString();
@@ -548,7 +549,7 @@ namespace Smart_WM.CS
                                     record.Response = ((JToken)SmartApp.SageControllers.Query.Post(JsonConvert.DeserializeObject<QueryModel>((parameters).ToString())).Data).ToString();
                                     break;
                                 case "MARCO":
-                                    record.Response = ((JToken)ItemTransactionSharedController.Tiago((DocumentTypeEnum)Convert.ToInt16(parameters["TransType"]), parameters["TransDoc"].ToString(), parameters["TransSerial"].ToString(), Convert.ToInt32(parameters["TransDocNumber"])).Message).ToString();
+                                    record.Response = ((JToken)ItemTransactionSharedController.Galrelor((DocumentTypeEnum)Convert.ToInt16(parameters["TransType"]), parameters["TransDoc"].ToString(), parameters["TransSerial"].ToString(), Convert.ToInt32(parameters["TransDocNumber"])).Message).ToString();
                                     break;
                                 case "POST:V2/TEMPTOITEMTRANSACTION":
                                     record.Response = ((JToken)SmartApp.SageControllers.ItemTransaction.TempToItemTransaction(Convert.ToInt32(parameters["transDocType"]), parameters["transDocument"].ToString(), parameters["transSerial"].ToString(), Convert.ToDouble(parameters["transDocNumber"])).Data).ToString();

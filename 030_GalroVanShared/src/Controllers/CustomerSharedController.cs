@@ -36,7 +36,7 @@ namespace GalroVan.Shared.Controllers
 
                 //Get the id and apply it to the new object
                 SageObj.CustomerID = DSOCache.CustomerProvider.GetNewID(true);
-                SageObj.PartyID = DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.PartyType_Customer, SageObj.CustomerID);
+                SageObj.PartyID = DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptCustomer, SageObj.CustomerID);
 
                 //Assign the extended properties
                 CompleteObj(ref SageObj, Obj);
@@ -85,7 +85,7 @@ namespace GalroVan.Shared.Controllers
                 CompleteObj(ref SageObj, Obj);
 
                 //I'm not sure why, but _IEntity_OrganizationName, is never going to be the same, I'll hack this for now
-                SageObj._IEntity_set_OrganizationName(SageObj.OrganizationName != SageObj._IEntity_get_OrganizationName() ? SageObj.OrganizationName : SageObj._IEntity_get_OrganizationName());
+                SageObj._IEntity_OrganizationName = SageObj.OrganizationName != SageObj._IEntity_OrganizationName ? SageObj.OrganizationName : SageObj._IEntity_OrganizationName;
 
                 //Save the object
                 DSOCache.CustomerProvider.Save(SageObj, SageObj.CustomerID, false);

@@ -10,15 +10,8 @@ using ZenteRio;
 using ADODB;
 using BrariTix;
 using DranoTo;
-using AssemblyRegistrationClass = DorlaVex.AssemblyRegistrationClass;
-using AssemblyRegistrationProvider = DorlaVex.AssemblyRegistrationProvider;
-using CompanyProvider = ZenteRio.CompanyProvider;
-using Common = ZenteRio.Common;
-using DSO = DorlaVex.DSO;
-using DSOProviderFactory = DorlaVex.DSOProviderFactory;
 using OtherContact = DorlaVex.OtherContact;
 using OtherContactClass = DorlaVex.OtherContactClass;
-using OtherContactProvider = ZenteRio.OtherContactProvider;
 using GalroVan.Shared.Engines;
 using GalroVan.Shared.Helpers;
 

@@ -167,7 +167,7 @@ namespace GalroVan.Shared.Controllers
 
 			if (!string.IsNullOrWhiteSpace(PartyInfo.ToString()))
 			{
-				ObjPartyInfo.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.SalesmanParty, SageObj.SalesmanID);
+				ObjPartyInfo.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptSalesman, SageObj.SalesmanID);
 
 				if (!string.IsNullOrWhiteSpace(ExtraFields))
 				{

@@ -4,7 +4,9 @@ using GarvoRix;
 using ZenteRio;
 using S50cPrint18;
 using DranoTo;
+using GalroVan.Shared.Helpers;
 using System;
+using System.Net;
 
 namespace GalroVan.Shared.Engines
 {
@@ -29,6 +31,78 @@ namespace GalroVan.Shared.Engines
         static private S50cPrint18.GlobalSettings _PrintGlobalSettings;
 
         static private DranoTo.SystemManager s50cSystemManager;
+
+        // What the host was started with, so that RestartDalmeNia starts it again the same way.
+        static private SmartFramework.Sage50c.SmartApp.SageProduct _Product;
+        static private string _CompanyID;
+        static private bool _Debug;
+
+        /// <summary>
+        /// Reads and writes the Sage objects as JSON: interfaces are created as their coclasses and
+        /// Sage lists are arrays (see SageContractResolver).
+        /// </summary>
+        static public readonly Newtonsoft.Json.JsonSerializer Serializer = new Newtonsoft.Json.JsonSerializer { ContractResolver = new SageContractResolver(), EqualityComparer = new SageContractResolver.ReferenceComparer() };
+
+        /// <summary>
+        /// Starts the host on the company and loads the settings objects. A failure is returned as
+        /// an error status with its message.
+        /// </summary>
+        static public SmartFramework.Sage50c.Models.SmartResponse Initialize(SmartFramework.Sage50c.SmartApp.SageProduct product, string companyID, bool debug)
+        {
+            _Product = product;
+            _CompanyID = companyID;
+            _Debug = debug;
+            try
+            {
+                S50cAPI18.Host.Start(product.ToString(), companyID);
+                // The Sage objects are created in another method, compiled after the host has
+                // registered its classes.
+                LoadGlobals();
+            }
+            catch (Exception ex)
+            {
+                return new SmartFramework.Sage50c.Models.SmartResponse { Status = HttpStatusCode.InternalServerError, Message = ex.Message };
+            }
+            return new SmartFramework.Sage50c.Models.SmartResponse { Status = HttpStatusCode.OK };
+        }
+
+        /// <summary>
+        /// Stops the host, drops every cached object and starts it again with the same product and
+        /// company. The restart flag stays set while the start fails.
+        /// </summary>
+        static public void RestartDalmeNia()
+        {
+            S50cAPI18.Host.Stop();
+            _SysGlobalSettings = null;
+            _CoreGlobalSettings = null;
+            _DataGlobalSettings = null;
+            _DLGlobalSettings = null;
+            _BLGlobalSettings = null;
+            _PrintGlobalSettings = null;
+            s50cSystemManager = null;
+            DataManagerEvents = null;
+
+            if (Initialize(_Product, _CompanyID, _Debug).Status == HttpStatusCode.OK)
+                SmartFramework.Sage50c.SmartApp.DalmeNiaNeedsRestart = false;
+        }
+
+        static private void LoadGlobals()
+        {
+            _SysGlobalSettings = new DranoTo.GlobalSettingsClass();
+            _CoreGlobalSettings = new TelleRio.GlobalSettingsClass();
+            _DataGlobalSettings = new GarvoRix.GlobalSettingsClass();
+            _DLGlobalSettings = new ZenteRio.GlobalSettingsClass();
+            _BLGlobalSettings = new BrariTix.GlobalSettingsClass();
+            _PrintGlobalSettings = new S50cPrint18.GlobalSettingsClass();
+
+            // The data manager reports its messages through this object; the handlers keep the
+            // latest of each kind for CheckEvents.
+            DataManagerEvents = new GarvoRix.DataManagerEventsClass();
+            DataManagerEvents.__DataManagerEvents_Event_Message += DataManagerEvents_Message;
+            DataManagerEvents.__DataManagerEvents_Event_WarningError += DataManagerEvents_WarningError;
+            DataManagerEvents.__DataManagerEvents_Event_WarningMessage += DataManagerEvents_WarningMessage;
+            _DataGlobalSettings.DataManager.Events = DataManagerEvents;
+        }
 
 
 
@@ -105,6 +179,14 @@ namespace GalroVan.Shared.Engines
             }
         }
 
+
+        static public BrariTix.BSODiscountManager DiscountManager
+        {
+            get
+            {
+                return BLGlobals.DiscountManager;
+            }
+        }
 
         static public DranoTo.SystemSettings SystemSettings
         {

@@ -1,9 +1,15 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 using SmartFramework.Sage50c.Models;
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace GalroVan.Shared.Helpers
 {
@@ -67,5 +73,90 @@ namespace GalroVan.Shared.Helpers
 
 
 
+    }
+
+    /// <summary>
+    /// Contracts for the Sage objects: an interface that names its coclass is read into a new
+    /// object of that coclass, and a Sage list (enumerable, with an Add method) is written as an
+    /// array and read back item by item through Add.
+    /// </summary>
+    public class SageContractResolver : DefaultContractResolver
+    {
+        protected override JsonContract CreateContract(Type objectType)
+        {
+            CoClassAttribute coClass = (CoClassAttribute)Attribute.GetCustomAttribute(objectType, typeof(CoClassAttribute));
+            JsonContract contract = base.CreateContract(coClass != null ? coClass.CoClass : objectType);
+            // Where Add is declared twice, the one that takes the item by value is used.
+            MethodInfo add = contract.UnderlyingType.GetMethods().Where(m => m.Name == "Add" && m.GetParameters().Length > 0).OrderBy(m => m.GetParameters()[0].ParameterType.IsByRef).FirstOrDefault();
+            if (contract.UnderlyingType.IsImport && typeof(IEnumerable).IsAssignableFrom(contract.UnderlyingType) && add != null)
+                contract.Converter = new SageListConverter(contract.UnderlyingType, add);
+            return contract;
+        }
+
+        /// <summary>
+        /// The Sage objects are compared by reference, since Equals would be a call to the host.
+        /// </summary>
+        public class ReferenceComparer : IEqualityComparer
+        {
+            public new bool Equals(object x, object y)
+            {
+                return ReferenceEquals(x, y);
+            }
+
+            public int GetHashCode(object obj)
+            {
+                return RuntimeHelpers.GetHashCode(obj);
+            }
+        }
+
+        class SageListConverter : JsonConverter
+        {
+            readonly Type ListType;
+            readonly Type ItemType;
+            readonly Action<object, object> Add;
+
+            /// <summary>
+            /// Add is called through a compiled call rather than MethodInfo.Invoke, which the
+            /// host's proxies do not take under Mono.
+            /// </summary>
+            public SageListConverter(Type listType, MethodInfo add)
+            {
+                ListType = listType;
+                ParameterInfo[] parameters = add.GetParameters();
+                Type[] types = parameters.Select(p => p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType).ToArray();
+                ItemType = types[0];
+                // The item goes first; the other parameters take their defaults.
+                ParameterExpression list = Expression.Parameter(typeof(object));
+                ParameterExpression item = Expression.Parameter(typeof(object));
+                IEnumerable<Expression> arguments = parameters.Select((p, i) => i == 0 ? Expression.Convert(item, ItemType)
+                    : p.HasDefaultValue ? Expression.Convert(Expression.Constant(p.DefaultValue), types[i]) : (Expression)Expression.Default(types[i]));
+                Add = Expression.Lambda<Action<object, object>>(Expression.Call(Expression.Convert(list, listType), add, arguments), list, item).Compile();
+            }
+
+            public override bool CanConvert(Type objectType)
+            {
+                return ListType.IsAssignableFrom(objectType);
+            }
+
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                writer.WriteStartArray();
+                foreach (object item in (IEnumerable)value)
+                    serializer.Serialize(writer, item);
+                writer.WriteEndArray();
+            }
+
+            /// <summary>
+            /// Items are added to the list the object already holds, if any.
+            /// </summary>
+            public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+            {
+                if (reader.TokenType == JsonToken.Null) return null;
+                object list = existingValue ?? Activator.CreateInstance(ListType);
+                foreach (JToken item in JArray.Load(reader))
+                    Add(list, item.ToObject(ItemType, serializer));
+                return list;
+            }
+        }
     }
 }

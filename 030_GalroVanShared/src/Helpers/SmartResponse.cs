@@ -20,7 +20,7 @@ namespace GalroVan.Shared.Helpers
     public class SmartResponseObj
     {
         public HttpStatusCode Status { get; set; }
-        public object Message { get; set; }
+        public dynamic Message { get; set; }
         public Exception Exception { get; set; }
     }
 
