@@ -3,6 +3,8 @@ namespace BrariTix
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using DorlaVex;
+    using DranoTo;
 
     /// <summary>
     /// Runtime-callable wrapper for the COM class with this CLSID. Every extern member is
@@ -11,7 +13,7 @@ namespace BrariTix
     /// ComSourceInterfaces takes null-separated interface names.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BrariTix.__AccountTransactionManager\0\0"), Guid("BE2D69AE-DBE7-4EFF-9000-A0087A9C9A0C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class AccountTransactionManagerClass : _AccountTransactionManager, AccountTransactionManager, __AccountTransactionManager_Event
+    public partial class AccountTransactionManagerClass : _AccountTransactionManager, AccountTransactionManager, __AccountTransactionManager_Event
     {
         /// <summary>
         /// DispIds are the dispatch numbers from the type library. Changing one makes late-bound
@@ -178,5 +180,54 @@ namespace BrariTix
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003010c)]
         public virtual extern bool SetTransaction([MarshalAs(UnmanagedType.Interface), In] DorlaVex.AccountTransaction Trans);
+        [DispId(0x68030018)]
+        public virtual extern AccountUsedEnum AccountUsed { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030018)] get; }
+        [DispId(0x68030017)]
+        public virtual extern Document Document { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030017)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030016)]
+        public virtual extern DocumentsSeries Series { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030016)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030015)]
+        public virtual extern double TransactionDiscountPercent { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030015)] get; }
+        [DispId(0x68030014)]
+        public virtual extern TransBehaviorEnum TransBehavior { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030014)] get; }
+        [DispId(0x68030013)]
+        public virtual extern AccountTransaction Transaction { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030013)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030012)]
+        public virtual extern bool FilterForOverdue { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030012)] get; }
+        [DispId(0x68030011)]
+        public virtual extern bool FilterForSameAddressID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030011)] get; }
+        [DispId(0x68030010)]
+        public virtual extern DateTime FilterInitialDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030010)] get; }
+        [DispId(0x6803000F)]
+        public virtual extern DateTime FilterFinalDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6803000F)] get; }
+        [DispId(0x6803000E)]
+        public virtual extern bool TransactionIsAccountTransfer { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6803000E)] get; }
+        [DispId(0x6803000D)]
+        public virtual extern bool Locked { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6803000D)] get; }
+        [DispId(0x6803000C)]
+        public virtual extern bool CanBeUnlocked { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6803000C)] get; }
+        [DispId(0x6803000B)]
+        public virtual extern LedgerAccountList LedgerAccounts { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6803000B)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030009)]
+        public virtual extern short WarningsCount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030009)] get; }
+        [IndexerName("WarningText")]
+        [DispId(0x68030008)]
+        public virtual extern string this[[In] short index] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030008)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030006)]
+        public virtual extern bool PermissionDelete { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030006)] get; }
+        [DispId(0x68030005)]
+        public virtual extern bool PermissionNew { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030005)] get; }
+        [DispId(0x68030004)]
+        public virtual extern bool PermissionChange { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030004)] get; }
+        [DispId(0x68030003)]
+        public virtual extern bool PermissionPrint { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030003)] get; }
+        [DispId(0x68030001)]
+        public virtual extern short SelectedCount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030001)] get; }
+        [DispId(0x68030094)]
+        public virtual extern bool HaveLineDisplay { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030094)] get; }
+        [DispId(0x68030093)]
+        public virtual extern bool AdsViewerIsConnected { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030093)] get; }
+        [DispId(0x6803010F)]
+        public virtual extern short CanBeUnlockedFor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x6803010F)] get; }
     }
 }

@@ -5,7 +5,7 @@ namespace BrariTix
     using ZenteRio;
     using JalvaTo;
     using S50cPrint18;
-    using S50cSC18;
+    using S50cSC22;
     using DranoTo;
     using LanveTec;
     using System;

@@ -415,7 +415,7 @@ namespace BrariTix {
         /// twice.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize((object)this);
         }
     }

@@ -6,7 +6,7 @@ namespace BrariTix{
     /// terminates that list. Removing it stops managed handlers from receiving the class's events.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("DD9C81C7-BA92-4220-BE00-250ADC6D7A4B"), ComSourceInterfaces("BrariTix.__BSOAccounting\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class BSOAccountingClass : _BSOAccounting, BSOAccounting, __BSOAccounting_Event
+    public partial class BSOAccountingClass : _BSOAccounting, BSOAccounting, __BSOAccounting_Event
     {
         /// <summary>
         /// DispIds are not consecutive here, so each must be copied exactly from the type library

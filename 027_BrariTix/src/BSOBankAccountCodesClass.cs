@@ -10,7 +10,7 @@ namespace BrariTix
     /// null. FCanCreate lets clients create the class directly.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ED218641-E1D8-434E-AAFA-D35BB36BF280"), ComSourceInterfaces("BrariTix.__BSOBankAccountCodes\x0\0"), ClassInterface(ClassInterfaceType.None)]
-    public class BSOBankAccountCodesClass : _BSOBankAccountCodes, BSOBankAccountCodes, __BSOBankAccountCodes_Event
+    public partial class BSOBankAccountCodesClass : _BSOBankAccountCodes, BSOBankAccountCodes, __BSOBankAccountCodes_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -13,7 +13,7 @@ namespace BrariTix
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces(typeof(__BSOBankLedgerAccount))]
-    public class BSOBankLedgerAccountClass : _BSOBankLedgerAccount, BSOBankLedgerAccount, __BSOBankLedgerAccount_Event
+    public partial class BSOBankLedgerAccountClass : _BSOBankLedgerAccount, BSOBankLedgerAccount, __BSOBankLedgerAccount_Event
     {
         /// <summary>
         /// Every member here is an extern runtime call forwarded through COM; the DispId must match

@@ -14,7 +14,7 @@ namespace BrariTix
 	[ComSourceInterfaces("BrariTix.__BSOBankRemittance\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class BSOBankRemittanceClass : _BSOBankRemittance, BSOBankRemittance, __BSOBankRemittance_Event
+	public partial class BSOBankRemittanceClass : _BSOBankRemittance, BSOBankRemittance, __BSOBankRemittance_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809349)]

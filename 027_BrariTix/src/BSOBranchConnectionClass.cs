@@ -13,7 +13,7 @@ namespace BrariTix
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces(typeof(__BSOBranchConnection))]
-    public class BSOBranchConnectionClass : _BSOBranchConnection, 
+    public partial class BSOBranchConnectionClass : _BSOBranchConnection, 
         BSOBranchConnection, __BSOBranchConnection_Event, _IGenericSetting
     {
         [DispId(1610809353)]

@@ -40,7 +40,8 @@ namespace BrariTix
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("78CC73A8-D2D9-44E4-9099-7C2B9912F095")]
-    public interface BSOCIUSPTManager___v1
+    [CoClass(typeof(BSOCIUSPTManagerClass))]
+    public interface BSOCIUSPTManager
     {
         [DispId(1610809344)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -13,7 +13,7 @@ namespace BrariTix
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces(typeof(__BSOCIUSPTManager))]
-    public class BSOCIUSPTManagerClass : _BSOCIUSPTManager, BSOCIUSPTManager, __BSOCIUSPTManager_Event
+    public partial class BSOCIUSPTManagerClass : _BSOCIUSPTManager, BSOCIUSPTManager, __BSOCIUSPTManager_Event
     {
         /// <summary>
         /// Export returns only a bool, while Export2 and Export3 return a CIUSPTResultList.

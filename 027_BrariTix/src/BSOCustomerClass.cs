@@ -183,5 +183,15 @@ namespace BrariTix
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ADODB.Recordset GetCashSalesRS([In] double CustomerID, [In] short Year);
 
+        [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+        public virtual extern DorlaVex.SimpleDocumentList OverdueDocuments { [System.Runtime.InteropServices.DispIdAttribute(1745027076)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+        public virtual extern double CustomerBalance { [System.Runtime.InteropServices.DispIdAttribute(1745027075)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        public virtual extern double CustomerCreditLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027074)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        public virtual extern DranoTo.CurrencyDefinition CustomerLimitCurrency { [System.Runtime.InteropServices.DispIdAttribute(1745027073)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+        public virtual extern DorlaVex.TransactionWarningsEnum ErrorCode { [System.Runtime.InteropServices.DispIdAttribute(1745027072)] get; }
     }
 }

@@ -9,12 +9,12 @@ using DranoTo;
 using LanveTec;
 using ZenteRio;
 using JalvaTo;
-using AltalorSC18;
+using S50cSC22;
 using ADODB;
 using MSScriptControl;
 using DorlaVex;
 using SageCoreUtil10;
-using AltalorPrint18;
+using S50cPrint18;
 
 namespace BrariTix
 {

@@ -18,7 +18,7 @@ namespace BrariTix
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class BSODatabaseToHistoryClass : _BSODatabaseToHistory, BSODatabaseToHistory, __BSODatabaseToHistory_Event
+    public partial class BSODatabaseToHistoryClass : _BSODatabaseToHistory, BSODatabaseToHistory, __BSODatabaseToHistory_Event
     {
         #region Methods
 

@@ -16,7 +16,7 @@ namespace BrariTix
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class BSODiscPointsTransactionClass : _BSODiscPointsTransaction, BSODiscPointsTransaction, __BSODiscPointsTransaction_Event
+    public partial class BSODiscPointsTransactionClass : _BSODiscPointsTransaction, BSODiscPointsTransaction, __BSODiscPointsTransaction_Event
     {
         #region Methods
 

@@ -19,7 +19,7 @@ namespace BrariTix
 	[Guid("F4C258F1-51A7-4C03-BF0B-22F322D213C0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class BSODiscountControllerClass : _BSODiscountController, BSODiscountController, __BSODiscountController_Event
+	public partial class BSODiscountControllerClass : _BSODiscountController, BSODiscountController, __BSODiscountController_Event
 	{
 		/// <summary>
 		/// Property getter surfaced as a method; the DispId shared by the get_/set_ pairs marks one

@@ -45,5 +45,10 @@ namespace BrariTix
 		[DispId(1610809354)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void UpdateCumulativeVoucherValues();
+		/// <summary>
+		/// When set, the discount plan recordsets are read once and kept for later detail lines.
+		/// </summary>
+		[DispId(1745027072)]
+		public virtual extern bool CacheRecordsets { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027072)] [param: In] set; }
 	}
 }

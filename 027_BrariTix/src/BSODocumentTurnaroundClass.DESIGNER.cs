@@ -1,11 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using JalvaTo;
+using DorlaVex;
+using DranoTo;
+using GarvoRix;
+using LanveTec;
+using S50cSC22;
 
 namespace BrariTix
 {
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BrariTix.__BSODocumentTurnaround\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("86D1DE89-1FDE-4095-885E-6ABFD253A54A")]
-    public class BSODocumentTurnaroundClass : _BSODocumentTurnaround, BSODocumentTurnaround, __BSODocumentTurnaround_Event
+    public partial class BSODocumentTurnaroundClass : _BSODocumentTurnaround, BSODocumentTurnaround, __BSODocumentTurnaround_Event
     {
         [DispId(1610809373), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual  extern DorlaVex.SimpleDocumentList GetOriginDocumentsListByCustomer([In, MarshalAs(UnmanagedType.BStr)] string strTransDocument, [In] double CustomerID);
@@ -128,9 +134,69 @@ namespace BrariTix
         public virtual  extern void FromDocumentTurnaround([In, MarshalAs(UnmanagedType.Interface)] DorlaVex.DocumentTurnaround TurnMe);
 
         [DispId(1610809558), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual  extern bool HandleConvertedTransactions([In, MarshalAs(UnmanagedType.Interface)] S50cSC18.SCDocTurnProcessResult ProcessResult);
+        public virtual  extern bool HandleConvertedTransactions([In, MarshalAs(UnmanagedType.Interface)] S50cSC22.SCDocTurnProcessResult ProcessResult);
 
         [DispId(1610809610), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual  extern bool ShopConnValidateOnlineTransactions();
+        [DispId(1745027098)]
+        public virtual extern bool TransactionPropertyRequired { get; set; }
+        [DispId(1745027096)]
+        public virtual extern BSOCommonTransaction BSOCommonTransaction { get; }
+        [DispId(1745027095)]
+        public virtual extern string LanguageID { get; set; }
+        [DispId(1745027094)]
+        public virtual extern TurnaroundTypeEnum TurnaroundType { get; set; }
+        [DispId(1745027093)]
+        public virtual extern bool TurnaroundMantainSameTaxIncluded { get; set; }
+        [DispId(1745027092)]
+        public virtual extern TurnaroundOptionsEnum TurnaroundOptions { get; set; }
+        [DispId(1745027091)]
+        public virtual extern string TurnaroundTransDestin { get; set; }
+        [DispId(1745027090)]
+        public virtual extern string TurnaroundTransSerial { get; set; }
+        [DispId(1745027089)]
+        public virtual extern bool TurnaroundTransactionTaxIncluded { get; }
+        [DispId(1745027088)]
+        public virtual extern bool TurnaroundTransDestinCreditLimit { get; }
+        [DispId(1745027087)]
+        public virtual extern bool TurnaroundCheckCreditLimit { get; set; }
+        [DispId(1745027086)]
+        public virtual extern bool TurnaroundCheckStock { get; set; }
+        [DispId(1745027085)]
+        public virtual extern bool TurnaroundTransDestinCheckStock { get; }
+        [DispId(1745027084)]
+        public virtual extern Till TurnaroundTill { get; set; }
+        [DispId(1745027083)]
+        public virtual extern DocumentTypeEnum TransactionType { get; set; }
+        [DispId(1745027082)]
+        public virtual extern string TurnaroundAdditionalComments { get; set; }
+        [DispId(1745027081)]
+        public virtual extern bool TurnaroundIgnoreTransactionClosed { get; set; }
+        [DispId(1745027080)]
+        public virtual extern DateTime TurnaroundCreateDate { get; set; }
+        [DispId(1745027079)]
+        public virtual extern DateTime TurnaroundCreateTime { get; set; }
+        [DispId(1745027078)]
+        public virtual extern DateTime TurnaroundLoadTime { get; set; }
+        [DispId(1745027077)]
+        public virtual extern DateTime TurnaroundLoadDate { get; set; }
+        [DispId(1745027076)]
+        public virtual extern bool UseItemTaxableGroupID { get; set; }
+        [DispId(1745027075)]
+        public virtual extern double TurnaroundCarrierID { get; set; }
+        [DispId(1745027074)]
+        public virtual extern string TurnaroundCarrierName { get; set; }
+        [DispId(1745027073)]
+        public virtual extern ItemTransactionDetailList ItemOriginDetails { get; set; }
+        [DispId(1745027072)]
+        public virtual extern SimpleDocumentList DestinTransactions { get; set; }
+        [DispId(1745027173)]
+        public virtual extern int TurnaroundAddressType { get; set; }
+        [DispId(1745027174)]
+        public virtual extern int LastErrorCode { get; }
+        [DispId(1745027276)]
+        public virtual extern ItemTransactionList ConvertedTransactions { get; set; }
+        [DispId(1745027277)]
+        public virtual extern SimpleDocumentList ErrorDocs {get; set; }
     }
 }

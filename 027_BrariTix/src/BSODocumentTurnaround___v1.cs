@@ -2,7 +2,7 @@ namespace BrariTix
 {
     using ADODB;
     using DorlaVex;
-    using S50cSC18;
+    using S50cSC22;
     using DranoTo;
     using Sage50c.Model;
     using Scripting;
@@ -255,7 +255,7 @@ namespace BrariTix
         [DispId(0x680300cd)]
         DorlaVex.SimpleDocumentList ErrorDocs { [DispId(0x680300cd)] [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [DispId(0x680300cd)] set; }
         [DispId(0x600300d5)]
-        bool HandleConvertedTransactions([In, MarshalAs(UnmanagedType.Interface)] S50cSC18.SCDocTurnProcessResult ProcessResult);
+        bool HandleConvertedTransactions([In, MarshalAs(UnmanagedType.Interface)] S50cSC22.SCDocTurnProcessResult ProcessResult);
         [DispId(0x60030109)]
         bool ShopConnValidateOnlineTransactions();
     }

@@ -766,7 +766,7 @@ namespace BrariTix
         [System.Runtime.InteropServices.DispIdAttribute(1610809558)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
-        bool HandleConvertedTransactions([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cSC18.SCDocTurnProcessResult ProcessResult);
+        bool HandleConvertedTransactions([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] S50cSC22.SCDocTurnProcessResult ProcessResult);
         
         /// <summary>
         /// This takes no arguments and returns a VARIANT_BOOL. It is the last member, so new

@@ -436,7 +436,7 @@ namespace BrariTix
 
         [DispId(1610809558)]
         bool HandleConvertedTransactions(
-            [In, MarshalAs(UnmanagedType.Interface)] S50cSC18.SCDocTurnProcessResult ProcessResult);
+            [In, MarshalAs(UnmanagedType.Interface)] S50cSC22.SCDocTurnProcessResult ProcessResult);
 
         [DispId(1610809610)]
         bool ShopConnValidateOnlineTransactions();

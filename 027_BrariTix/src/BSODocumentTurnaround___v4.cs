@@ -712,7 +712,7 @@ namespace BrariTix {
         [DispId(0x600300D6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool HandleConvertedTransactions(
-            [In()] [MarshalAs(UnmanagedType.Interface)] S50cSC18.SCDocTurnProcessResult ProcessResult);
+            [In()] [MarshalAs(UnmanagedType.Interface)] S50cSC22.SCDocTurnProcessResult ProcessResult);
         
         [DispId(0x6003010A)]
         [MethodImpl(MethodImplOptions.InternalCall)]

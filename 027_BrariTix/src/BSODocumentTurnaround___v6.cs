@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using ADODB;
 using BrariTix;
 using DranoTo;
-using S50cSC18;
+using S50cSC22;
 using DorlaVex;
 using Sage50c.Model;
 using Sage50c.ShopConnection.Model;
@@ -638,12 +638,12 @@ namespace BrariTix
 		}
 
 		/// <summary>
-		/// ProcessResult comes from the S50cSC18 library. The bool return value is the only result
+		/// ProcessResult comes from the S50cSC22 library. The bool return value is the only result
 		/// this signature gives back.
 		/// </summary>
 		[DispId(1610809558)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		bool HandleConvertedTransactions([In][MarshalAs(UnmanagedType.Interface)] S50cSC18.SCDocTurnProcessResult ProcessResult);
+		bool HandleConvertedTransactions([In][MarshalAs(UnmanagedType.Interface)] S50cSC22.SCDocTurnProcessResult ProcessResult);
 
 		[DispId(1610809610)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

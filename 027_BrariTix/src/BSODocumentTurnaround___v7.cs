@@ -2,7 +2,7 @@ namespace BrariTix
 {
     using ADODB;
     using DorlaVex;
-    using S50cSC18;
+    using S50cSC22;
     using DranoTo;
     using Sage50c.Model;
     using Scripting;

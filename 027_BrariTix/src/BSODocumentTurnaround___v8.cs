@@ -165,7 +165,7 @@ namespace BrariTix
         [DispId(1610809547)]
         void FromDocumentTurnaround([MarshalAs(UnmanagedType.Interface)] [In] DorlaVex.DocumentTurnaround TurnMe);
         [DispId(1610809558)]
-        bool HandleConvertedTransactions([MarshalAs(UnmanagedType.Interface)] [In] S50cSC18.SCDocTurnProcessResult ProcessResult);
+        bool HandleConvertedTransactions([MarshalAs(UnmanagedType.Interface)] [In] S50cSC22.SCDocTurnProcessResult ProcessResult);
         [DispId(1610809610)]
         bool ShopConnValidateOnlineTransactions();
         #endregion

@@ -16,7 +16,7 @@ using System.Runtime.CompilerServices;
 [Guid("0905A74B-63B5-4681-A8B1-21A72BE7556F")]
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
-public class BSOEMVTransactionClass : _BSOEMVTransaction, BSOEMVTransaction, __BSOEMVTransaction_Event
+public partial class BSOEMVTransactionClass : _BSOEMVTransaction, BSOEMVTransaction, __BSOEMVTransaction_Event
 {
     /// <summary>
     /// The runtime supplies every body through COM interop. Each DispId must match the component's

@@ -13,7 +13,7 @@ namespace BrariTix
 	[Guid("9BA4AB5C-2418-4D11-B8AB-D814B777B10E")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class BSOFamilyControllerClass : _BSOFamilyController, BSOFamilyController, __BSOFamilyController_Event
+	public partial class BSOFamilyControllerClass : _BSOFamilyController, BSOFamilyController, __BSOFamilyController_Event
 	{
 		/// <summary>
 		/// Returns whether the family may be saved; the family is passed in only and is not handed
@@ -30,5 +30,11 @@ namespace BrariTix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809345)]
 		public virtual extern bool ValidateDelete([In][MarshalAs(UnmanagedType.Interface)] Family F);
+		[DispId(1073938432)]
+		public virtual extern FormStateEnum State { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] [param: In] set; }
+		[DispId(1073938433)]
+		public virtual extern double OldFamilyId { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] [param: In] set; }
+		[DispId(1073938434)]
+		public virtual extern string ValidationMessage { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938434)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 	}
 }

@@ -9,7 +9,7 @@ namespace BrariTix
     /// attribute string.
     /// </summary>
     [ComImport, Guid("764DFD29-318E-4F5F-8289-DA57FAF8D75E"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("BrariTix.__BSOItemProperty\0\0")]
-    public class BSOItemPropertyClass : _BSOItemProperty, BSOItemProperty, __BSOItemProperty_Event
+    public partial class BSOItemPropertyClass : _BSOItemProperty, BSOItemProperty, __BSOItemProperty_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60060011)]
         public virtual extern bool LoadProperty([MarshalAs(UnmanagedType.BStr), In] string PropertyID, [Optional, DefaultParameterValue(false), In] bool LoadTableData);

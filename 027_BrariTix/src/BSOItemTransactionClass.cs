@@ -7,6 +7,11 @@ namespace BrariTix
     using DorlaVex;
     using S50cPrint18;
     using DranoTo;
+    using System.ComponentModel;
+    using BrariTix.Extensibility.v7;
+    using GarvoRix;
+    using JalvaTo;
+    using LanveTec;
 
     /// <summary>
     /// Marked ComImport, so this class has no managed implementation. The runtime creates the
@@ -17,7 +22,7 @@ namespace BrariTix
     /// members are reached only through the implemented interfaces.
     /// </summary>
     [ComImport, ComSourceInterfaces("BrariTix.__BSOItemTransaction\x0\x0"), Guid("04E55D50-457A-483E-85AE-31B30B397DD9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class BSOItemTransactionClass : _BSOItemTransaction, BSOItemTransaction, __BSOItemTransaction_Event, _IExtensibilityController
+    public partial class BSOItemTransactionClass : _BSOItemTransaction, BSOItemTransaction, __BSOItemTransaction_Event, _IExtensibilityController
     {
         /// <summary>
         /// Every member below is extern with InternalCall, so the runtime forwards the call to the
@@ -462,5 +467,201 @@ namespace BrariTix
         public virtual extern void LineDisplayMessage([In, MarshalAs(UnmanagedType.BStr)] string DisplayLine1, [In, MarshalAs(UnmanagedType.BStr)] string DisplayLine2);
         [DispId(0x60030540), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AdsViewerDisplayMessage([In, MarshalAs(UnmanagedType.BStr)] string DisplayLine1, [In, MarshalAs(UnmanagedType.BStr)] string DisplayLine2);
+        [DispId(1745027159)]
+        public virtual extern bool IsChangingFiscalDocument { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027159)] get; }
+        [DispId(1745027158)]
+        public virtual extern bool TransactionWasVoided { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027158)] get; }
+        [DispId(1745027157)]
+        public virtual extern BSOItemContract ItemContractManager { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027157)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027156)]
+        public virtual extern bool ScriptDontAbortDoc { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027156)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027156)] [param: In()] set; }
+        [DispId(1745027155)]
+        public virtual extern bool CanAddNewDetails { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027155)] get; }
+        [DispId(1745027154)]
+        public virtual extern bool LoadPlaceLocked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027154)] get; }
+        [DispId(1745027153)]
+        public virtual extern DranoTo.ExtraFieldList ExtraFields { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027153)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027152)]
+        public virtual extern DranoTo.WsShipmentConfig WebServiceShipmentConfig { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027152)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027151)]
+        public virtual extern bool RetainPaymentValue { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027151)] [param: In()] set; }
+        [DispId(1745027150)]
+        public virtual extern bool ShowWaterMarkPayed { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027150)] get; }
+        [DispId(1745027149)]
+        public virtual extern bool ShowWaterMarkPartialPayed { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027149)] get; }
+        [DispId(1745027148)]
+        public virtual extern bool ShowWaterMarkImported { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027148)] get; }
+        public virtual extern DorlaVex.ItemTransaction Transaction { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027147)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027147)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027146)]
+        public virtual extern bool SecondHandTaxRegimen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027146)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027146)] [param: In()] set; }
+        [DispId(1745027145)]
+        public virtual extern BSOTaxes BSOTaxes { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027145)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027144)]
+        public virtual extern BSOCommonTransaction BSOCommonTransaction { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027144)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027143)]
+        public virtual extern BSOItemTransactionDetail BSOItemTransactionDetail { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027143)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027143)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027142)]
+        public virtual extern DranoTo.User UserPermissions { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027142)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027141)]
+        public virtual extern DranoTo.FrontOfficePermissionEnum PermissionsType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027141)] [param: In()] set; }
+        [DispId(1745027140)]
+        public virtual extern DranoTo.DocumentTypeEnum TransactionType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027140)] [param: In()] set; }
+        [DispId(1745027139)]
+        public virtual extern string BaseCurrency { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027139)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027138)]
+        public virtual extern double BaseCurrencyExchange { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027138)] [param: In()] set; }
+        [DispId(1745027137)]
+        public virtual extern double BaseCurrencyEuroConversionRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027137)] [param: In()] set; }
+        [DispId(1745027136)]
+        extern bool BSOItemTransaction.PartyInfoLocked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027136)] get; }
+        [DispId(1745027135)]
+        extern bool BSOItemTransaction.BillToPartyInfoLocked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027135)] get; }
+        [DispId(1745027134)]
+        public virtual extern bool PartyIDNameAndFederalTaxIDInfoLocked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027134)] get; }
+        [DispId(1745027133)]
+        public virtual extern DranoTo._IEntity PartyInfo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027133)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027132)]
+        public virtual extern DranoTo._IEntity BillToPartyInfo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027132)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027131)]
+        public virtual extern short PartyFiscalStatus { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027131)] [param: In()] set; }
+        [DispId(1745027130)]
+        public virtual extern double PartyID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027130)] [param: In()] set; }
+        [DispId(1745027129)]
+        public virtual extern double BillToPartyID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027129)] [param: In()] set; }
+        [DispId(1745027128)]
+        public virtual extern string PartyOrganizationName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027128)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027127)]
+        public virtual extern string BillToPartyOrganizationName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027127)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027126)]
+        public virtual extern int CustomerImputeID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027126)] [param: In()] set; }
+        [DispId(1745027125)]
+        public virtual extern short PartyAddressID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027125)] [param: In()] set; }
+        [DispId(1745027124)]
+        public virtual extern short BillToPartyAddressID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027124)] [param: In()] set; }
+        [DispId(1745027123)]
+        public virtual extern short LoadPlacePartyAddressID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027123)] [param: In()] set; }
+        [DispId(1745027122)]
+        public virtual extern short UnloadPlacePartyAddressID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027122)] [param: In()] set; }
+        [DispId(1745027121)]
+        public virtual extern int PartyAddressByKey { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027121)] [param: In()] set; }
+        [DispId(1745027120)]
+        public virtual extern int BillToPartyAddressByKey { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027120)] [param: In()] set; }
+        [DispId(1745027119)]
+        public virtual extern string PartyAddressLine1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027119)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027118)]
+        public virtual extern string BillToPartyAddressLine1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027118)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027117)]
+        public virtual extern string PartyAddressLine2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027117)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027116)]
+        public virtual extern string BillToPartyAddressLine2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027116)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027115)]
+        public virtual extern string PartyPostalCode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027115)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027114)]
+        public virtual extern string BillToPartyPostalCode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027114)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027113)]
+        public virtual extern string PartyFederalTaxID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027113)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027112)]
+        public virtual extern string BillToPartyFederalTaxID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027112)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027111)]
+        public virtual extern double FixSalesmanID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027111)] [param: In()] set; }
+        [DispId(1745027110)]
+        public virtual extern double SalesmanID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027110)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027110)] [param: In()] set; }
+        [DispId(1745027109)]
+        public virtual extern short ZoneID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027109)] [param: In()] set; }
+        [DispId(1745027108)]
+        public virtual extern double PaymentID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027108)] [param: In()] set; }
+        [DispId(1745027107)]
+        public virtual extern short TenderID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027107)] [param: In()] set; }
+        [DispId(1745027106)]
+        public virtual extern double CarrierID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027106)] [param: In()] set; }
+        [DispId(1745027105)]
+        public virtual extern string CarrierName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027105)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027104)]
+        public virtual extern double LoadPlaceID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027104)] [param: In()] set; }
+        [DispId(1745027103)]
+        public virtual extern string LoadPlaceDescription { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027103)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027102)]
+        public virtual extern double UnloadPlaceID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027102)] [param: In()] set; }
+        [DispId(1745027101)]
+        public virtual extern string UnloadPlaceDescription { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027101)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027100)]
+        public virtual extern DateTime DeferredPaymentDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027100)] [param: In()] set; }
+        [DispId(1745027099)]
+        public virtual extern bool TransactionTaxIncluded { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027099)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027099)] [param: In()] set; }
+        [DispId(1745027098)]
+        public virtual extern double PaymentDiscountPercent1 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027098)] [param: In()] set; }
+        [DispId(1745027097)]
+        public virtual extern double PaymentDiscountPercent2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027097)] [param: In()] set; }
+        [DispId(1745027096)]
+        public virtual extern double PaymentDiscountPercent3 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027096)] [param: In()] set; }
+        [DispId(1745027095)]
+        public virtual extern DateTime createDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027095)] [param: In()] set; }
+        [DispId(1745027094)]
+        public virtual extern DateTime CreateTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027094)] [param: In()] set; }
+        [DispId(1745027093)]
+        public virtual extern DateTime ActualDeliveryDate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027093)] [param: In()] set; }
+        [DispId(1745027092)]
+        public virtual extern string ContractReferenceNumber { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027092)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027091)]
+        public virtual extern bool Locked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027091)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027091)] [param: In()] set; }
+        [DispId(1745027090)]
+        public virtual extern bool IdleLocked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027090)] get; }
+        [DispId(1745027089)]
+        public virtual extern DranoTo.StockControlEnum StockControlType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027089)] get; }
+        [DispId(1745027088)]
+        public virtual extern bool WarningMinimumStock { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027088)] get; }
+        [IndexerName("TempTransactionCount")]
+        [DispId(1745027087)]
+        public virtual extern int this[[In()] DranoTo.DocumentTypeEnum TransDocType] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027087)] get; }
+        [DispId(1745027086)]
+        public virtual extern short DefaultWarehouse { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027086)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027086)] [param: In()] set; }
+        [DispId(1745027085)]
+        public virtual extern string PriceTag { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027085)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(1745027084)]
+        public virtual extern short PriceLevel { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027084)] get; }
+        [DispId(1745027083)]
+        public virtual extern bool IsSaving { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027083)] get; }
+        [DispId(1745027082)]
+        public virtual extern bool IsFinishing { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027082)] get; }
+        [DispId(1745027081)]
+        public virtual extern bool FieldItemQuantityCountVisible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027081)] [param: In()] set; }
+        [DispId(1745027080)]
+        public virtual extern string DefaultWorkstationTransSerial { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027080)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027080)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027079)]
+        public virtual extern string DefaultWorkstationTransID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027079)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027079)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027078)]
+        public virtual extern double DefaultDiscount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027078)] get; }
+        [DispId(1745027076)]
+        public virtual extern bool MandatoryDocumentReference { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027076)] get; }
+        [DispId(1745027075)]
+        public virtual extern DateTime RequiredDeliveryDateTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027075)] [param: In()] set; }
+        [DispId(1745027074)]
+        public virtual extern int StatusCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027074)] get; }
+        [DispId(1745027073)]
+        public virtual extern bool ShipmentWebServiceActive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027073)] get; }
+        [DispId(1745027072)]
+        public virtual extern string[] AvailableHandwrittenDocs { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027072)] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] get; }
+        [DispId(1745027529)]
+        public virtual extern string LoyaltyId { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745027529)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745028234)]
+        public virtual extern bool HaveLineDisplay { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745028234)] get; }
+        [DispId(1745028233)]
+        public virtual extern bool AdsViewerIsConnected { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745028233)] get; }
+        [SpecialName()]
+        public virtual extern void _VtblGap268_3();
+        [DispId(1745028419)]
+        public virtual extern bool ExcludeGlobalDiscount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745028419)] [param: In()] set; }
+        [SpecialName()]
+        public virtual extern void _VtblGap272_3();
+        [DispId(1745028423)]
+        public virtual extern LoadItemTransactionStatusEnum LoadItemTransactionStatus { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745028423)] get; }
+        [SpecialName()]
+        public virtual extern void _VtblGap276_3();
+        [DispId(1745028426)]
+        public virtual extern string PartyGLN { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1745028426)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1073939918)]
+        public virtual extern S50cPrint18.PrintingManager oPrintingManager { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1073939918)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(1073939918)] [param: In()] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [SpecialName()]
+        public virtual extern void _VtblGap281();
     }
 }

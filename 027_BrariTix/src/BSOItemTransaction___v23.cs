@@ -9,7 +9,7 @@ using DorlaVex;
 using DranoTo;
 using ZenteRio;
 using JalvaTo;
-using S50cSC18;
+using S50cSC22;
 using S50cPrint18;
 using SageCoreUtil10;
 using VBRUN;

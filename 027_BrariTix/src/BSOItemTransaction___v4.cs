@@ -1700,14 +1700,14 @@ namespace BrariTix {
                     [InAttribute()]
                     double TransDocNumber, 
                     [InAttribute()]
-                    AltalorPrint18.PrintJobEnum PrintJob, 
+                    S50cPrint18.PrintJobEnum PrintJob, 
                     [InAttribute()]
                     [OptionalAttribute()]
                     short Copies, 
                     [InAttribute()]
                     [OptionalAttribute()]
                     [MarshalAsAttribute(UnmanagedType.Interface)]
-                    AltalorPrint18.PrintSettings Settings);
+                    S50cPrint18.PrintSettings Settings);
 
         /// <summary>
         /// bCalculate and bCheckPermission are ref and default to true, so leaving them out keeps
@@ -2408,7 +2408,7 @@ namespace BrariTix {
         /// final one-slot gap.
         /// </summary>
         [DispIdAttribute(1073939918)]
-        AltalorPrint18.PrintingManager oPrintingManager {
+        S50cPrint18.PrintingManager oPrintingManager {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(1073939918)]
             [return: MarshalAsAttribute(UnmanagedType.Interface)]

@@ -11,7 +11,8 @@ namespace BrariTix
 	[ComImport]
 	[Guid("B4FEB8BA-F416-4137-A182-45E1B6F7B805")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface BSOLedgerAccount___v0
+	[CoClass(typeof(BSOLedgerAccountClass))]
+	public interface BSOLedgerAccount
 	{
 		/// <summary>
 		/// Write-only property: the interface declares only a setter, so callers cannot read back
@@ -258,11 +259,11 @@ namespace BrariTix
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("BrariTix.__BSOLedgerAccount\0\0")]
-	public class BSOLedgerAccountClass : _BSOLedgerAccount, BSOLedgerAccount, __BSOLedgerAccount_Event
+	public partial class BSOLedgerAccountClass : _BSOLedgerAccount, BSOLedgerAccount, __BSOLedgerAccount_Event
 	{
 		/// <summary>
 		/// Class members repeat the interface DispIds; they must stay identical to the ids in
-		/// BSOLedgerAccount___v0.
+		/// BSOLedgerAccount.
 		/// </summary>
 		[DispId(1610809361)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -302,5 +303,39 @@ namespace BrariTix
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ADODB.Recordset GetLedgerAccountBalanceByAccountRS([In] DranoTo.AccountUsedEnum AccountUsed, [In] double PartyID, [In] [MarshalAs(UnmanagedType.Interface)] DranoTo.CurrencyDefinition BaseCurrency, [In] DranoTo.LedgerAccountRuleEnum TotalAccountSign = DranoTo.LedgerAccountRuleEnum.LedgerAccountRuleIgnore);
+		[DispId(1745027088)]
+		public virtual extern string TransDocument { [DispId(1745027088)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027087)]
+		public virtual extern string TransSerial { [DispId(1745027087)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027086)]
+		public virtual extern double TotalAmount { [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+		[DispId(1745027085)]
+		public virtual extern string ContractReferenceNumber { [DispId(1745027085)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027084)]
+		public virtual extern DorlaVex.LedgerAccount LedgerAccount { [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027083)]
+		public virtual extern ADODB.Recordset LedgerAccountRS { [DispId(1745027083)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027082)]
+		public virtual extern double PartyAccountBalance { [DispId(1745027082)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		[DispId(1745027081)]
+		public virtual extern DranoTo.LedgerAccountRuleEnum PartyAccountSignal { [DispId(1745027081)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		[DispId(1745027080)]
+		public virtual extern DranoTo.Document Document { [DispId(1745027080)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027079)]
+		public virtual extern string BaseCurrency { [DispId(1745027079)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027078)]
+		public virtual extern double BaseCurrencyExchange { [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+		[DispId(1745027077)]
+		public virtual extern DranoTo.PartyTypeEnum PartyTypeCode { [DispId(1745027077)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+		[DispId(1745027076)]
+		public virtual extern double PartyID { [DispId(1745027076)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+		[DispId(1745027075)]
+		public virtual extern DateTime createDate { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+		[DispId(1745027074)]
+		public virtual extern DateTime DeferredPaymentDate { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+		[DispId(1745027073)]
+		public virtual extern string DefaultWorkstationTransSerial { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(1745027072)]
+		public virtual extern string DefaultWorkstationTransID { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 }

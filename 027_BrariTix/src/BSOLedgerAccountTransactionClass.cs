@@ -12,7 +12,7 @@ namespace BrariTix
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.ComSourceInterfaces("BrariTix.__BSOLedgerAccountTransaction\u0000\u0000")]
 	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-	public class BSOLedgerAccountTransactionClass : global::BrariTix.BSOLedgerAccountTransaction, global::BrariTix._BSOLedgerAccountTransaction, global::BrariTix.__BSOLedgerAccountTransaction_Event
+	public partial class BSOLedgerAccountTransactionClass : global::BrariTix.BSOLedgerAccountTransaction, global::BrariTix._BSOLedgerAccountTransaction, global::BrariTix.__BSOLedgerAccountTransaction_Event
 	{
 		/// <summary>
 		/// Accessor of an indexed COM property. The index is a 16-bit short, so the compiler

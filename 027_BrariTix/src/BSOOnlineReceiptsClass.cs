@@ -1,6 +1,8 @@
 using DorlaVex;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System;
+using ADODB;
 
 namespace BrariTix
 {
@@ -49,5 +51,7 @@ namespace BrariTix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809360)]
 		public virtual extern void SendReceiptType([In] [MarshalAs(UnmanagedType.Interface)] ItemTransaction Transaction, [In] int SendType, [In] [MarshalAs(UnmanagedType.BStr)] string Niftel, [In] [MarshalAs(UnmanagedType.BStr)] string Email);
+		[DispId(1745027072)]
+		public virtual extern bool IsInitialized { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; }
 	}
 }

@@ -265,11 +265,42 @@ namespace BrariTix
             m_wkConnectionPointContainer = new System.WeakReference( (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) a, false );
         }
         /// <summary>
+        /// Unadvises every sink still connected and releases the connection point: the teardown
+        /// Dispose runs before it suppresses finalization.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __BSOPosHardware_SinkHelper sinkHelper = (__BSOPosHardware_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Calls Finalize directly, then stops the garbage collector from running it again.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize( this );
         }
     }

@@ -15,7 +15,7 @@ namespace BrariTix
 	 [ClassInterface(ClassInterfaceType.None)]
 	 [Guid("49FA78C5-B3A8-44C4-AEF5-680E7ED408D8")]
 	 [ComSourceInterfaces("BrariTix.__BSOPosPdt\0\0")]
-	 public class BSOPosPdtClass : _BSOPosPdt, BSOPosPdt, __BSOPosPdt_Event
+	 public partial class BSOPosPdtClass : _BSOPosPdt, BSOPosPdt, __BSOPosPdt_Event
 	 {
 		  /// <summary>
 		  /// Returns the item list read for the terminal described by objPosPdt.

@@ -13,7 +13,7 @@ namespace BrariTix
 	 [Guid("81B0DA04-AD35-4793-B241-9986DDACDABF")]
 	 [ClassInterface(ClassInterfaceType.None)]
 	 [ComSourceInterfaces("BrariTix.__BSOPosScale\0\0")]
-	 public class BSOPosScaleClass : _BSOPosScale, BSOPosScale, __BSOPosScale_Event
+	 public partial class BSOPosScaleClass : _BSOPosScale, BSOPosScale, __BSOPosScale_Event
 	 {
 		  /// <summary>
 		  /// Weight comes back through the ref argument; initialise it before the call.

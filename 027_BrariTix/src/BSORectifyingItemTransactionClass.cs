@@ -20,7 +20,7 @@ namespace BrariTix {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("101E4F0C-1161-46C8-B6E9-41B7F3A68288")]
     [ComSourceInterfaces("BrariTix.__BSORectifyingItemTransaction\0\0")]
-    public class BSORectifyingItemTransactionClass : _BSORectifyingItemTransaction, BSORectifyingItemTransaction, __BSORectifyingItemTransaction_Event {
+    public partial class BSORectifyingItemTransactionClass : _BSORectifyingItemTransaction, BSORectifyingItemTransaction, __BSORectifyingItemTransaction_Event {
         
         /// <summary>
         /// Each DispId is the number that late-bound IDispatch callers use to find the member. The
@@ -311,7 +311,7 @@ namespace BrariTix {
         
         [DispId(1610809477)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool CheckDocumentPermissionEx([In()] TransactionActionFlags ActionFlags, [In()] [MarshalAs(UnmanagedType.BStr)] string TransDocument="", [In()] [MarshalAs(UnmanagedType.BStr)] string TransSerial="");
+        public virtual extern bool CheckDocumentPermissionEx([In()] DranoTo.TransactionActionFlags ActionFlags, [In()] [MarshalAs(UnmanagedType.BStr)] string TransDocument="", [In()] [MarshalAs(UnmanagedType.BStr)] string TransSerial="");
         
         [DispId(1610809478)]
         [MethodImpl(MethodImplOptions.InternalCall)]

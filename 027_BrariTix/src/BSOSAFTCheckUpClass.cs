@@ -12,7 +12,7 @@ namespace BrariTix
     /// reach the wrong member.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6E84FBBD-CAA2-4DEE-B84D-E35AA82461EF"), ComSourceInterfaces("BrariTix.__BSOSAFTCheckUp\0\0")]
-    public class BSOSAFTCheckUpClass : _BSOSAFTCheckUp, BSOSAFTCheckUp, __BSOSAFTCheckUp_Event, DranoTo._IGenericSetting
+    public partial class BSOSAFTCheckUpClass : _BSOSAFTCheckUp, BSOSAFTCheckUp, __BSOSAFTCheckUp_Event, DranoTo._IGenericSetting
     {
         // Methods
 

@@ -14,7 +14,7 @@ namespace BrariTix
     [ComSourceInterfaces("BrariTix.__BSOSBCStockConsumer\0\0")]
     [Guid("1CA0A72E-3700-4955-961C-481404DBCEA9")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class BSOSBCStockConsumerClass : _BSOSBCStockConsumer, BSOSBCStockConsumer, __BSOSBCStockConsumer_Event, DorlaVex._IStockConsumer, _IBSOStockConsumer, S50cSC18._IBSOSCStockConsumer
+    public partial class BSOSBCStockConsumerClass : _BSOSBCStockConsumer, BSOSBCStockConsumer, __BSOSBCStockConsumer_Event, DorlaVex._IStockConsumer, _IBSOStockConsumer, S50cSC22._IBSOSCStockConsumer
     {
         /// <summary>
         /// InternalCall externs have no managed body, and every call goes to the COM object. The
@@ -60,9 +60,13 @@ namespace BrariTix
         public virtual extern void GetStockPropertiesAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void S50cSC18._IBSOSCStockConsumer.GetStockAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
+        extern void S50cSC22._IBSOSCStockConsumer.GetStockAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void S50cSC18._IBSOSCStockConsumer.GetStockPropertiesAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
+        extern void S50cSC22._IBSOSCStockConsumer.GetStockPropertiesAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
+        [SpecialName]
+        public virtual extern void _VtblGap7_3();
+        [DispId(1745027072)]
+        public virtual extern _IBSOStockConsumerEvents EventsHandler { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

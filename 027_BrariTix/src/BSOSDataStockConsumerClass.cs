@@ -13,7 +13,7 @@ namespace BrariTix
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("81C31024-A5EA-444B-8FBF-78B50991A67A")]
-    public class BSOSDataStockConsumerClass : _BSOSDataStockConsumer, BSOSDataStockConsumer, __BSOSDataStockConsumer_Event, DorlaVex._IStockConsumer, _IBSOStockConsumer, S50cSC18._IBSOSCStockConsumer
+    public partial class BSOSDataStockConsumerClass : _BSOSDataStockConsumer, BSOSDataStockConsumer, __BSOSDataStockConsumer_Event, DorlaVex._IStockConsumer, _IBSOStockConsumer, S50cSC22._IBSOSCStockConsumer
     {
         /// <summary>
         /// Late-bound callers find members by DispId. Each value must match the DispId of the same
@@ -85,10 +85,16 @@ namespace BrariTix
         extern void _IBSOStockConsumer.GetStockPropertiesAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void S50cSC18._IBSOSCStockConsumer.GetStockAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
+        extern void S50cSC22._IBSOSCStockConsumer.GetStockAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void S50cSC18._IBSOSCStockConsumer.GetStockPropertiesAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
+        extern void S50cSC22._IBSOSCStockConsumer.GetStockPropertiesAsync([In] [MarshalAs(UnmanagedType.BStr)] string ItemID);
+        [SpecialName]
+        public virtual extern void _VtblGap12_3();
+        [DispId(1745027080)]
+        public virtual extern _IBSOStockConsumerEvents EventsHandler { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [SpecialName]
+        public virtual extern void _VtblGap16_6();
     }
 
     /// <summary>
@@ -157,7 +163,8 @@ namespace BrariTix
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("134A8ACF-ECC9-4D01-86A7-8542E70D66B8")]
-    public interface BSOSDataStockConsumer___v1
+    [CoClass(typeof(BSOSDataStockConsumerClass))]
+    public interface BSOSDataStockConsumer
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809347)]

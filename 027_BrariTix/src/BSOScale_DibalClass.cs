@@ -83,28 +83,28 @@ namespace BrariTix
 		/// method below.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendHeaderFooter([Out] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendHeaderFooter([Out] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendFamilyList([Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendFamilyList([Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendSalesmanList([Out] [In] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendSalesmanList([Out] [In] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendTaxList([In] [Out] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendTaxList([In] [Out] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendBarCodeConfig([Optional] [Out] [In] [DefaultParameterValue(ScaleDestinationType.ALL)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendBarCodeConfig([Optional] [Out] [In] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendItemList([Out] [Optional] [In] [DefaultParameterValue(ScaleDestinationType.ALL)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendItemList([Out] [Optional] [In] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendIngredients([Out] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendIngredients([Out] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendScaleKeyboard([Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendScaleKeyboard([Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern double ReadQuantity();

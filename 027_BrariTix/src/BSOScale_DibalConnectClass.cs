@@ -120,32 +120,32 @@ namespace BrariTix
 		/// must not assume it is unchanged afterwards. The same holds for the other Send methods.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendHeaderFooter([Out] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendHeaderFooter([Out] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendFamilyList([Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendFamilyList([Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendSalesmanList([Out] [In] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendSalesmanList([Out] [In] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendTaxList([Out] [Optional] [In] [DefaultParameterValue(ScaleDestinationType.ALL)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendTaxList([Out] [Optional] [In] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendBarCodeConfig([In] [Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [Out] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendBarCodeConfig([In] [Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [Out] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		/// <summary>
 		/// The attribute order differs here, but the parameter is still in, out and optional with
 		/// the same default.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendItemList([In] [DefaultParameterValue(ScaleDestinationType.ALL)] [Optional] [Out] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendItemList([In] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [Optional] [Out] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendIngredients([Optional] [Out] [DefaultParameterValue(ScaleDestinationType.ALL)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendIngredients([Optional] [Out] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool SendScaleKeyboard([Optional] [DefaultParameterValue(ScaleDestinationType.ALL)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
+		public virtual extern bool SendScaleKeyboard([Optional] [DefaultParameterValue(ScaleDestinationType.scDestiationSection)] [Out] [In] ref ScaleDestinationType DestinationType, [In] int DestinationID = -1);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern double ReadQuantity();

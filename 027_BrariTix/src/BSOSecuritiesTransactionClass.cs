@@ -1,6 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using DorlaVex;
+using ZenteRio;
+using DranoTo;
 
 namespace BrariTix
 {
@@ -9,7 +12,7 @@ namespace BrariTix
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[ComSourceInterfaces("BrariTix.__BSOSecuritiesTransaction\0\0")]
-	public class BSOSecuritiesTransactionClass : _BSOSecuritiesTransaction, BSOSecuritiesTransaction, __BSOSecuritiesTransaction_Event
+	public partial class BSOSecuritiesTransactionClass : _BSOSecuritiesTransaction, BSOSecuritiesTransaction, __BSOSecuritiesTransaction_Event
 	{
 		/// <summary>
 		/// Each DispId must match the server's type library, because late-bound callers dispatch by
@@ -176,5 +179,50 @@ namespace BrariTix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string get_LockedStatusDescription([In] [MarshalAs(UnmanagedType.BStr)] string LedgerGuid);
+		[DispId(1745027096)]
+		public virtual extern AccountUsedEnum AccountUsed { [DispId(1745027096)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027095)]
+		public virtual extern Document Document { [DispId(1745027095)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027094)]
+		public virtual extern DSOSecuritiesTransaction SecuritiesProvider { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027094)] get; }
+		[DispId(1745027093)]
+		public virtual extern SecuritiesTransactionDetails TransactionDetails { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027093)] get; }
+		[DispId(1745027092)]
+		public virtual extern SecuritiesActionDefinitions ActionDefinitions { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027092)] get; }
+		[DispId(1745027091)]
+		public virtual extern TransBehaviorEnum TransBehavior { [DispId(1745027091)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027090)]
+		public virtual extern TransactionNatureEnum TransactionNature { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027090)] get; }
+		[DispId(1745027089)]
+		public virtual extern SecuritiesTransaction Transaction { [DispId(1745027089)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027089)] [param: In,MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027088)]
+		public virtual extern bool FilterForOverdue { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027088)] get; }
+		[DispId(1745027087)]
+		public virtual extern bool FilterForRemittanceAccount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027087)] get; }
+		[DispId(1745027086)]
+		public virtual extern double FilterInitialPartyID { [DispId(1745027086)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027085)]
+		public virtual extern double FilterFinalPartyID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027085)] get; }
+		[DispId(1745027084)]
+		public virtual extern DateTime FilterInitialDate { [DispId(1745027084)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027083)]
+		public virtual extern DateTime FilterFinalDate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] get; }
+		[DispId(1745027081)]
+		public virtual extern double ComissionRate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] get; }
+		[DispId(1745027080)]
+		public virtual extern double InterestsRate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] get; }
+		[DispId(1745027078)]
+		public virtual extern short WarningsCount { [DispId(1745027078)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[IndexerName("WarningText")]
+		[DispId(1745027077)]
+		public virtual extern string this[[In] short index] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(1745027075)]
+		public virtual extern bool PermissionDelete { [DispId(1745027075)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027074)]
+		public virtual extern bool PermissionNew { [DispId(1745027074)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027073)]
+		public virtual extern bool PermissionChange { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(1745027072)]
+		public virtual extern bool PermissionPrint { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; }
 	}
 }

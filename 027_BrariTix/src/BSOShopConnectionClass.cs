@@ -12,7 +12,7 @@ namespace BrariTix
     /// members only through the listed interfaces.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces(typeof(__BSOShopConnection)), Guid("5898E084-90C4-4D17-9440-FDF2D27ED5B1"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class BSOShopConnectionClass : _BSOShopConnection, BSOShopConnection, __BSOShopConnection_Event
+    public partial class BSOShopConnectionClass : _BSOShopConnection, BSOShopConnection, __BSOShopConnection_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030005)]
@@ -131,5 +131,13 @@ namespace BrariTix
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x600300dd)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DocumentsSeriesList FindCurrentStoreOnlineSeriesList();
+        [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
+        public virtual extern BSOShopConnectionCustomer CustomerServices { [System.Runtime.InteropServices.DispIdAttribute(1745027098)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
+        public virtual extern DorlaVex.ConfStores CurrentStore { [System.Runtime.InteropServices.DispIdAttribute(1745027097)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027198)]
+        public virtual extern BSOShopConnLedgerAccount LedgerAccountServices { [System.Runtime.InteropServices.DispIdAttribute(1745027198)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027268)]
+        public virtual extern BSOShopConnectionItem ItemServices { [System.Runtime.InteropServices.DispIdAttribute(1745027268)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
 }

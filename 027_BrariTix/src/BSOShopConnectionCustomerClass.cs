@@ -11,7 +11,7 @@ namespace BrariTix
     /// server and BSOShopConnectionCustomer___v0.
     /// </summary>
     [ComImport, ComSourceInterfaces(typeof(__BSOShopConnectionCustomer)), ClassInterface(ClassInterfaceType.None), Guid("D4B5EF9F-E3D9-4FEC-9003-BAF078BECBE7")]
-    public class BSOShopConnectionCustomerClass : _BSOShopConnectionCustomer, BSOShopConnectionCustomer, __BSOShopConnectionCustomer_Event
+    public partial class BSOShopConnectionCustomerClass : _BSOShopConnectionCustomer, BSOShopConnectionCustomer, __BSOShopConnectionCustomer_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030001)]

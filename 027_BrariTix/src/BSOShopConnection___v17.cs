@@ -6,7 +6,7 @@ using ADODB;
 using MSXML2;
 using DorlaVex;
 using DranoTo;
-using S50cSC18;
+using S50cSC22;
 using ZenteRio;
 using GarvoRix;
 using Scripting;

@@ -12,7 +12,7 @@ namespace BrariTix
     [System.Runtime.InteropServices.Guid("D68BDA1B-F708-4894-A8A5-56AE56467A7A")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class BSOStockCheckUpClass : BSOStockCheckUp, _BSOStockCheckUp, __BSOStockCheckUp_Event
+    public partial class BSOStockCheckUpClass : BSOStockCheckUp, _BSOStockCheckUp, __BSOStockCheckUp_Event
     {
 
 

@@ -17,7 +17,7 @@ namespace BrariTix {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BrariTix.__BSOStockTransaction\0\0")]
     [ComImport()]
-    public class BSOStockTransactionClass : _BSOStockTransaction, BSOStockTransaction, __BSOStockTransaction_Event {
+    public partial class BSOStockTransactionClass : _BSOStockTransaction, BSOStockTransaction, __BSOStockTransaction_Event {
         
         /// <summary>
         /// Every member here is extern with InternalCall and Runtime code type, so the interop
@@ -247,5 +247,66 @@ namespace BrariTix {
         [DispId(1610809486)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool RemoveDuplicatedInventoryItem();
+        [System.Runtime.InteropServices.DispId(1745027101)]
+        public virtual extern BSOPosHardware HardwareManager { [System.Runtime.InteropServices.DispId(1745027101)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [System.Runtime.InteropServices.DispId(1745027100)]
+        public virtual extern DorlaVex.StockTransaction Transaction { [System.Runtime.InteropServices.DispId(1745027100)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.InteropServices.DispId(1745027100)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [System.Runtime.InteropServices.DispId(1745027099)]
+        public virtual extern BSOCommonTransaction BSOCommonTransaction { [System.Runtime.InteropServices.DispId(1745027099)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispId(1745027098)]
+        public virtual extern BSOItemTransactionDetail BSOStockTransactionDetail { [System.Runtime.InteropServices.DispId(1745027098)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [System.Runtime.InteropServices.DispId(1745027097)]
+        public virtual extern string ContractReferenceNumber { [System.Runtime.InteropServices.DispId(1745027097)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027096)]
+        public virtual extern DranoTo.User UserPermissions { [System.Runtime.InteropServices.DispId(1745027096)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [System.Runtime.InteropServices.DispId(1745027095)]
+        public virtual extern DranoTo.FrontOfficePermissionEnum PermissionsType { [System.Runtime.InteropServices.DispId(1745027095)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027094)]
+        public virtual extern DranoTo.ExtraFieldList ExtraFields { [System.Runtime.InteropServices.DispId(1745027094)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [System.Runtime.InteropServices.DispId(1745027093)]
+        public virtual extern string BaseCurrency { [System.Runtime.InteropServices.DispId(1745027093)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027092)]
+        public virtual extern double BaseCurrencyExchange { [System.Runtime.InteropServices.DispId(1745027092)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027091)]
+        public virtual extern double PartyID { [System.Runtime.InteropServices.DispId(1745027091)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027090)]
+        public virtual extern bool TransactionTaxIncluded { [System.Runtime.InteropServices.DispId(1745027090)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(1745027090)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027089)]
+        public virtual extern System.DateTime createDate { [System.Runtime.InteropServices.DispId(1745027089)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027088)]
+        public virtual extern System.DateTime CreateTime { [System.Runtime.InteropServices.DispId(1745027088)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027087)]
+        public virtual extern System.DateTime ActualDeliveryDate { [System.Runtime.InteropServices.DispId(1745027087)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027086)]
+        public virtual extern bool Locked { [System.Runtime.InteropServices.DispId(1745027086)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027085)]
+        public virtual extern DranoTo.StockControlEnum StockControlType { [System.Runtime.InteropServices.DispId(1745027085)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027084)]
+        public virtual extern bool WarningMinimumStock { [System.Runtime.InteropServices.DispId(1745027084)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027083)]
+        public virtual extern short WarehouseID { [System.Runtime.InteropServices.DispId(1745027083)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027082)]
+        public virtual extern short WarehouseOutgoing { [System.Runtime.InteropServices.DispId(1745027082)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(1745027082)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027081)]
+        public virtual extern short WarehouseReceipt { [System.Runtime.InteropServices.DispId(1745027081)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(1745027081)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027080)]
+        public virtual extern bool TransactionIsLoading { [System.Runtime.InteropServices.DispId(1745027080)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027079)]
+        public virtual extern string DefaultWorkstationTransSerial { [System.Runtime.InteropServices.DispId(1745027079)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        public virtual extern string DefaultWorkstationTransID { [System.Runtime.InteropServices.DispId(1745027078)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        public virtual extern double DefaultWarehouseID { [System.Runtime.InteropServices.DispId(1745027077)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027076)]
+        public virtual extern double DefaultDiscount { [System.Runtime.InteropServices.DispId(1745027076)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027075)]
+        public virtual extern DranoTo.StockBehaviorEnum DocumentStockBehavior { [System.Runtime.InteropServices.DispId(1745027075)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(1745027074)]
+        public virtual extern short PartyType { [System.Runtime.InteropServices.DispId(1745027074)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In] set; }
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        [System.Runtime.CompilerServices.IndexerName("TempTransactionCount")]
+        public virtual extern int this[[In] DranoTo.DocumentTypeEnum TransDocType] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1745027073)] get; }
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern bool CanAddNewDetails { [System.Runtime.InteropServices.DispId(1745027072)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -6,7 +6,7 @@ using ADODB;
 using DranoTo;
 using GarvoRix;
 using LanveTec;
-using S50cSC18;
+using S50cSC22;
 using DorlaVex;
 using JalvaTo;
 using ZenteRio;

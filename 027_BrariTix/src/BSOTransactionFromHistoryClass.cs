@@ -12,7 +12,7 @@ namespace BrariTix {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BrariTix.__BSOTransactionFromHistory\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class BSOTransactionFromHistoryClass : _BSOTransactionFromHistory, BSOTransactionFromHistory, __BSOTransactionFromHistory_Event {
+    public partial class BSOTransactionFromHistoryClass : _BSOTransactionFromHistory, BSOTransactionFromHistory, __BSOTransactionFromHistory_Event {
 
         /// <summary>
         /// Transaction-restore call whose DispIds start at 0x60030001; members in this class skip

@@ -1,6 +1,5 @@
 namespace BrariTix
 {
-	public delegate void __BSOTransactionFromHistory_RecalcStockNeededEventHandler();
 	/// <summary>
 	/// Single-event dispatch interface. add and remove both use DispId 1, which must match the
 	/// source's RecalcStockNeeded.
@@ -114,7 +113,7 @@ namespace BrariTix
 		}
 		public void  Dispose()
 		{
-			Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

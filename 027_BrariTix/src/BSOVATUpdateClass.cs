@@ -14,7 +14,7 @@ namespace BrariTix
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BrariTix.__BSOVATUpdate\0\0")]
-    public class BSOVATUpdateClass : _BSOVATUpdate, BrariTix.BSOVATUpdate, __BSOVATUpdate_Event
+    public partial class BSOVATUpdateClass : _BSOVATUpdate, BrariTix.BSOVATUpdate, __BSOVATUpdate_Event
     {
 
         #region "BSOVATUpdate Members"

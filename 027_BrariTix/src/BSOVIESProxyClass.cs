@@ -13,7 +13,7 @@ namespace BrariTix
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BrariTix.__BSOVIESProxy\0\0")]
-    public class BSOVIESProxyClass : _BSOVIESProxy, BrariTix.BSOVIESProxy, __BSOVIESProxy_Event
+    public partial class BSOVIESProxyClass : _BSOVIESProxy, BrariTix.BSOVIESProxy, __BSOVIESProxy_Event
     {
 
         #region "BSOVIESProxy Members"

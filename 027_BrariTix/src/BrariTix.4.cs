@@ -5,7 +5,7 @@ using BrariTix;
 using DorlaVex;
 using JalvaTo;
 using DranoTo;
-using S50cSC18;
+using S50cSC22;
 using ZenteRio;
 using ADODB;
 using MSXML2;

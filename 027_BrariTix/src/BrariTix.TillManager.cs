@@ -37,6 +37,6 @@ namespace BrariTix
         /// whether the session was closed.
         /// </summary>
         [DispId(0x60090013)]
-        bool CloseTillSession([In, MarshalAs(UnmanagedType.Interface)] ITillSessionClosure TillSessionClosure, [In, MarshalAs(UnmanagedType.Interface)] DranoTo.TillSession TillSessionInfo, [In] bool Consult, [In] bool PrintReport, [In] AltalorPrint18.PrintJobEnum PrintOption);
+        bool CloseTillSession([In, MarshalAs(UnmanagedType.Interface)] ITillSessionClosure TillSessionClosure, [In, MarshalAs(UnmanagedType.Interface)] DranoTo.TillSession TillSessionInfo, [In] bool Consult, [In] bool PrintReport, [In] S50cPrint18.PrintJobEnum PrintOption);
     }
 }

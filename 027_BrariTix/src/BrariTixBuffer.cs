@@ -170,7 +170,7 @@ namespace BrariTix
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Stops the finalizer from running again after Dispose has already cleaned up.
 			System.GC.SuppressFinalize(this);
 		}
@@ -938,7 +938,7 @@ namespace BrariTix
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -13,7 +13,7 @@ namespace BrariTix
 	[Guid("D8E2CF67-5299-4C7E-A493-E502200B8952")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class GenericExtensibilityControlerClass : _GenericExtensibilityControler, GenericExtensibilityControler
+	public class GenericExtensibilityControlerClass : _GenericExtensibilityControler
 	{
 		[DispId(1610809347)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

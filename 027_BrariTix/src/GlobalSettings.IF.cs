@@ -254,7 +254,7 @@ namespace BrariTix
         }
 
         [DispId(1745027105)]
-        S50cSC18.BSOSCEngine ShopConnectionEngine
+        S50cSC22.BSOSCEngine ShopConnectionEngine
         {
 			[DispId(1745027105)]
 			[return: MarshalAs(UnmanagedType.Interface)]

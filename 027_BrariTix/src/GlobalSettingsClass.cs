@@ -108,5 +108,41 @@ namespace BrariTix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string ValidateSEQR();
+		[DispId(1745027083)]
+		public virtual extern short Major { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] get; }
+		[DispId(1745027082)]
+		public virtual extern short Minor { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027082)] get; }
+		[DispId(1745027081)]
+		public virtual extern short Revision { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027081)] get; }
+		[DispId(1745027080)]
+		public virtual extern BSOPosHardware POSHardwareManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027080)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027079)]
+		public virtual extern BSOEMVTransaction POSEMVTransactionManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027079)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027079)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027078)]
+		public virtual extern BSOSEQRTransaction POSSEQRTransactionManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027078)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027078)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027077)]
+		public virtual extern AdsManager AdsManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027076)]
+		public virtual extern BSODiscountManager DiscountManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027075)]
+		public virtual extern TillManager TillManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027074)]
+		public virtual extern FederalTaxValidator FederalTaxValidator { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027073)]
+		public virtual extern SystemControler SystemExtensibilityControler { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027072)]
+		public virtual extern string FINAL_CONSUMER { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(1745027100)]
+		public virtual extern BSOQEROTransaction POSQEROTransactionManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027100)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027100)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027101)]
+		public virtual extern BSOOnlineReceipts POSOnlineReceiptsManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027101)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027101)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027102)]
+		public virtual extern MPSystemControler MPSystemExtensibilityControler { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027102)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027103)]
+		public virtual extern BSOShopConnection ShopConnectionManager { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027103)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027104)]
+		public virtual extern BSOFactory BSOCache { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027104)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(1745027105)]
+		public virtual extern S50cSC22.BSOSCEngine ShopConnectionEngine { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027105)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

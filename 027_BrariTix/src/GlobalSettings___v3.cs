@@ -328,10 +328,10 @@ namespace BrariTix
         }
         
         /// <summary>
-        /// The return type is fully qualified because S50cSC18 is not among the using directives.
+        /// The return type is fully qualified because S50cSC22 is not among the using directives.
         /// </summary>
         [DispId(1745027105)]
-        S50cSC18.BSOSCEngine ShopConnectionEngine
+        S50cSC22.BSOSCEngine ShopConnectionEngine
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1745027105)]

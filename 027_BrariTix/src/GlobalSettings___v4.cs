@@ -332,7 +332,7 @@ namespace BrariTix {
         /// library's version breaks this binding as well.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
-        S50cSC18.BSOSCEngine ShopConnectionEngine {
+        S50cSC22.BSOSCEngine ShopConnectionEngine {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]

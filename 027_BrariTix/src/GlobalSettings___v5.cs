@@ -5,7 +5,7 @@ using DranoTo;
 using DorlaVex;
 using VBA;
 using GarvoRix;
-using S50cSC18;
+using S50cSC22;
 
 namespace BrariTix;
 

@@ -13,7 +13,8 @@ namespace BrariTix
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("5A48FC92-2A21-49C0-BED9-E4D46D8896DF")]
     [ComImport]
-    public interface BSOOnlineReceipts___v0
+    [CoClass(typeof(BSOOnlineReceiptsClass))]
+    public interface BSOOnlineReceipts
     {
         /// <summary>
         /// The getter and the property carry the same DispId so late-bound and early-bound callers
@@ -68,7 +69,7 @@ namespace BrariTix
     [Guid("16EECA66-2646-4CBC-B962-FD40BF22C6E9")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("BrariTix.__BSOOfflineDataRecover\0\0")]
-    public class BSOOfflineDataRecoverClass : _BSOOfflineDataRecover, BSOOfflineDataRecover, __BSOOfflineDataRecover_Event
+    public partial class BSOOfflineDataRecoverClass : _BSOOfflineDataRecover, BSOOfflineDataRecover, __BSOOfflineDataRecover_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809344)]
@@ -88,7 +89,7 @@ namespace BrariTix
     }
 
     /// <summary>
-    /// This interface and BSOOtherContact___v2 declare the same members with the same DispIds under
+    /// This interface and BSOOtherContact declare the same members with the same DispIds under
     /// different GUIDs; a change to one must be copied to the other and to BSOOtherContactClass, or
     /// calls through one interface reach a different slot.
     /// </summary>
@@ -212,7 +213,8 @@ namespace BrariTix
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("36C3F3BC-4340-4097-92F8-D6210D69234F")]
     [ComImport]
-    public interface BSOOtherContact___v2
+    [CoClass(typeof(BSOOtherContactClass))]
+    public interface BSOOtherContact
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -13,8 +13,8 @@ namespace BrariTix
 	/// The class is a COM import with no managed body: every member is InternalCall and is
 	/// dispatched to the registered COM object, so the Guid must match the registered class.
 	/// </summary>
-	[Guid("DD3C6A12-691C-4EAA-BB84-7E9471C8E35F"), COMImport, ClassInterface(ClassInterfaceType.None)]
-	public class SystemControlerClass : _SystemControler, SystemControler
+	[Guid("DD3C6A12-691C-4EAA-BB84-7E9471C8E35F"), ComImport, ClassInterface(ClassInterfaceType.None)]
+	public class SystemControlerClass : _SystemControler
 	{
 		/// <summary>
 		/// DispIds are read by late-bound callers, so a change or reuse of one breaks those callers

@@ -10,7 +10,7 @@ namespace BrariTix
     [Guid("E66AE5A3-57BE-4EC3-B2A4-18455FEFA036")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("BrariTix.__TenderTransactionManager\0\0")]
-    public class TenderTransactionManagerClass :
+    public partial class TenderTransactionManagerClass :
         _TenderTransactionManager,
         TenderTransactionManager,
         __TenderTransactionManager_Event
@@ -264,5 +264,53 @@ namespace BrariTix
         [DispId(1610809481)]
         public virtual extern void SetEntityInfo(
             [In, MarshalAs(UnmanagedType.BStr)] string FederalTax);
+        [DispId(0x6803001A)]
+        public virtual extern short WarningsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001A)] get; }
+        [DispId(0x68030019), IndexerName("WarningText")]
+        public virtual extern string this[[In] short index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030019)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030017)]
+        public virtual extern bool TransactionPayed { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030017)] get; }
+        [DispId(0x68030016)]
+        public virtual extern bool AutomaticSessionClosure { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016)] get; }
+        [DispId(0x68030015)]
+        public virtual extern string ClosureErrorMessage { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030014)]
+        public virtual extern ZenteRio.DSOTenderTransaction TransactionProvider { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030014)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030013)]
+        public virtual extern DorlaVex.TenderTransaction Transaction { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030013)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030013)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x68030012)]
+        public virtual extern DranoTo.DocumentsAccountUsedList AllowedAccountType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030011)]
+        public virtual extern DranoTo.Document Document { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030011)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030010)]
+        public virtual extern DranoTo.AccountUsedEnum AccountUsed { [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6803000F)]
+        public virtual extern string DefaultWorkstationTransSerial { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000F)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x6803000E)]
+        public virtual extern bool PermissionDelete { [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6803000D)]
+        public virtual extern bool PermissionSave { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000D)] get; }
+        [DispId(0x6803000C)]
+        public virtual extern bool PermissionPrint { [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6803000B)]
+        public virtual extern bool CanAccumulateOnMainTill { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000B)] get; }
+        [DispId(0x68030009)]
+        public virtual extern bool IsClosingSession { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] get; }
+        [DispId(0x68030008)]
+        public virtual extern bool IsOpeningSession { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] get; }
+        [DispId(0x68030007)]
+        public virtual extern bool TotalAmountVisible { [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030006)]
+        public virtual extern bool AccountUsedLocked { [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030005)]
+        public virtual extern bool PartyAccountTypeIDLocked { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030004)]
+        public virtual extern bool UseSalesmanRoutes { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030003)]
+        public virtual extern bool AccountTypeVisible { [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030002)]
+        public virtual extern bool BankAccountIDEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] get; }
+        [DispId(0x68030001)]
+        public virtual extern short[] OpenedSessions { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_I2)] get; }
     }
 }

@@ -15,7 +15,7 @@ namespace BrariTix
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BrariTix.__URLDownloader\0\0")]
     [ComImport]
-    public class URLDownloaderClass : _URLDownloader, URLDownloader, __URLDownloader_Event
+    public partial class URLDownloaderClass : _URLDownloader, URLDownloader, __URLDownloader_Event
     {
         #region Methods
 

@@ -168,7 +168,7 @@ namespace BrariTix
         bool DeleteDocument();
         
         [DispIdAttribute(1610809442)]
-        bool CheckDocumentPermissionEx(TransactionActionFlags ActionFlags, [MarshalAs(UnmanagedType.BStr)] string TransDocument = "", [MarshalAs(UnmanagedType.BStr)] string TransSerial = "");
+        bool CheckDocumentPermissionEx(DranoTo.TransactionActionFlags ActionFlags, [MarshalAs(UnmanagedType.BStr)] string TransDocument = "", [MarshalAs(UnmanagedType.BStr)] string TransSerial = "");
         
         [DispIdAttribute(1610809445)]
         [return: MarshalAs(UnmanagedType.Interface)]

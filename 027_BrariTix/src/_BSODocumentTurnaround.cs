@@ -9,7 +9,7 @@ namespace BrariTix
   using Scripting;
   using Sage50c.Model;
   using SageCEMV15;
-  using S50cSC18;
+  using S50cSC22;
   
   /// <summary>
   /// COM-imported dual interface. Early-bound calls use the vtable, which follows declaration

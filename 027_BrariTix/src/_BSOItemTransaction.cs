@@ -212,7 +212,7 @@ namespace BrariTix
         /// the argument was omitted.
         /// </summary>
         [DispId(1610809539)]
-        void InsertBulkDetailItems([In][MarshalAs(UnmanagedType.Interface)] SimpleItemDetailList SimpleItemDetails, [Optional, DefaultParameterValue(BulkImportOptions.boImportContinue | BulkImportOptions.boImportCalculateQtyStock), In, Out] ref BulkImportOptions ImportFlags);
+        void InsertBulkDetailItems([In][MarshalAs(UnmanagedType.Interface)] SimpleItemDetailList SimpleItemDetails, [Optional, DefaultParameterValue(BulkImportOptions.bioLoadDefaultData | BulkImportOptions.bioWarningBulkStock), In, Out] ref BulkImportOptions ImportFlags);
         [DispId(1610809540)]
         void InsertBulkDetailItemList([In][MarshalAs(UnmanagedType.Interface)] SimpleItemDetailList objSimpleItemDetailList, [Optional, DefaultParameterValue(true), In, Out] ref bool blnLoadDefaultData, [Optional, DefaultParameterValue(false), In, Out] ref bool blnShowProgressStatus, [Optional, DefaultParameterValue(true), In, Out] ref bool blnWarningBulkStock);
         [DispId(1610809541)]
@@ -244,13 +244,13 @@ namespace BrariTix
         [DispId(1610809575)]
         bool PermissionsCheck([In][MarshalAs(UnmanagedType.BStr)] string strPermission, [Optional, DefaultParameterValue(false), In, Out] ref bool blnGenericPermission);
         [DispId(1610809576)]
-        bool CheckDocumentGroups([In] TransactionActionFlags ActionFlags, [In][MarshalAs(UnmanagedType.BStr)] string TransDocument);
+        bool CheckDocumentGroups([In] DranoTo.TransactionActionFlags ActionFlags, [In][MarshalAs(UnmanagedType.BStr)] string TransDocument);
         [DispId(1610809577)]
-        bool CheckSeriesGroups([In] TransactionActionFlags ActionFlags, [In][MarshalAs(UnmanagedType.BStr)] string TransSerial);
+        bool CheckSeriesGroups([In] DranoTo.TransactionActionFlags ActionFlags, [In][MarshalAs(UnmanagedType.BStr)] string TransSerial);
         [DispId(1610809578)]
-        bool CheckDocumentPermissionEx([In] TransactionActionFlags ActionFlags, [Optional, DefaultParameterValue(""), In, MarshalAs(UnmanagedType.BStr)] string TransDocument, [Optional, DefaultParameterValue(""), In, MarshalAs(UnmanagedType.BStr)] string TransSerial, [Optional, In, MarshalAs(UnmanagedType.Interface)] Salesman Salesman);
+        bool CheckDocumentPermissionEx([In] DranoTo.TransactionActionFlags ActionFlags, [Optional, DefaultParameterValue(""), In, MarshalAs(UnmanagedType.BStr)] string TransDocument, [Optional, DefaultParameterValue(""), In, MarshalAs(UnmanagedType.BStr)] string TransSerial, [Optional, In, MarshalAs(UnmanagedType.Interface)] Salesman Salesman);
         [DispId(1610809579)]
-        bool CheckDocumentPermission([In] TransactionActionFlags ActionFlags, [Optional, DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr), In] string TransDocument, [Optional, MarshalAs(UnmanagedType.Interface), In] Salesman Salesman);
+        bool CheckDocumentPermission([In] DranoTo.TransactionActionFlags ActionFlags, [Optional, DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr), In] string TransDocument, [Optional, MarshalAs(UnmanagedType.Interface), In] Salesman Salesman);
         [DispId(1610809580)]
         void PermissionsSetToAdmin();
         [DispId(1610809581)]

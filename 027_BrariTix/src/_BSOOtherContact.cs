@@ -7,7 +7,7 @@ using DranoTo;
 using ZenteRio;
 using GarvoRix;
 using S50cPrint18;
-using S50cSC18;
+using S50cSC22;
 using LanveTec;
 using JalvaTo;
 using stdole;

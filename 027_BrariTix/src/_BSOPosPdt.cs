@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using DorlaVex;
 using DranoTo;
 using GarvoRix;
-using S50cSC18;
+using S50cSC22;
 using ZenteRio;
 using LanveTec;
 using S50cPrint18;

@@ -1,7 +1,7 @@
 using DranoTo;
 using JalvaTo;
 using GarvoRix;
-using S50cSC18;
+using S50cSC22;
 using LanveTec;
 using DorlaVex;
 using ZenteRio;

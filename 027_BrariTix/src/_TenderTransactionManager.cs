@@ -12,7 +12,7 @@ namespace BrariTix
     /// removing the "\0\0" breaks the event sink lookup.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BrariTix.__TillManager\0\0"), Guid("4DB6051B-D20E-4EB7-A6D7-1CAC23F51DC9"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class TillManagerClass : _TillManager, TillManager, __TillManager_Event
+    public partial class TillManagerClass : _TillManager, TillManager, __TillManager_Event
     {
         /// <summary>
         /// The transaction is marshalled as IDispatch, so any late-bound COM object can be passed;
@@ -59,7 +59,8 @@ namespace BrariTix
     /// error.
     /// </summary>
     [ComImport, Guid("2D0B9B5B-B10D-4BE7-B3C0-217FF6C12580"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface TenderTransactionManager___v0
+    [CoClass(typeof(TenderTransactionManagerClass))]
+    public interface TenderTransactionManager
     {
         [DispId(0x6803001A)]
         short WarningsCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001A)] get; }

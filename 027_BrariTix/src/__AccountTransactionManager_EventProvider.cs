@@ -1195,11 +1195,42 @@ namespace BrariTix
             m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)pConnectionPointContainer, false);
         }
 
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point: the teardown
+        /// Dispose runs before it suppresses finalization.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __AccountTransactionManager_SinkHelper sinkHelper = (__AccountTransactionManager_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Runs the cleanup the finalizer would run. SuppressFinalize then keeps the runtime
             // from calling the finalizer for this object afterwards.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -2,7 +2,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 
-[assembly :AssemblyVersion("1.135.0.0")]
 namespace BrariTix
 {
 

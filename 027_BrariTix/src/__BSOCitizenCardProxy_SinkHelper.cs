@@ -609,11 +609,42 @@ namespace BrariTix
                 m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)a_oSource);
             }
 
+            /// <summary>
+            /// Unadvises every sink still connected and releases the connection point: the teardown
+            /// Dispose runs before it suppresses finalization.
+            /// </summary>
+            private void Cleanup()
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __BSOCitizenCardProxy_SinkHelper sinkHelper = (__BSOCitizenCardProxy_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
             public void Dispose()
             {
                 // The cleanup in Finalize runs now. SuppressFinalize stops it from running a
                 // second time during garbage collection.
-                Finalize();
+                Cleanup();
                 GC.SuppressFinalize(this);
             }
         }

@@ -2500,9 +2500,40 @@ namespace BrariTix
             // target is finalized.
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objNotSupported)), false);
         }
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point: the teardown
+        /// Dispose runs before it suppresses finalization.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __BSODiscPointsTransaction_SinkHelper sinkHelper = (__BSODiscPointsTransaction_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Suppressing finalization after the explicit call keeps the collector from running
             // the finalizer again for this object.
             System.GC.SuppressFinalize(this);

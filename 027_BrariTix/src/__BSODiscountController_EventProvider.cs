@@ -2554,12 +2554,43 @@ namespace BrariTix
 			m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)connectionPointContainer, false);
 		}
 
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point: the teardown
+        /// Dispose runs before it suppresses finalization.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __BSODiscountController_SinkHelper sinkHelper = (__BSODiscountController_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Runs the same teardown the finalizer would run. SuppressFinalize comes after it, so
             // the runtime does not run that teardown a second time later, and if this call throws,
             // the finalizer is still queued.
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
 	}

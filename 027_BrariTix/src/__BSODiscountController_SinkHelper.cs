@@ -86,7 +86,7 @@ namespace BrariTix
     /// This has a single ExtenderMenuItems argument and no sender, unlike the property-change
     /// events.
     /// </summary>
-    public void NewMenuItems(global::ExtenderMenuItems a)
+    public void NewMenuItems(ExtenderMenuItems a)
     {
       if (m_NewMenuItemsDelegate != null)
       {
@@ -101,7 +101,7 @@ namespace BrariTix
     /// caller's thread. An exception thrown by a handler is not caught here, so it propagates back
     /// to the caller, which through COM sees it as a failed call.
     /// </summary>
-    public void DiscountLoaded(object a, global::PropertyChangeEventArgs b)
+    public void DiscountLoaded(object a, PropertyChangeEventArgs b)
     {
       if (m_DiscountLoadedDelegate != null)
       {
@@ -110,7 +110,7 @@ namespace BrariTix
       }
     }
 
-    public void CriteriaTypeChanged(object a, global::PropertyChangeEventArgs b)
+    public void CriteriaTypeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_CriteriaTypeChangedDelegate != null)
       {
@@ -119,7 +119,7 @@ namespace BrariTix
       }
     }
 
-    public void EvaluationTimeChanged(object a, global::PropertyChangeEventArgs b)
+    public void EvaluationTimeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_EvaluationTimeChangedDelegate != null)
       {
@@ -128,7 +128,7 @@ namespace BrariTix
       }
     }
 
-    public void ScalingModeChanged(object a, global::PropertyChangeEventArgs b)
+    public void ScalingModeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_ScalingModeChangedDelegate != null)
       {
@@ -137,7 +137,7 @@ namespace BrariTix
       }
     }
 
-    public void ScalingTypeChanged(object a, global::PropertyChangeEventArgs b)
+    public void ScalingTypeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_ScalingTypeChangedDelegate != null)
       {
@@ -146,7 +146,7 @@ namespace BrariTix
       }
     }
 
-    public void OfferTypeChanged(object a, global::PropertyChangeEventArgs b)
+    public void OfferTypeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_OfferTypeChangedDelegate != null)
       {
@@ -155,7 +155,7 @@ namespace BrariTix
       }
     }
 
-    public void ItemOfferTypeChanged(object a, global::PropertyChangeEventArgs b)
+    public void ItemOfferTypeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_ItemOfferTypeChangedDelegate != null)
       {
@@ -164,7 +164,7 @@ namespace BrariTix
       }
     }
 
-    public void DiscountOptionChanged(object a, global::PropertyChangeEventArgs b)
+    public void DiscountOptionChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_DiscountOptionChangedDelegate != null)
       {
@@ -173,7 +173,7 @@ namespace BrariTix
       }
     }
 
-    public void PriceOptionChanged(object a, global::PropertyChangeEventArgs b)
+    public void PriceOptionChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_PriceOptionChangedDelegate != null)
       {
@@ -182,7 +182,7 @@ namespace BrariTix
       }
     }
 
-    public void PricelineIDChanged(object a, global::PropertyChangeEventArgs b)
+    public void PricelineIDChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_PricelineIDChangedDelegate != null)
       {
@@ -191,7 +191,7 @@ namespace BrariTix
       }
     }
 
-    public void GroupScaledItemsChanged(object a, global::PropertyChangeEventArgs b)
+    public void GroupScaledItemsChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_GroupScaledItemsChangedDelegate != null)
       {
@@ -200,7 +200,7 @@ namespace BrariTix
       }
     }
 
-    public void InactiveChanged(object a, global::PropertyChangeEventArgs b)
+    public void InactiveChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_InactiveChangedDelegate != null)
       {
@@ -209,7 +209,7 @@ namespace BrariTix
       }
     }
 
-    public void CumulativeChanged(object a, global::PropertyChangeEventArgs b)
+    public void CumulativeChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_CumulativeChangedDelegate != null)
       {
@@ -218,7 +218,7 @@ namespace BrariTix
       }
     }
 
-    public void EligibilityTypeFlagChanged(object a, global::PropertyChangeEventArgs b)
+    public void EligibilityTypeFlagChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_EligibilityTypeFlagChangedDelegate != null)
       {
@@ -227,7 +227,7 @@ namespace BrariTix
       }
     }
 
-    public void UseTaxIncludedValuesChanged(object a, global::PropertyChangeEventArgs b)
+    public void UseTaxIncludedValuesChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_UseTaxIncludedValuesChangedDelegate != null)
       {
@@ -236,7 +236,7 @@ namespace BrariTix
       }
     }
 
-    public void CanBeEvaluatedByOthersChanged(object a, global::PropertyChangeEventArgs b)
+    public void CanBeEvaluatedByOthersChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_CanBeEvaluatedByOthersChangedDelegate != null)
       {
@@ -245,7 +245,7 @@ namespace BrariTix
       }
     }
 
-    public void HasExpireDateChanged(object a, global::PropertyChangeEventArgs b)
+    public void HasExpireDateChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_HasExpireDateChangedDelegate != null)
       {
@@ -254,7 +254,7 @@ namespace BrariTix
       }
     }
 
-    public void StartDateChanged(object a, global::PropertyChangeEventArgs b)
+    public void StartDateChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_StartDateChangedDelegate != null)
       {
@@ -263,7 +263,7 @@ namespace BrariTix
       }
     }
 
-    public void EndDateChanged(object a, global::PropertyChangeEventArgs b)
+    public void EndDateChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_EndDateChangedDelegate != null)
       {
@@ -272,7 +272,7 @@ namespace BrariTix
       }
     }
 
-    public void OfferFamilyIDChanged(object a, global::PropertyChangeEventArgs b)
+    public void OfferFamilyIDChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_OfferFamilyIDChangedDelegate != null)
       {
@@ -281,7 +281,7 @@ namespace BrariTix
       }
     }
 
-    public void OfferItemIDChanged(object a, global::PropertyChangeEventArgs b)
+    public void OfferItemIDChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_OfferItemIDChangedDelegate != null)
       {
@@ -290,7 +290,7 @@ namespace BrariTix
       }
     }
 
-    public void OfferColorIDChanged(object a, global::PropertyChangeEventArgs b)
+    public void OfferColorIDChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_OfferColorIDChangedDelegate != null)
       {
@@ -299,7 +299,7 @@ namespace BrariTix
       }
     }
 
-    public void OfferSizeIDChanged(object a, global::PropertyChangeEventArgs b)
+    public void OfferSizeIDChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_OfferSizeIDChangedDelegate != null)
       {
@@ -308,7 +308,7 @@ namespace BrariTix
       }
     }
 
-    public void OfferQuantityMustExistChanged(object a, global::PropertyChangeEventArgs b)
+    public void OfferQuantityMustExistChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_OfferQuantityMustExistChangedDelegate != null)
       {
@@ -317,7 +317,7 @@ namespace BrariTix
       }
     }
 
-    public void DiscountPercentChanged(object a, global::PropertyChangeEventArgs b)
+    public void DiscountPercentChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_DiscountPercentChangedDelegate != null)
       {
@@ -326,7 +326,7 @@ namespace BrariTix
       }
     }
 
-    public void DiscountValueChanged(object a, global::PropertyChangeEventArgs b)
+    public void DiscountValueChanged(object a, PropertyChangeEventArgs b)
     {
       if (m_DiscountValueChangedDelegate != null)
       {
@@ -362,7 +362,7 @@ namespace BrariTix
       }
     }
 
-    public void EligibleItemListChange(object a, global::PropertyChangeEventArgs b)
+    public void EligibleItemListChange(object a, PropertyChangeEventArgs b)
     {
       if (m_EligibleItemListChangeDelegate != null)
       {

@@ -6,6 +6,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using Monitor = System.Threading.Monitor;
 namespace BrariTix
 {
 	/// <summary>
@@ -327,12 +328,43 @@ namespace BrariTix
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pUnivCP2);
 		}
 		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point: the teardown
+		/// Dispose runs before it suppresses finalization.
+		/// </summary>
+		private void Cleanup()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__BSOItemProperty_SinkHelper sinkHelper = (__BSOItemProperty_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// After the explicit Finalize call, the finalizer is suppressed so the garbage collector
 		/// does not run it a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

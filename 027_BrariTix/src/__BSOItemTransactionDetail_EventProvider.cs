@@ -3024,12 +3024,43 @@ namespace BrariTix
 		}
 
 		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point: the teardown
+		/// Dispose runs before it suppresses finalization.
+		/// </summary>
+		private void Cleanup()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__BSOItemTransactionDetail_SinkHelper sinkHelper = (__BSOItemTransactionDetail_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// Runs the finalization cleanup now, then takes this object off the finalizer queue so the
 		/// same cleanup does not run a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -1218,34 +1218,5 @@ namespace BrariTix
 				}
 			}
 		}
-		/// <summary>
-		/// Subscribes to BillToPartyPostalCodeChanged. The lock covers Init, Advise and Add
-		/// together, so a concurrent remove cannot clear the list in between.
-		/// </summary>
-		public void add_BillToPartyPostalCodeChanged(__BSOItemTransaction_BillToPartyPostalCodeChangedEventHandler a)
-		{
-			bool lockTaken = false;
-			try
-			{
-				global::System.Threading.Monitor.Enter(this, ref lockTaken);
-				if (this.m_ConnectionPoint == null)
-				{
-					this.Init();
-				}
-				__BSOItemTransaction_SinkHelper sinkHelper = new __BSOItemTransaction_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_BillToPartyPostalCodeChangedDelegate = a;
-				this.m_aEventSinkHelpers.Add(sinkHelper);
-			}
-			finally
-			{
-				if (lockTaken)
-				{
-					global::System.Threading.Monitor.Exit(this);
-				}
-			}
-		}
 	}
 }

@@ -541,40 +541,5 @@ namespace BrariTix {
                 }
             }
         }
-        /// <summary>
-        /// Occurs when the user changes the related zone.
-        /// </summary>
-        public event __BSOItemTransaction_ZoneIDChangedEventHandler ZoneIDChanged {
-            // Follows the BillToPartyPostalCodeChanged pattern, with sinks matched on
-            // m_ZoneIDChangedDelegate. All events share one lock and one sink list, so subscribing
-            // here waits on any add or remove running for another event.
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add {
-                if (m_ConnectionPoint == null) Init();
-                __BSOItemTransaction_SinkHelper oSink = new __BSOItemTransaction_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(oSink, out dwCookie);
-                oSink.m_dwCookie = dwCookie;
-                oSink.m_ZoneIDChangedDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove {
-                if (m_aEventSinkHelpers == null) return;
-                int cEventSinks = m_aEventSinkHelpers.Count;
-                for (int i = 0; i < cEventSinks; i++) {
-                    __BSOItemTransaction_SinkHelper oSink = (__BSOItemTransaction_SinkHelper)m_aEventSinkHelpers[i];
-                    if (oSink.m_ZoneIDChangedDelegate == null) continue;
-                    if (oSink.m_ZoneIDChangedDelegate.Equals(value) == false) continue;
-                    m_aEventSinkHelpers.RemoveAt(i);
-                    m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                    if (cEventSinks > 1) break;
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                    break;
-                }
-            }
-        }
     }
 }

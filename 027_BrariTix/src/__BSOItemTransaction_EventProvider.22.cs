@@ -1080,31 +1080,5 @@ internal sealed partial class __BSOItemTransaction_EventProvider : __BSOItemTran
 			Monitor.Exit(this);
 		}
 	}
-
-	/// <summary>
-	/// Same per-handler connection pattern; Init runs first if no connection point exists.
-	/// </summary>
-	public void add_UserChanged(__BSOItemTransaction_UserChangedEventHandler a)
-	{
-		__BSOItemTransaction_SinkHelper sinkHelper;
-		Monitor.Enter(this);
-		try
-		{
-			if (m_ConnectionPoint == null)
-			{
-				Init();
-			}
-			sinkHelper = new __BSOItemTransaction_SinkHelper();
-			int pdwCookie = 0;
-			m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-			sinkHelper.m_dwCookie = pdwCookie;
-			sinkHelper.m_UserChangedDelegate = a;
-			m_aEventSinkHelpers.Add(sinkHelper);
-		}
-		finally
-		{
-			Monitor.Exit(this);
-		}
-	}
 }
 }

@@ -1,4 +1,4 @@
-using AltalorPrint18;
+using S50cPrint18;
 using DranoTo;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

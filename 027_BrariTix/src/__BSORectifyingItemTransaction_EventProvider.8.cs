@@ -1,6 +1,6 @@
 using DorlaVex;
 using DranoTo;
-using S50cSC18;
+using S50cSC22;
 using GarvoRix;
 using S50cPrint18;
 using LanveTec;

@@ -175,10 +175,41 @@ internal sealed partial class __BSORectifyingItemTransaction_EventProvider : __B
 		// A short weak reference, so this provider does not keep the COM container alive.
 		this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
 	}
+	/// <summary>
+	/// Unadvises every sink still connected and releases the connection point: the teardown
+	/// Dispose runs before it suppresses finalization.
+	/// </summary>
+	private void Cleanup()
+	{
+		System.Threading.Monitor.Enter(this);
+		try
+		{
+			if (m_ConnectionPoint != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					__BSORectifyingItemTransaction_SinkHelper sinkHelper = (__BSORectifyingItemTransaction_SinkHelper)m_aEventSinkHelpers[index];
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				}
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+		catch (System.Exception)
+		{
+		}
+		finally
+		{
+			System.Threading.Monitor.Exit(this);
+		}
+	}
+
 	public void Dispose()
 	{
 		// Cleanup runs here, and finalization is then suppressed so it does not run a second time.
-		Finalize();
+		Cleanup();
 		GC.SuppressFinalize(this);
 	}
 }

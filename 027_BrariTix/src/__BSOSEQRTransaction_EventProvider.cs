@@ -196,9 +196,40 @@ sealed internal class __BSOSEQRTransaction_EventProvider : __BSOSEQRTransaction_
 		m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) wkConnectionPointContainer, false);
     }
 
+    /// <summary>
+    /// Unadvises every sink still connected and releases the connection point: the teardown
+    /// Dispose runs before it suppresses finalization.
+    /// </summary>
+    private void Cleanup()
+    {
+        System.Threading.Monitor.Enter(this);
+        try
+        {
+            if (m_ConnectionPoint != null)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    __BSOSEQRTransaction_SinkHelper sinkHelper = (__BSOSEQRTransaction_SinkHelper)m_aEventSinkHelpers[index];
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        catch (System.Exception)
+        {
+        }
+        finally
+        {
+            System.Threading.Monitor.Exit(this);
+        }
+    }
+
     public void Dispose()
     {
-        Finalize();
+        Cleanup();
         GC.SuppressFinalize(this);
     }
 }

@@ -12,7 +12,7 @@ namespace BrariTix
     using ZenteRio;
     using LanveTec;
     using DranoTo;
-    using S50cSC18;
+    using S50cSC22;
     using JalvaTo;
     using S50cPrint18;
     using BrariTix;

@@ -4714,13 +4714,44 @@ namespace BrariTix
 		}
 
 		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point: the teardown
+		/// Dispose runs before it suppresses finalization.
+		/// </summary>
+		private void Cleanup()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__BSOStockTransaction_SinkHelper sinkHelper = (__BSOStockTransaction_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// Dispose and finalization share one cleanup path, which is called here at once.
 		/// </summary>
 		public void Dispose()
 		{
 			// Runs the finalizer logic directly. SuppressFinalize afterwards keeps the garbage
 			// collector from running it a second time for this instance.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using Monitor = System.Threading.Monitor;
 namespace BrariTix
 {
 	/// <summary>
@@ -127,11 +128,42 @@ namespace BrariTix
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pUnivCP2);
 		}
 		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point: the teardown
+		/// Dispose runs before it suppresses finalization.
+		/// </summary>
+		private void Cleanup()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__BSOTaxes_SinkHelper sinkHelper = (__BSOTaxes_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// Suppresses finalization so the Finalize call does not run again.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

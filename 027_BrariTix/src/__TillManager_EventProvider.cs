@@ -382,6 +382,37 @@ namespace BrariTix
         }
 
         /// <summary>
+        /// Unadvises every sink still connected and releases the connection point: the teardown
+        /// Dispose runs before it suppresses finalization.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __TillManager_SinkHelper sinkHelper = (__TillManager_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Dispose of the event provider.
         /// </summary>
         ///
@@ -389,7 +420,7 @@ namespace BrariTix
         {
             // The cleanup in Finalize runs now. SuppressFinalize stops the garbage collector from
             // finalizing this object again later.
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

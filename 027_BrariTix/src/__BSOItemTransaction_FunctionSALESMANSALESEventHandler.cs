@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+using DorlaVex;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The objTillScaleSalesman argument is passed by reference, so what a handler sets goes back
+    /// to BSOItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOItemTransaction_FunctionSALESMANSALESEventHandler(
+        [In, Out, MarshalAs(UnmanagedType.Interface)] ref TillScaleSalesman objTillScaleSalesman);
+}

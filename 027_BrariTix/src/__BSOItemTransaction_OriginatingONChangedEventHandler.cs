@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+using DranoTo;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The value argument is passed by reference, so what a handler sets goes back to
+    /// BSOItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOItemTransaction_OriginatingONChangedEventHandler(
+        [In, Out, MarshalAs(UnmanagedType.Interface)] ref TransactionID value);
+}

@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+using DranoTo;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The SelectedTransaction argument is passed by reference, so what a handler sets goes back to
+    /// BSOItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOItemTransaction_RequestGlobalTransactionIDEventHandler(
+        [In, MarshalAs(UnmanagedType.Interface)] TransactionIDList GlobalTransactions,
+        [In, Out, MarshalAs(UnmanagedType.Interface)] ref TransactionID SelectedTransaction);
+}

@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+using VBA;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The lngAnswer argument is passed by reference, so what a handler sets goes back to
+    /// BSOItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOItemTransaction_RequestMessageConfirmationEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string Message,
+        [In] VbMsgBoxStyle MsgButtons,
+        [In, Out] ref VbMsgBoxResult lngAnswer);
+}

@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The Cancel argument is passed by reference, so what a handler sets goes back to
+    /// BSOItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOItemTransaction_TaskProgressEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string TaskName,
+        [In, MarshalAs(UnmanagedType.BStr)] string Message,
+        [In] int ProgressPercent,
+        [In, Out] ref bool Cancel);
+}

@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The TenderLines, TillID and Cancel arguments are passed by reference, so what a handler sets
+    /// goes back to BSOLedgerAccountTransaction; with no handler they return as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOLedgerAccountTransaction_RequestTenderLineItemsEventHandler(
+        [In, Out, MarshalAs(UnmanagedType.Interface)] ref DorlaVex.TenderLineItemList TenderLines,
+        [In, Out, MarshalAs(UnmanagedType.BStr)] ref string TillID,
+        [In, Out] ref bool Cancel);
+}

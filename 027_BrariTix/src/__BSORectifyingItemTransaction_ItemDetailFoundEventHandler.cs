@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The Merge argument is passed by reference, so what a handler sets goes back to
+    /// BSORectifyingItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSORectifyingItemTransaction_ItemDetailFoundEventHandler(
+        [In] int LineItemID,
+        [In] int LineItemSubID,
+        [In, Out] ref bool Merge);
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The value argument is input only; a handler cannot send a value back.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSORectifyingItemTransaction_PartyFederalTaxIDChangedEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string value);
+}

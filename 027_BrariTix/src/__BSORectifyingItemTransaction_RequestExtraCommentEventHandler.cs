@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The ExtraComment argument is passed by reference, so what a handler sets goes back to
+    /// BSORectifyingItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSORectifyingItemTransaction_RequestExtraCommentEventHandler(
+        [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ExtraComment);
+}

@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The lngAnswer argument is passed by reference, so what a handler sets goes back to
+    /// BSORectifyingItemTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSORectifyingItemTransaction_RequestMessageConfirmationEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string Message,
+        [In] VBA.VbMsgBoxStyle MsgButtons,
+        [In, Out] ref VBA.VbMsgBoxResult lngAnswer);
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// Takes no arguments; BSORectifyingItemTransaction raises it for TransactionFinishRequest.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSORectifyingItemTransaction_TransactionFinishRequestEventHandler();
+}

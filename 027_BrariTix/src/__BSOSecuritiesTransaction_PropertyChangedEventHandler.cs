@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The value argument is passed by reference, so what a handler sets goes back to
+    /// BSOSecuritiesTransaction; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOSecuritiesTransaction_PropertyChangedEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string propertyId,
+        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object value,
+        [In] PropertyChangeEventArgs eventArgs);
+}

@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// Both arguments are input only; a handler cannot send a value back through them.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __BSOStockTransaction_WarningImportFileEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string Message,
+        [In, MarshalAs(UnmanagedType.BStr)] string FileName);
+}

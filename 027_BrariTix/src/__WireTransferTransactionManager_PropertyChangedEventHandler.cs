@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+
+namespace BrariTix
+{
+    /// <summary>
+    /// The value argument is passed by reference, so what a handler sets goes back to
+    /// WireTransferTransactionManager; with no handler it returns as passed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __WireTransferTransactionManager_PropertyChangedEventHandler(
+        [In, MarshalAs(UnmanagedType.BStr)] string PropertyID,
+        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object value,
+        [In] PropertyChangeEventArgs e);
+}
