@@ -13,6 +13,30 @@ namespace TelleRio
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("240067F4-83D7-4E55-AD9E-CE5ECD7A0293")]
 	public class CoreStartupClass : _CoreStartup, CoreStartup
 	{
+		[DispId(0x68030002)]
+		public virtual extern DBVersion Version
+		{
+			[DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(0x68030001)]
+		public virtual extern string CommandLine
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]
+			[param: MarshalAs(UnmanagedType.BStr), In]
+			set;
+		}
+
+		[DispId(0x68030000)]
+		public virtual extern IDataEvents DataEvents
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)]
+			[param: In, MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
 		[DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool StartSystemPOS();
 

@@ -45,18 +45,22 @@ namespace TelleRio {
         [DispId(0x60030018), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetInstance();
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShowInBrowser(__Direct2UserService_ShowInBrowserEventHandler handler);
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShowInBrowser(__Direct2UserService_ShowInBrowserEventHandler handler);
     }
 
  
 
     /// <summary>
-    /// Earlier layout of the service interface, kept so callers built against it still bind. Its
-    /// dispatch IDs match the class exactly, so a late-bound call reaches the same member through
-    /// any version.
+    /// The service interface, kept once under the name callers use; ___v1 and ___v2 are other
+    /// builds of it. Its dispatch IDs match the class exactly, so a late-bound call reaches the
+    /// same member through any version.
     /// </summary>
     [Guid("77E4F993-5BB1-4EDE-A003-C3AD24EEFF18"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface Direct2UserService___v0 {
+    public interface Direct2UserService {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
         bool OnOpen();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]

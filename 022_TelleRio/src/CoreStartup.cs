@@ -11,7 +11,7 @@ namespace TelleRio
 	/// DataEvents are write-only, so set them before starting.
 	/// </summary>
 	[ComImport, Guid("473106EE-2CE9-4B74-B6A7-B5B5B7923E31"), TypeLibType((short) 0x0010)]
-	public interface CoreStartup___v0
+	public interface CoreStartup
 	{
 		[DispId(0x68030002)]
 		DBVersion Version

@@ -15,7 +15,7 @@ namespace TelleRio
     [Guid("98C71C2D-0B45-4DBA-9811-46480E402EE9")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface GlobalSettings___v0
+    public interface GlobalSettings
     {
         /// <summary>
         /// Major, Minor and Revision are read-only; together they form the component's version
