@@ -41,7 +41,7 @@ namespace GalroVan.Shared.Controllers
 
                 CompleteObj(ref SageObj, Obj);
 
-                Engine.DSOCache.TenderProvider.Save(SageObj, SageObj.TenderID);
+                Engine.DSOCache.TenderProvider.Save(SageObj, SageObj.TenderID, true);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
 

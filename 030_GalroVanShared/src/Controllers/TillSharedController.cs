@@ -34,7 +34,7 @@ namespace GalroVan.Shared.Controllers
                 CompleteObj(ref SageObj, Obj);
 
                 // The ID saved is whatever the body supplied; no existence check is made first.
-                Engine.DSOCache.TillProvider.Save(SageObj, SageObj.TillID);
+                Engine.DSOCache.TillProvider.Save(SageObj, SageObj.TillID, true);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
 

@@ -27,7 +27,7 @@ namespace GalroVan.Shared.Controllers
                 // The ID comes from the request body; no new ID is generated and no existence
                 // check is made before saving.
                 DranoTo.UnitOfMeasureClass SageObj = Obj.ToObject<DranoTo.UnitOfMeasureClass>();
-                Engine.DSOCache.UnitOfMeasureProvider.Save(SageObj, SageObj.UnitOfMeasureID);
+                Engine.DSOCache.UnitOfMeasureProvider.Save(SageObj, SageObj.UnitOfMeasureID, true);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
 

@@ -28,7 +28,7 @@ namespace GalroVan.Shared.Controllers
                 // The ID is always generated, so a WarehouseID in the body is ignored.
                 SageObj.WarehouseID = Engine.DSOCache.WarehouseProvider.GetNewID();
 
-                Engine.DSOCache.WarehouseProvider.Save(SageObj, SageObj.WarehouseID);
+                Engine.DSOCache.WarehouseProvider.Save(SageObj, SageObj.WarehouseID, true);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
 

@@ -27,7 +27,7 @@ namespace GalroVan.Shared.Controllers
                 // The ID is always generated, so a ZoneID in the body is ignored.
                 SageObj.ZoneID = Engine.DSOCache.ZoneProvider.GetNewID();
 
-                Engine.DSOCache.ZoneProvider.Save(SageObj, SageObj.ZoneID);
+                Engine.DSOCache.ZoneProvider.Save(SageObj, SageObj.ZoneID, true);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
 
