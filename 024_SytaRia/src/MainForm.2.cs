@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using DataTable = System.Data.DataTable;
 using System.Data.SqlClient;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Windows.Forms;
 
 
@@ -240,7 +242,7 @@ namespace SytaRia
             {
                 // Failures while reading rows or connecting end up here too, e.g. a missing ItemID
                 // column, so callers must check Type rather than expect an exception.
-                DocResult.Type = EnumResultType.Error;
+                DocResult.Type = EnumResultType.error;
                 DocResult.Message = e.Message;
             }
             finally
@@ -304,6 +306,17 @@ namespace SytaRia
             }
         }
         /// <summary>
+        /// Creates the transaction objects for the API session that has just started; the item
+        /// transaction's stock warnings are shown to the user.
+        /// </summary>
+        private void S50cAPIEngine_APIStarted(object sender, EventArgs e)
+        {
+            accountTransManager = new AccountTransactionManagerClass();
+            bsoItemTransaction = new BSOItemTransactionClass();
+            bsoItemTransaction.add_WarningItemStock(BsoItemTransaction_WarningItemStock);
+            bsoStockTransaction = new BSOStockTransactionClass();
+        }
+        /// <summary>
         /// Drops the transaction objects tied to the stopped API so they cannot be used after
         /// termination; they must be created again after a restart.
         /// </summary>
@@ -325,8 +338,8 @@ namespace SytaRia
 
             switch (MsgID)
             {
-                case TransactionWarningsEnum.TW_INSTOCK:
-                case TransactionWarningsEnum.TW_INSTOCK_LOCAL:
+                case TransactionWarningsEnum.tweItemStockNotHavePhysical:
+                case TransactionWarningsEnum.tweItemColorSizeStockNotHavePhysical:
                     // PackQuantity of zero means no pack conversion, so the raw balance is shown;
                     // any other value turns units into packs, e.g. a balance of 24 with a pack of
                     // 6 is reported as 4.
@@ -342,8 +355,8 @@ namespace SytaRia
                                 objItemTransactionDetail.ItemID, objItemTransactionDetail.Size.Description, objItemTransactionDetail.Color.Description);
                     break;
 
-                case TransactionWarningsEnum.TW_BELOWREORDERPOINT:
-                case TransactionWarningsEnum.TW_BELOWREORDERPOINT_LOCAL:
+                case TransactionWarningsEnum.tweItemReorderPoint:
+                case TransactionWarningsEnum.tweItemColorSizeReorderPoint:
                     // Stock and reorder point are divided by the same pack size, so both numbers
                     // in the alert use one unit, e.g. 30 in stock against a reorder point of 60
                     // with a pack of 12 reads 2.5 against 5.
@@ -446,10 +459,10 @@ namespace SytaRia
 
             switch (lDoc.TransDocType)
             {
-                case DranoTo.DocumentTypeEnum.dcTypeStockDocuments:
+                case DranoTo.DocumentTypeEnum.dcTypeStockTransfer:
                 // Stock and sales documents share the item transaction loader, which takes the
                 // document type explicitly.
-                case DranoTo.DocumentTypeEnum.dcTypeSalesDocuments:
+                case DranoTo.DocumentTypeEnum.dcTypeSale:
 
                     if (!bsoItemTransaction.LoadItemTransaction(lDoc.TransDocType, transSerial, transDoc, lTransDocNumber, true, true))
                     {

@@ -45,32 +45,32 @@ namespace SytaRia
                 //
                 if (this.systemSettings.WorkstationInfo.Document.IsInCollection(td) == false)
                 {
-                    r.Type = EnumResultType.Error;
+                    r.Type = EnumResultType.error;
                     r.Message = "O tipo de documento não se encontra preenchido ou não existe";
                 }
 
                 // Each step runs only while r is still OK, so the first failing check decides the
                 // message and later steps are skipped.
-                if (r.Type == EnumResultType.OK)
+                if (r.Type == EnumResultType.success)
                 {
                     tDoc = this.systemSettings.WorkstationInfo.Document[td];
 
                     if (this.systemSettings.DocumentSeries.IsInCollection(ts) == false)
                     {
-                        r.Type = EnumResultType.Error;
+                        r.Type = EnumResultType.error;
                         r.Message = "A série não se encontra preenchida ou não existe";
                     }
                 }
 
-                if (r.Type == EnumResultType.OK)
+                if (r.Type == EnumResultType.success)
                 {
                     tSerie = this.systemSettings.DocumentSeries[ts];
 
                     // Only sales document types are accepted, because the transaction below is
                     // initialised with this type.
-                    if (tDoc.TransDocType != DocumentTypeEnum.Sales)
+                    if (tDoc.TransDocType != DocumentTypeEnum.dcTypeSale)
                     {
-                        r.Type = EnumResultType.Error;
+                        r.Type = EnumResultType.error;
                         r.Message = string.Format("O documento indicado [{0}] não é um documento de venda", td);
                     }
                 }
@@ -80,13 +80,13 @@ namespace SytaRia
                 // 2. Inicializar o documento
                 //
                 bool hasInternalOrders;
-                if (r.Type == EnumResultType.OK)
+                if (r.Type == EnumResultType.success)
                 {
                     this.bsoItemTransaction.TransactionType = tDoc.TransDocType;
                     bsoItemTransactionDetail = new BSOItemTransactionDetailClass();
                     bsoItemTransactionDetail.TransactionType = tDoc.TransDocType;
                     bsoItemTransactionDetail.UserPermissions = this.systemSettings.User;
-                    bsoItemTransactionDetail.PermissionsType = FrontOfficePermissionEnum.NoPermissions;
+                    bsoItemTransactionDetail.PermissionsType = FrontOfficePermissionEnum.fopNoPermissions;
 
                     this.bsoItemTransaction.BSOItemTransactionDetail = bsoItemTransactionDetail;
                     // The detail object is now owned by bsoItemTransaction. The local reference is
@@ -108,7 +108,7 @@ namespace SytaRia
                     // through r.
                     if (TR == null)
                     {
-                        r.Type = EnumResultType.Error;
+                        r.Type = EnumResultType.error;
                         r.Message = string.Format("Não foi possivel inicializar o documento[{0}] da série[{1}]", td, ts);
                     }
                 }
@@ -117,7 +117,7 @@ namespace SytaRia
                 //
                 // 3. Preencher campos do documento
                 //
-                if (r.Type == EnumResultType.OK)
+                if (r.Type == EnumResultType.success)
                 {
                     this.bsoItemTransaction.PartyID = indoc.Cab.PartyID;
 
@@ -127,7 +127,7 @@ namespace SytaRia
                     TR.ContractReferenceNumber = string.Format("IMP-{0}-{1}-{2}", indoc.Cab.TransDocument, indoc.Cab.TransSerial, indoc.Cab.TransDocNumber);
                     TR.DefaultWarehouse = (short)indoc.Cab.DefaultWarehouse;
                     string salesmanName = "";
-                    SalesmanIDTypeEnum salesmanIDType = SalesmanIDTypeEnum.Declared;
+                    SalesmanIDTypeEnum salesmanIDType = SalesmanIDTypeEnum.sidtSalesmanID;
                     TR.Salesman = this.dsoCache.SalesmanProvider.GetSalesman((double)indoc.Cab.SalesmanID, ref salesmanName, ref salesmanIDType);
                     TR.Payment = this.dsoCache.PaymentProvider.GetPayment((short)indoc.Cab.PaymentID);
                     TR.Tender = this.dsoCache.TenderProvider.GetTender((short)indoc.Cab.TenderID, "");
@@ -149,7 +149,7 @@ namespace SytaRia
                     TR.SecondIssue = indoc.Cab.SecondIssue;
                 }
 
-                if (r.Type == EnumResultType.OK)
+                if (r.Type == EnumResultType.success)
                 {
                     foreach (var Linha in indoc.Linhas)
                     {
@@ -159,7 +159,7 @@ namespace SytaRia
                         // graduation values then come from the imported line instead.
                         if ((tItem == null) && (Linha.ItemID.Trim() != "="))
                         {
-                            r.Type = EnumResultType.Error;
+                            r.Type = EnumResultType.error;
                             // The message is appended rather than replaced, and the loop keeps
                             // going. This way every missing item is reported in one result, and
                             // the document is not saved.
@@ -248,7 +248,7 @@ namespace SytaRia
                     }
                 }
 
-                if (r.Type == EnumResultType.OK)
+                if (r.Type == EnumResultType.success)
                 {
                     this.bsoItemTransaction.PaymentDiscountPercent1 = indoc.Cab.GlobalDiscountPercent;
                     hasInternalOrders = true;
@@ -262,12 +262,12 @@ namespace SytaRia
                     if (transactionError == false)
                     {
                         trID = this.bsoItemTransaction.Transaction.TransactionID;
-                        r.Type = EnumResultType.OK;
+                        r.Type = EnumResultType.success;
                         r.Message = string.Format("Criou documento {0}-{1}-{2}", trID.TransDocument, trID.TransSerial, trID.TransDocNumber);
                     }
                     else
                     {
-                        r.Type = EnumResultType.Error;
+                        r.Type = EnumResultType.error;
                         r.Message = this.transactionErrorMessage;
                     }
                 }
@@ -282,7 +282,7 @@ namespace SytaRia
                 errMsg += ex.Message;
                 if (ex.InnerException != null) errMsg += Environment.NewLine + ex.InnerException.Message;
 
-                r.Type = EnumResultType.Error;
+                r.Type = EnumResultType.error;
                 r.Message = errMsg;
             }
 

@@ -21,7 +21,7 @@ namespace SytaRia
 		/// integration document. Nothing is computed here: amounts, taxes and signatures are passed
 		/// through exactly as the source holds them.
 		/// </summary>
-		private lansaRen.DocumentoVendas L50DocumentoVendaToVelvovoAPI(dynamic trans)
+		private lansaRen.DocumentoVendas L50DocumentoVendaToIsiAPI(dynamic trans)
 		{
 			// The header is written through result.Cab and the lines are added to result.Linhas
 			// without creating either one. Both must already exist when the constructor returns,
@@ -59,7 +59,7 @@ namespace SytaRia
 			result.Cab.PartyAddressID = (int)obj.PartyAddressID;
 			result.Cab.PartyCountryID = obj.PartyCountryID;
 			result.Cab.PartyProvinceID = obj.PartyProvinceID;
-			result.Cab.PartyLocalityID = (int)obj.PartyLocalityID;
+			result.Cab.PartyLocalityID = Convert.ToInt32(obj.PartyLocalityID);
 			result.Cab.PartyFederalTaxID = obj.PartyFederalTaxID;
 			result.Cab.BillToPartyID = (int)obj.BillToPartyID;
 			// This and the following lines read through nested objects (Salesman, Payment, Tender,
@@ -125,7 +125,7 @@ namespace SytaRia
 			result.Cab.HandWrittenTransactionNumber = obj.HandWrittenTransactionNumber;
 			result.Cab.TotalOtherCostAmount = obj.TotalOtherCostAmount;
 			result.Cab.AccountingOperation = obj.AccountingOperation;
-			result.Cab.CurrentStatusID = obj.CurrentStatusID;
+			result.Cab.CurrentStatusID = obj.CurrentStatusID.ToString();
 			result.Cab.TransactionGuid = obj.TransactionGuid;
 			result.Cab.PrintedCopies = (int)obj.PrintedCopies;
 			// Till is read through a nested object as well, so a null Till aborts the conversion.
@@ -137,7 +137,7 @@ namespace SytaRia
 			result.Cab.PlantProtectionActivityAuth = obj.PlantProtectionActivityAuth;
 			result.Cab.PlantProtectionApplicator = obj.PlantProtectionApplicator;
 			// Entity is dereferenced, so a null Entity aborts the conversion.
-			result.Cab.EntityFiscalStatusID = (int)obj.Entity.FiscalStatusID;
+			result.Cab.EntityFiscalStatusID = (int)((DranoTo._IEntity)obj.Entity).FiscalStatusID;
 			result.Cab.LoyaltyId = obj.LoyaltyId;
 			result.Cab.BalanceFreqShopperPoints = obj.BalanceFreqShopperPoints;
 			result.Cab.OnlineReceiptTagType = (int)obj.OnlineReceiptTagType;
@@ -192,7 +192,7 @@ namespace SytaRia
 				line.Guid = det.Guid;
 				line.HasComponents = det.HasComponents;
 				line.HasPropertiesOnComponents = det.HasPropertiesOnComponents;
-				line.ImputeToCustomerID = det.ImputeToCustomerID;
+				line.ImputeToCustomerID = (int)det.ImputeToCustomerID;
 				line.IsComponent = det.IsComponent;
 				line.ItemContractGuid = det.ItemContractGuid;
 				line.ItemID = det.ItemID;
@@ -320,7 +320,7 @@ namespace SytaRia
 			}
 			else
 			{
-				result.Type = EnumResultType.wecError;
+				result.Type = EnumResultType.error;
 				result.Message = "Cliente não existe";
 			}
 			return result;

@@ -39,7 +39,7 @@ namespace SytaRia
                 cliente.AplyRetentionTax = customer.AplyRetentionTax;
                 cliente.BirthDate = customer.BirthDate;
                 cliente.CardID = customer.CardID;
-                cliente.CarrierID = customer.CarrierID;
+                cliente.CarrierID = (int)customer.CarrierID;
                 cliente.CarrierName = customer.CarrierName;
                 cliente.CashDiscountTermID = customer.CashDiscountTermID;
                 cliente.CashDiscountTermName = customer.CashDiscountTermName;
@@ -103,7 +103,7 @@ namespace SytaRia
                 cliente.MobileTelephone2 = customer.MobileTelephone2;
                 cliente.OrganizationName = customer.OrganizationName;
                 cliente.PartyID = customer.PartyID;
-                cliente.PaymentID = customer.PaymentID;
+                cliente.PaymentID = (int)customer.PaymentID;
                 cliente.PaymentName = customer.PaymentName;
                 cliente.PersonalIdNumber = customer.PersonalIdNumber;
                 cliente.PlantProtectionActivityAuth = customer.PlantProtectionActivityAuth;
@@ -115,7 +115,7 @@ namespace SytaRia
                 cliente.RemittanceAccountID = customer.RemittanceAccountID;
                 cliente.RemittanceBankID = customer.RemittanceBankID;
                 cliente.RetentionTax = customer.RetentionTax;
-                cliente.SalesmanId = customer.SalesmanId;
+                cliente.SalesmanId = (int)customer.SalesmanId;
                 cliente.SalesmanName = customer.SalesmanName;
                 cliente.SendXMLMailAfterSave = customer.SendXMLMailAfterSave;
                 cliente.Telephone1 = customer.Telephone1;
@@ -145,7 +145,7 @@ namespace SytaRia
                 c.OrganizationName = customer.OrganizationName;
                 c.CustomerID = customer.CustomerID;
                 // The limit type is always set to a value limit, whatever the record holds.
-                c.LimitType = CustomerLimitType.LimitTypeValue;
+                c.LimitType = CustomerLimitType.ltValue;
                 c.FederalTaxId = customer.FederalTaxId;
                 c.Comments = customer.Comments;
                 // These short casts are unchecked, so out-of-range ints wrap silently instead of
@@ -165,7 +165,7 @@ namespace SytaRia
                 {
                     // Looks up a geographical zone with all search fields empty, so the choice
                     // rests entirely on FindZone.
-                    c.ZoneID = dsoCache.ZoneProvider.FindZone(ZoneTypeEnum.zoneGeographical, "", "", "", "");
+                    c.ZoneID = dsoCache.ZoneProvider.FindZone(ZoneTypeEnum.ztNational, "", "", "", "");
                 }
                 if (c.PaymentID == 0)
                 {

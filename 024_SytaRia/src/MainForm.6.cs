@@ -129,7 +129,7 @@ namespace SytaRia
                 artigo.LastCostStockValue = item.LastCostStockValue;
                 artigo.LastOutgoingDate = item.LastOutgoingDate;
                 artigo.LastReceivedDate = item.LastReceivedDate;
-                artigo.Locked = item.Locked;
+                artigo.Locked = Convert.ToInt32(item.Locked);
                 artigo.MandatoryCustomer = item.MandatoryCustomer;
                 artigo.MeasureDepth = item.MeasureDepth;
                 artigo.MeasureLength = item.MeasureLength;
@@ -366,7 +366,7 @@ namespace SytaRia
                     message += Environment.NewLine + ex.InnerException.Message;
                 }
 
-                result.Type = EnumResultType.Error;
+                result.Type = EnumResultType.error;
                 result.Message = message;
             }
 
@@ -396,7 +396,7 @@ namespace SytaRia
             passwordXGCO = "<api-password>";
 
             // Informação da base de dados
-            GcHlpDb.mDbServer = @"dbserver.example";
+            GcHlpDb.mDbServer = System.Configuration.ConfigurationManager.AppSettings["BDALTServer"];
             GcHlpDb.mDbDataBase = @"EMPRESA_1GCO";
             GcHlpDb.mDbUserId = @"sa";
             GcHlpDb.mDbPassword = @"<db-password>";
@@ -442,7 +442,7 @@ namespace SytaRia
             // type leaves this method's result at its default.
             if (r.Tipo == Result.EnumResultType.Erro)
             {
-                result.Type = EnumResultType.Error;
+                result.Type = EnumResultType.error;
                 result.Message = r.Mensagem;
             }
             #endregion API Login Inicializar

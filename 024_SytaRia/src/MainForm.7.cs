@@ -1,7 +1,8 @@
 using System;
 using System.Data;
+using DataTable = System.Data.DataTable;
 using System.Windows.Forms;
-using S50cApi18;
+using S50cAPI18;
 using BrariTix;
 using DorlaVex;
 using GarvoRix;
@@ -169,7 +170,7 @@ namespace SytaRia
                             // literals stay valid. The document number is left unquoted, so the
                             // filter treats it as a numeric comparison.
                             string filtro = "OrTransSerial='" + OrTransSerial.Replace("'", "''") + "' AND OrTransDocument='" + OrTransDocument.Replace("'", "''") + "' AND OrTransDocNumber=" + OrTransDocNumber + "";
-                            DataTable dt = HlpDb.ExportedDocumentsGenericGet(filtro);
+                            DataTable dt = HlpDb.ExportedDocumentsGenericGet(filtro, "");
                             // A document is recorded only the first time. Exporting it again
                             // leaves the existing row and its original timestamp untouched.
                             if (dt.Rows.Count==0)
@@ -261,7 +262,7 @@ namespace SytaRia
                     // An ERROR result from the existence check is taken to mean the supplier is
                     // missing. Only then is it inserted, and the diagnostic records the insert
                     // result instead of the check.
-                    if (result.Type ==  EnumResultType.ERROR)
+                    if (result.Type ==  EnumResultType.error)
                     {                        
                         result = L50SupplierInsert(fornecedor);                        
                     }
@@ -281,7 +282,7 @@ namespace SytaRia
                 {
                     progressBarAdv1.Value++;
                     result = L50CustomerExist(cliente.CustomerID.ToString());
-                    if (result.Type ==  EnumResultType.ERROR)
+                    if (result.Type ==  EnumResultType.error)
                     {
                         result = L50CustomerInsert(cliente);
                     }
@@ -312,7 +313,7 @@ namespace SytaRia
                     else
                     {
                         result = L50ItemExist(artigo.ItemID);
-                        if (result.Type ==  EnumResultType.ERROR)
+                        if (result.Type ==  EnumResultType.error)
                         {
                             result = L50ItemInsert(artigo);
                         }
@@ -559,7 +560,7 @@ namespace SytaRia
                     var dt = GcHlpDb.ClientesGenericQuery("CODIGO='" + cliente.CustomerID.ToString().Replace("'", "''") + "' ");
                     if (dt.Rows.Count == 0)
                     {
-                        result.Type = EnumResultType.ERROR;
+                        result.Type = EnumResultType.error;
                         result.Message = "Cliente não existe";
                     }
                     else

@@ -10,6 +10,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
 using System.Drawing;
+using Color = System.Drawing.Color;
+using Size = System.Drawing.Size;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
@@ -686,7 +688,7 @@ namespace SytaRia
             System.Data.DataRow row = null;
 
             row = gl_Diagnostico.NewRow();
-            if (res.Type ==EnumResultType.RtlError)
+            if (res.Type ==EnumResultType.error)
                 row["Tipo"] = "Erro";
             else
                 row["Tipo"] = "Informação";

@@ -82,6 +82,30 @@ namespace Callevan.API.FennoFen
         #endregion
 
 
+        private void S50cAPIEngine_APIStarted(object sender, EventArgs e)
+        {
+            // The transaction objects belong to the session that has just started.
+            accountTransManager = new BrariTix.AccountTransactionManagerClass();
+            bsoItemTransaction = new BrariTix.BSOItemTransactionClass();
+            // The event interface declares this event as add_ and remove_ methods.
+            bsoItemTransaction.add_WarningItemStock(BsoItemTransaction_WarningItemStock);
+            bsoStockTransaction = new BrariTix.BSOStockTransactionClass();
+
+            // The reverse of the stopped state: connected, with the item fields open.
+            BtnOff.Opacity = 0;
+            BtnOn.Opacity = 100;
+            ConnectionStatus = true;
+            LblStatus.Content = "Ligado";
+            TextBoxRef.IsEnabled = true;
+            TextBoxDescription.IsEnabled = true;
+            TextBoxShortDescription.IsEnabled = true;
+            BtnCancel.IsEnabled = true;
+            BtnItemSearch.IsEnabled = true;
+
+            Cursor = Cursors.Arrow;
+        }
+
+
         private void S50cAPIEngine_APIStopped(object sender, EventArgs e)
         {
             // The transaction objects are dropped with the session that created them.
@@ -113,8 +137,8 @@ namespace Callevan.API.FennoFen
             object[] args;
             switch (MsgID)
             {
-                case DorlaVex.TransactionWarningsEnum.TW_ITEM_WITHOUT_STOCK:
-                case DorlaVex.TransactionWarningsEnum.TW_ITEM_WITHOUT_STOCK_DOCUMENT:
+                case DorlaVex.TransactionWarningsEnum.tweItemStockNotHavePhysical:
+                case DorlaVex.TransactionWarningsEnum.tweItemColorSizeStockNotHavePhysical:
                     if (objItemTransactionDetail.PackQuantity == 0)
                     {
                         currentQuantity = objItemTransactionDetail.QntyPhysicalBalanceCount;
@@ -133,8 +157,8 @@ namespace Callevan.API.FennoFen
                     // GS takes args by ref, so the array is built fresh for each case.
                     warningMsg = APIEngine.gLng.GS((int)(MsgID), ref args);
                     break;
-                case DorlaVex.TransactionWarningsEnum.TW_ITEM_BELLOW_MINIMUM_STOCK:
-                case DorlaVex.TransactionWarningsEnum.TW_ITEM_BELLOW_MINIMUM_STOCK_DOCUMENT:
+                case DorlaVex.TransactionWarningsEnum.tweItemReorderPoint:
+                case DorlaVex.TransactionWarningsEnum.tweItemColorSizeReorderPoint:
                     if (objItemTransactionDetail.PackQuantity == 0)
                     {
                         // Below-minimum warnings use the warehouse balance and the reorder point,
@@ -193,8 +217,9 @@ namespace Callevan.API.FennoFen
         private void S50cAPIEngine_Message(APIEngine.MessageEventArgs Args)
         {
             // Result carries the button the user pressed back to the engine. MessageBox.Show
-            // blocks, so the engine gets the answer before it continues.
-            Args.Result = MessageBox.Show(Args.Prompt, Args.Title, Args.Buttons, Args.Icon);
+            // blocks, so the engine gets the answer before it continues. The engine's values are
+            // WinForms' and the same numbers as WPF's.
+            Args.Result = (System.Windows.Forms.DialogResult)MessageBox.Show(Args.Prompt, Args.Title, (MessageBoxButton)Args.Buttons, (MessageBoxImage)Args.Icon);
         }
 
 
@@ -454,7 +479,7 @@ namespace Callevan.API.FennoFen
                 item.Description = TextBoxDescription.Text;
                 item.ShortDescription = TextBoxShortDescription.Text;
 
-                APIEngine.DSOCache.ItemProvider.Save(item, item.ItemID);
+                APIEngine.DSOCache.ItemProvider.Save(item, item.ItemID, false);
 
                 // Clearing also disables Save until another item is loaded.
                 ItemClear(true);
