@@ -175,7 +175,7 @@ public interface _TranAllowanceChargeList : IEnumerable
 {
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	[DispId(1610809346)]
-	void Add([In][MarshalAs(UnmanagedType.Interface)] TranAllowanceCharge TraItem);
+	void Add([In][Out][MarshalAs(UnmanagedType.Interface)] ref TranAllowanceCharge TraItem);
 
 	/// <summary>
 	/// Key defaults to -1 when omitted; any other meaning of -1 is decided by the COM side.
@@ -343,6 +343,9 @@ public interface _WorkstationStamp
 	[DispId(1610809344)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	WorkstationStamp Clone();
+
+	[DispId(1073938432)]
+	int SessionID { [DispId(1073938432)] get; [DispId(1073938432)] [param: In] set; }
 }
 
 /// <summary>

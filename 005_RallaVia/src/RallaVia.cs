@@ -800,6 +800,8 @@ namespace DorlaVex
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(1610809352)]
 		public virtual extern DorlaVex.ItemColorList Clone() ;
+		[DispId(1745027072)]
+		public virtual extern int Count { [DispId(1745027072)] get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -814,5 +816,7 @@ namespace DorlaVex
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(1610809347)]
 		public virtual extern DorlaVex.ItemContract Clone() ;
+		[DispId(1745027072)]
+		public virtual extern DorlaVex.ItemContractItemList ItemContractItems { [return: MarshalAs(UnmanagedType.Interface)] [DispId(1745027072)] get; [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

@@ -200,6 +200,10 @@ namespace DorlaVex
         [DispId(0x60030003)]
         [return: MarshalAs(UnmanagedType.Interface)]
         LoadUnloadPlace Clone();
+        [DispId(0x40030000)]
+        short LoadUnloadPlaceID { [DispId(0x40030000)] get; [DispId(0x40030000)] [param: In] set; }
+        [DispId(0x40030001)]
+        String Description { [DispId(0x40030001)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x40030001)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     [ComImport]

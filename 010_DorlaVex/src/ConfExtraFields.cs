@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 namespace DorlaVex
 {
     /// <summary>
-    /// Interface of a ConfExtraFields object; it carries the Guid of _ConfExtraFields.
+    /// Coclass interface: new ConfExtraFields() creates ConfExtraFieldsClass; it carries the Guid of _ConfExtraFields.
     /// </summary>
-    [ComImport, Guid("30F61902-FBAC-407B-914E-751B98451F80")]
+    [ComImport, Guid("30F61902-FBAC-407B-914E-751B98451F80"), CoClass(typeof(ConfExtraFieldsClass))]
     public interface ConfExtraFields : _ConfExtraFields
     {
     }

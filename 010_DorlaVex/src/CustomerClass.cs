@@ -116,15 +116,13 @@ namespace DorlaVex
 			[param: In]
 			set;
 		}
+		// FederalTaxID as a property (the same member as FederalTaxId), as the service controllers use it.
+		[DispId(1745092635)]
+		public virtual extern string FederalTaxID { [DispId(1745092635)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092635)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 		/// <summary>
 		/// Accessors declared as SpecialName get_/set_ methods rather than properties. Calls go
 		/// straight to these method names.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_FederalTaxID();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern void set_FederalTaxID([In][MarshalAs(UnmanagedType.BStr)] string FederalTaxID);
 		[SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern short get_FiscalStatusID();
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
@@ -451,6 +449,43 @@ namespace DorlaVex
 
 		[DispId(1745092694)]
 		public virtual extern string ZoneName { [DispId(1745092694)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092694)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		// The party fields the callers read and write on the customer itself (also reached through _IEntity).
+		[DispId(1745092695)]
+		public virtual extern string AddressLine1 { [DispId(1745092695)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092695)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092696)]
+		public virtual extern string AddressLine2 { [DispId(1745092696)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092696)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092697)]
+		public virtual extern string CountryID { [DispId(1745092697)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092697)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092698)]
+		public virtual extern string Email { [DispId(1745092698)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092698)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092699)]
+		public virtual extern string Fax { [DispId(1745092699)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092699)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092700)]
+		public virtual extern double LocalityID { [DispId(1745092700)] get; [DispId(1745092700)] [param: In] set; }
+
+		[DispId(1745092701)]
+		public virtual extern bool Locked { [DispId(1745092701)] get; [DispId(1745092701)] [param: In] set; }
+
+		[DispId(1745092702)]
+		public virtual extern string OrganizationName { [DispId(1745092702)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092702)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092703)]
+		public virtual extern double PartyID { [DispId(1745092703)] get; [DispId(1745092703)] [param: In] set; }
+
+		[DispId(1745092704)]
+		public virtual extern DranoTo.Party PartyInfo { [DispId(1745092704)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092704)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745092705)]
+		public virtual extern string PostalCode { [DispId(1745092705)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092705)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092706)]
+		public virtual extern string ProvinceID { [DispId(1745092706)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092706)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
 		extern short _IEntity.FiscalStatusID { get; [param: In] set; }
 

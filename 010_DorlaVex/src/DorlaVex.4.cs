@@ -94,6 +94,12 @@ namespace DorlaVex
 		[DispId(1610809347)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern LoadUnloadPlace Clone();
+
+		[DispId(1073938432)]
+		public virtual extern short LoadUnloadPlaceID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] [param: In] set; }
+
+		[DispId(1073938433)]
+		public virtual extern string Description { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938433)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 	}
 
 	[ComImport]

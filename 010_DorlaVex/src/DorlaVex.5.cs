@@ -69,10 +69,6 @@ namespace DorlaVex
         [System.Runtime.InteropServices.DispId(1610809352)]
         public virtual extern TranAllowanceChargeList Clone();
 
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    [DispId(1610809346)]
-    public virtual extern void Add([In][MarshalAs(UnmanagedType.Interface)] TranAllowanceCharge TraItem);
-
     /// <summary>
     /// Key defaults to -1 when omitted; any other meaning of -1 is decided by the COM side.
     /// </summary>

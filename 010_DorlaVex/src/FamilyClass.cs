@@ -17,5 +17,8 @@ namespace DorlaVex
 
         [DispId(1745027073)]
         public virtual extern FamilyProfitRateList ProfitRates { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745027074)]
+        public virtual extern DranoTo.ExtendedPropertyList ExtendedProperties { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -14,7 +14,7 @@ namespace DorlaVex
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809345)]
-        public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] FamilyProfitRate objNewMember);
+        public virtual extern void Add([In, Out, MarshalAs(UnmanagedType.Interface)] ref FamilyProfitRate objNewMember);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]

@@ -219,4 +219,10 @@ public class GenericEntityClass : _GenericEntity, GenericEntity, DranoTo._IEntit
     extern DranoTo.TaxablePersonTypeEnum DranoTo._IEntity.TaxablePersonType { get; }
 
     extern string DranoTo._IEntity.Telephone { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    [DispId(1745027072)]
+    public virtual extern double PartyID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; }
+
+    [DispId(1745027073)]
+    public virtual extern DranoTo.PartyTypeEnum PartyType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] get; }
 }

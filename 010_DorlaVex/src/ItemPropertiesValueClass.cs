@@ -31,5 +31,20 @@ namespace DorlaVex
 		[DispId(1610809350)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern MSXML2.IXMLDOMElement ToXML([In, MarshalAs(UnmanagedType.BStr)] string ClassName);
+		// string PropertyValue1 { get; set; }
+		[DispId(1073938432)]
+		public virtual extern string PropertyValue1 { [DispId(1073938432)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938432)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		// string PropertyValue2 { get; set; }
+		[DispId(1073938433)]
+		public virtual extern string PropertyValue2 { [DispId(1073938433)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938433)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		// string PropertyValue3 { get; set; }
+		[DispId(1073938434)]
+		public virtual extern string PropertyValue3 { [DispId(1073938434)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938434)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		// DateTime ExpirationDate { get; set; }
+		[DispId(1073938435)]
+		public virtual extern DateTime ExpirationDate { [DispId(1073938435)] get; [DispId(1073938435)] [param: In] set; }
+		// DateTime ProductionDate { get; set; }
+		[DispId(1073938436)]
+		public virtual extern DateTime ProductionDate { [DispId(1073938436)] get; [DispId(1073938436)] [param: In] set; }
 	}
 }

@@ -64,5 +64,8 @@ namespace DorlaVex
         /// </summary>
         [DispId(0)]
         extern ItemSize _ItemSizeList.this[short intSizeID] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x68030000)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030000)] get; }
     }
 }

@@ -158,7 +158,7 @@ namespace DorlaVex
         [DispId(1745027140)]
         public virtual extern double PartyID { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(1745027141)]
-        public virtual extern short PartyTypeCode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        public virtual extern DranoTo.PartyTypeEnum PartyTypeCode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(1745027142)]
         public virtual extern double PaymentDiscountPercent1 { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(1745027143)]

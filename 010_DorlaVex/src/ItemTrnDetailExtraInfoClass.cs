@@ -26,5 +26,16 @@ namespace DorlaVex
 		[System.Runtime.InteropServices.DispId(1610809346)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ItemTrnDetailExtraInfo Clone();
+		// The item's costs and quantity formula carried with the line (the callers set these when they build a line).
+		[System.Runtime.InteropServices.DispId(1073938432)]
+		public virtual extern double ItemLastCostTaxIncludedPrice { [DispId(1073938432)] get; [DispId(1073938432)] [param: In] set; }
+		[System.Runtime.InteropServices.DispId(1073938433)]
+		public virtual extern double ItemLastCostUnitPrice { [DispId(1073938433)] get; [DispId(1073938433)] [param: In] set; }
+		[System.Runtime.InteropServices.DispId(1073938434)]
+		public virtual extern double ItemAverageUnitPrice { [DispId(1073938434)] get; [DispId(1073938434)] [param: In] set; }
+		[System.Runtime.InteropServices.DispId(1073938435)]
+		public virtual extern double ItemAverageTaxIncludedPrice { [DispId(1073938435)] get; [DispId(1073938435)] [param: In] set; }
+		[System.Runtime.InteropServices.DispId(1073938436)]
+		public virtual extern string ItemQuantityCalcFormula { [DispId(1073938436)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938436)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 	}
 }

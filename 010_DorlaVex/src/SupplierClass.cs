@@ -385,6 +385,43 @@ namespace DorlaVex
 		[DispId(1745092652)]
 		public virtual extern string ZoneName { [DispId(1745092652)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092652)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
+		// The party fields the callers read and write on the supplier itself (also reached through _IEntity).
+		[DispId(1745092653)]
+		public virtual extern string AddressLine1 { [DispId(1745092653)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092653)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092654)]
+		public virtual extern string AddressLine2 { [DispId(1745092654)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092654)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092655)]
+		public virtual extern string CountryID { [DispId(1745092655)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092655)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092656)]
+		public virtual extern string Email { [DispId(1745092656)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092656)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092657)]
+		public virtual extern string Fax { [DispId(1745092657)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092657)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092658)]
+		public virtual extern double LocalityID { [DispId(1745092658)] get; [DispId(1745092658)] [param: In] set; }
+
+		[DispId(1745092659)]
+		public virtual extern bool Locked { [DispId(1745092659)] get; [DispId(1745092659)] [param: In] set; }
+
+		[DispId(1745092660)]
+		public virtual extern string OrganizationName { [DispId(1745092660)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092660)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092661)]
+		public virtual extern double PartyID { [DispId(1745092661)] get; [DispId(1745092661)] [param: In] set; }
+
+		[DispId(1745092662)]
+		public virtual extern DranoTo.Party PartyInfo { [DispId(1745092662)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092662)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1745092663)]
+		public virtual extern string PostalCode { [DispId(1745092663)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092663)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(1745092664)]
+		public virtual extern string ProvinceID { [DispId(1745092664)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092664)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
 		extern short _IEntity.FiscalStatusID { get; [param: In] set; }
 
 		extern PartyTypeEnum _IEntity.PartyType { get; }

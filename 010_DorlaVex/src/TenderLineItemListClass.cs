@@ -26,13 +26,11 @@ namespace DorlaVex {
     /// DispId 0 makes this the default member, so script callers can index the list directly; the
     /// key is a VARIANT and may be a position or a key.
     /// </summary>
-    [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
-    [SpecialName]
-    [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern TenderLineItem get_Item([In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey);
+    [DispId(0)]
+    public virtual extern TenderLineItem this[[In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
     /// <summary>
-    /// Takes the same VARIANT key form as get_Item.
+    /// Takes the same VARIANT key form as the indexer.
     /// </summary>
     [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey);

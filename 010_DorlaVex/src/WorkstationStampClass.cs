@@ -14,5 +14,8 @@ namespace DorlaVex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030000)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern WorkstationStamp Clone();
+
+        [DispId(0x40030000)]
+        public virtual extern int SessionID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030000)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x40030000)] [param: In] set; }
     }
 }

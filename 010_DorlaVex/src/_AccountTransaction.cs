@@ -78,5 +78,11 @@ namespace DorlaVex
 
         [DispId(1745092626)]
         DranoTo.Zone Zone { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092627)]
+        LedgerAccountList LedgerAccounts { [DispId(1745092627)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092627)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092628)]
+        string TransferAccountTypeID { [DispId(1745092628)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092628)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

@@ -39,5 +39,7 @@ namespace DorlaVex
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AccountTransactionDetailList Clone();
+        [DispId(0x68030000)]
+        int Count { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 }

@@ -22,5 +22,11 @@ namespace DorlaVex {
         [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IXMLDOMElement ToXML([In, MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+        /// <summary>
+        /// The field's key, the short that the provider's GetNewID, Save and Exists take.
+        /// </summary>
+        [DispId(0x40020000)]
+        short ExtraFieldID { [DispId(0x40020000)] get; [DispId(0x40020000)] [param: In] set; }
     }
 }

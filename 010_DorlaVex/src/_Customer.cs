@@ -130,6 +130,10 @@ namespace DorlaVex {
         [DispId(1745092635)]
         string FederalTaxId { [DispId(1745092635)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092635)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
+        // The same member as FederalTaxId, under the spelling the service controllers use.
+        [DispId(1745092635)]
+        string FederalTaxID { [DispId(1745092635)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092635)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
         [DispId(1745092636)]
         double FrequentShopperPoints { [DispId(1745092636)] get; [DispId(1745092636)] [param: In] set; }
 
@@ -306,5 +310,42 @@ namespace DorlaVex {
 
         [DispId(1745092694)]
         string ZoneName { [DispId(1745092694)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092694)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        // The party fields the callers read and write on the customer itself (also reached through _IEntity).
+        [DispId(1745092695)]
+        string AddressLine1 { [DispId(1745092695)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092695)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092696)]
+        string AddressLine2 { [DispId(1745092696)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092696)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092697)]
+        string CountryID { [DispId(1745092697)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092697)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092698)]
+        string Email { [DispId(1745092698)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092698)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092699)]
+        string Fax { [DispId(1745092699)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092699)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092700)]
+        double LocalityID { [DispId(1745092700)] get; [DispId(1745092700)] [param: In] set; }
+
+        [DispId(1745092701)]
+        bool Locked { [DispId(1745092701)] get; [DispId(1745092701)] [param: In] set; }
+
+        [DispId(1745092702)]
+        string OrganizationName { [DispId(1745092702)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092702)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092703)]
+        double PartyID { [DispId(1745092703)] get; [DispId(1745092703)] [param: In] set; }
+
+        [DispId(1745092704)]
+        DranoTo.Party PartyInfo { [DispId(1745092704)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092704)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092705)]
+        string PostalCode { [DispId(1745092705)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092705)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745092706)]
+        string ProvinceID { [DispId(1745092706)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092706)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

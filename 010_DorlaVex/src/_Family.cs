@@ -17,5 +17,8 @@ namespace DorlaVex
 
         [DispId(1745027073)]
         FamilyProfitRateList ProfitRates { [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745027074)]
+        DranoTo.ExtendedPropertyList ExtendedProperties { [DispId(1745027074)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027074)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -13,7 +13,7 @@ namespace DorlaVex
     public interface _FamilyProfitRateList : IEnumerable
     {
         [DispId(1610809345)]
-        void Add([In, MarshalAs(UnmanagedType.Interface)] FamilyProfitRate objNewMember);
+        void Add([In, Out, MarshalAs(UnmanagedType.Interface)] ref FamilyProfitRate objNewMember);
 
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]

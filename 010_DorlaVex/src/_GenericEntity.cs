@@ -75,5 +75,14 @@ namespace DorlaVex
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     DranoTo.TaxablePersonTypeEnum get_TaxablePersonType();
+
+    /// <summary>
+    /// The party the entity stands for, read by the service when it books a transaction detail.
+    /// </summary>
+    [DispId(1745027072)]
+    double PartyID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; }
+
+    [DispId(1745027073)]
+    DranoTo.PartyTypeEnum PartyType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] get; }
     }
 }

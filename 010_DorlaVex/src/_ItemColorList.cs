@@ -66,6 +66,8 @@ namespace DorlaVex
 		[DispId(1610809352)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		ItemColorList Clone();
+		[DispId(1745027072)]
+		int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; }
 		#endregion
 	}
 }

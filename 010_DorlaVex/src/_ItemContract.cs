@@ -35,6 +35,12 @@ namespace DorlaVex
 		[DispId(1610809347)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		ItemContract Clone();
+
+		/// <summary>
+		/// The items the contract covers (the service serialises them with the item's contract).
+		/// </summary>
+		[DispId(1745027072)]
+		ItemContractItemList ItemContractItems { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 		#endregion
 
 	}}

@@ -28,5 +28,21 @@ namespace DorlaVex
 
 		[DispId(0x60030006)]
 		MSXML2.IXMLDOMElement ToXML(string ClassName);
+
+		// The values the property fields hold (the callers set and read these on a line's ItemProperties).
+		[DispId(0x40030000)]
+		string PropertyValue1 { [DispId(0x40030000)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x40030000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030001)]
+		string PropertyValue2 { [DispId(0x40030001)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x40030001)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030002)]
+		string PropertyValue3 { [DispId(0x40030002)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x40030002)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(0x40030003)]
+		DateTime ExpirationDate { [DispId(0x40030003)] get; [DispId(0x40030003)] [param: In] set; }
+
+		[DispId(0x40030004)]
+		DateTime ProductionDate { [DispId(0x40030004)] get; [DispId(0x40030004)] [param: In] set; }
 	}
 }

@@ -44,5 +44,7 @@ namespace DorlaVex
 
 		[DispId(0x60030009)]
 		MSXML2.IXMLDOMElement ToXML(string ClassName);
+		[DispId(0x68030000)]
+		int Count { [DispId(0x68030000)] get; }
 	}
 }

@@ -59,7 +59,7 @@ namespace DorlaVex
         [DispId(1745027094)]
         System.DateTime CreateTime { [DispId(1745027094)] get; [DispId(1745027094)] [param: In] set; }
         [DispId(1745027095)]
-        int CurrentStatusID { [DispId(1745027095)] get; [DispId(1745027095)] [param: In] set; }
+        string CurrentStatusID { [DispId(1745027095)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027095)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(1745027096)]
         double CustomerID { [DispId(1745027096)] get; [DispId(1745027096)] [param: In] set; }
         [DispId(1745027097)]
@@ -97,7 +97,7 @@ namespace DorlaVex
         [DispId(1745027113)]
         ItemContractSaleList ItemContractList { [DispId(1745027113)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027113)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(1745027114)]
-        LedgerAccount LedgerAccount { [DispId(1745027114)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027114)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        LedgerAccountList LedgerAccount { [DispId(1745027114)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027114)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(1745027115)]
         LoadUnloadPlace LoadPlace { [DispId(1745027115)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027115)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(1745027116)]
@@ -151,7 +151,7 @@ namespace DorlaVex
         [DispId(1745027140)]
         DranoTo.Party PartyInfo { [DispId(1745027140)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027140)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(1745027141)]
-        string PartyLocalityID { [DispId(1745027141)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027141)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        double PartyLocalityID { [DispId(1745027141)] get; [DispId(1745027141)] [param: In] set; }
         [DispId(1745027142)]
         string PartyOrganizationName { [DispId(1745027142)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027142)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(1745027143)]

@@ -157,7 +157,7 @@ namespace DorlaVex
         [DispId(1745027140)]
         double PartyID { [DispId(1745027140)] get; [DispId(1745027140)] [param: In] set; }
         [DispId(1745027141)]
-        short PartyTypeCode { [DispId(1745027141)] get; [DispId(1745027141)] [param: In] set; }
+        DranoTo.PartyTypeEnum PartyTypeCode { [DispId(1745027141)] get; [DispId(1745027141)] [param: In] set; }
         [DispId(1745027142)]
         double PaymentDiscountPercent1 { [DispId(1745027142)] get; [DispId(1745027142)] [param: In] set; }
         [DispId(1745027143)]

@@ -28,11 +28,10 @@ public interface _TenderLineItemList : System.Collections.IEnumerable
     /// The key is passed as a VARIANT, which allows either a position or a string key, and the
     /// component decides how to resolve it.
     /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0), System.Runtime.CompilerServices.SpecialName]
-    [return: MarshalAs(UnmanagedType.Interface)]
-    TenderLineItem get_Item([In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey);
+    [System.Runtime.InteropServices.DispId(0)]
+    TenderLineItem this[[In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     /// <summary>
-    /// Takes the same VARIANT key as get_Item.
+    /// Takes the same VARIANT key as the indexer.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809352)]
     void Remove([In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey);

@@ -85,6 +85,12 @@ namespace DorlaVex
 
         [DispId(1745092626)]
         public virtual extern DranoTo.Zone Zone { [DispId(1745092626)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092626)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092627)]
+        public virtual extern LedgerAccountList LedgerAccounts { [DispId(1745092627)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745092627)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1745092628)]
+        public virtual extern string TransferAccountTypeID { [DispId(1745092628)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745092628)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
 
@@ -224,6 +230,9 @@ namespace DorlaVex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809351)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AccountTransactionDetailList Clone();
+
+        [DispId(1745027072)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] get; }
     }
 
 

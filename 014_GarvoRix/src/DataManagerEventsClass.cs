@@ -200,5 +200,28 @@ namespace GarvoRix
         [System.Runtime.InteropServices.In()]
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string Title);
+
+        // Events of __DataManagerEvents; see __DataManagerEvents_Event.
+        [System.Runtime.InteropServices.DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_WarningMessage(__DataManagerEvents_WarningMessageEventHandler handler);
+        [System.Runtime.InteropServices.DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WarningMessage(__DataManagerEvents_WarningMessageEventHandler handler);
+        public virtual extern event __DataManagerEvents_WarningMessageEventHandler __DataManagerEvents_Event_WarningMessage;
+        [System.Runtime.InteropServices.DispId(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_WarningError(__DataManagerEvents_WarningErrorEventHandler handler);
+        [System.Runtime.InteropServices.DispId(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WarningError(__DataManagerEvents_WarningErrorEventHandler handler);
+        public virtual extern event __DataManagerEvents_WarningErrorEventHandler __DataManagerEvents_Event_WarningError;
+        [System.Runtime.InteropServices.DispId(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Message(__DataManagerEvents_MessageEventHandler handler);
+        [System.Runtime.InteropServices.DispId(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Message(__DataManagerEvents_MessageEventHandler handler);
+        public virtual extern event __DataManagerEvents_MessageEventHandler __DataManagerEvents_Event_Message;
     }
 }

@@ -16,11 +16,13 @@ namespace DranoTo {
 	[Guid("621BB6CB-E1A6-41CB-B34C-94AC9A517E76")]
 	public enum AccountingInventoryMethodEnum {
 		/// <summary>
-		/// Implicit values 0, 1 and 2 in declaration order.
+		/// Implicit values 0 to 4 in declaration order.
 		/// </summary>
 		PeriodicInventoryWAvCost,
 		PeriodicInventoryLastCost,
-		PerpetualInventory
+		PerpetualInventory,
+		aimAveragePrice,
+		aimAccordingToLot
 	}
 
 	[Guid("C4B2FAD7-9CDB-4750-A32B-D5181FF56601")]

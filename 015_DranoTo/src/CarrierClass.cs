@@ -37,5 +37,8 @@ namespace DranoTo {
         [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Carrier Clone();
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern short CarrierID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1745027072)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1745027072)] [param: System.Runtime.InteropServices.In] set; }
     }
 }

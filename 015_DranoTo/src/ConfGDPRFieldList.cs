@@ -392,5 +392,8 @@ namespace DranoTo {
         [DispId(1610809344)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ConfGDPRPurpose Clone();
+
+        [DispId(1745027072)]
+        public virtual extern short PurposeId { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] set; }
     }
 }

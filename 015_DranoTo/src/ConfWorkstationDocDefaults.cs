@@ -12,5 +12,7 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ConfWorkstationDocDefaults
 	{
+		[DispId(1745027072)]
+		short Warehouse { [DispId(1745027072)] get; [DispId(1745027072)] [param: In] set; }
 	}
 }

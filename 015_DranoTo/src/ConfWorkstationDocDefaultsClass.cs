@@ -10,5 +10,7 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class ConfWorkstationDocDefaultsClass : ConfWorkstationDocDefaults
 	{
+		[DispId(1745027072)]
+		public virtual extern short Warehouse { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] set; }
 	}
 }

@@ -31,6 +31,13 @@ namespace DranoTo
 		[DispId(0x60020003)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		CurrencyDefinition Clone();
+
+		[DispId(0x68020000)]
+		string CurrencyID { [DispId(0x68020000)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68020000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(0x68020001)]
+		double SaleExchange { [DispId(0x68020001)] get; [DispId(0x68020001)] [param: In] set; }
+		[DispId(0x68020002)]
+		double EuroConversionRate { [DispId(0x68020002)] get; [DispId(0x68020002)] [param: In] set; }
 	}
 
 	[ComImport]

@@ -12,5 +12,11 @@ namespace DranoTo
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface DocumentList
 	{
+		[DispId(0)]
+		Document this[[In, MarshalAs(UnmanagedType.BStr)] string DocumentID] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610809347)]
+		bool IsInCollection([In, MarshalAs(UnmanagedType.BStr)] string DocumentID);
 	}
 }

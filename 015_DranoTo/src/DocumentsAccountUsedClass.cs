@@ -15,5 +15,8 @@ namespace DranoTo
 
 		[DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern DocumentsAccountUsed Clone();
+
+		[DispId(0x68030002)]
+		public virtual extern string AccountTypes { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030002)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030002)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 	}
 }

@@ -237,6 +237,9 @@ namespace DranoTo
         [DispId(0x60030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Zone Clone();
+
+        [DispId(0x68030000)]
+        short ZoneID { [DispId(0x68030000)] get; [DispId(0x68030000)] [param: In] set; }
     }
 
     [Guid("04BD7C91-9ADB-4EB0-8C79-68316C634D1B"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

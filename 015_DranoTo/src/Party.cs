@@ -45,5 +45,22 @@ namespace DranoTo
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809346)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Party Clone();
+
+		[DispId(1745027072)]
+		public virtual extern double PartyID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] set; }
+		[DispId(1745027073)]
+		public virtual extern PartyTypeEnum PartyType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [param: In] set; }
+		[DispId(1745027074)]
+		public virtual extern PartyBankAccountList AccountList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027075)]
+		public virtual extern PartyAddressList AddressList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027076)]
+		public virtual extern PersonList ContactList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027077)]
+		public virtual extern PartyCommentList CommentList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027078)]
+		public virtual extern PartyMessageList MessageList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027078)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027078)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027079)]
+		public virtual extern ExtraFieldList ExtraFields { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027079)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027079)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

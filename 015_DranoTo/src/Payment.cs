@@ -74,5 +74,8 @@ namespace DranoTo
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809355)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Payment Clone();
+
+		[DispId(1745027077)]
+		public virtual extern short PaymentID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027077)] [param: In] set; }
 	}
 }

@@ -53,5 +53,8 @@ namespace DranoTo
 		[DispId(1610809364)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		clsSuperArrayLongString SelectedRowsPKValueAsString();
+
+		[DispId(1745027072)]
+		LanveTec.clsCollection Parameters { [DispId(1745027072)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

@@ -46,5 +46,18 @@ namespace DranoTo
 		[DispId(1610809374)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Salesman Clone();
+
+		[DispId(1745027072)]
+		double SalesmanID { [DispId(1745027072)] get; [DispId(1745027072)] [param: In] set; }
+		[DispId(1745027073)]
+		string Name { [DispId(1745027073)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027074)]
+		string OrganizationName { [DispId(1745027074)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027074)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027075)]
+		GroupList Groups { [DispId(1745027075)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027075)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027076)]
+		ComissionBySalesmanList ComissionBySalesmanList { [DispId(1745027076)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027076)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(1745027077)]
+		Party PartyInfo { [DispId(1745027077)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027077)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

@@ -29,7 +29,8 @@ namespace DranoTo
 	{
 		fopNoPermissions = 0,
 		fopOfflinePermission = 1,
-		fopOnlinePermission = 2
+		fopOnlinePermission = 2,
+		Read = 3
 	}
 
 	/// <summary>

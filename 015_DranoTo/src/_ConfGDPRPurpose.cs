@@ -17,5 +17,8 @@ public interface _ConfGDPRPurpose
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	ConfGDPRPurpose Clone();
+
+	[DispId(1745027072)]
+	short PurposeId { [DispId(1745027072)] get; [DispId(1745027072)] [param: In] set; }
 }
 }

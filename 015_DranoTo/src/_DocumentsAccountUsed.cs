@@ -23,5 +23,8 @@ namespace DranoTo
         /// </summary>
         [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
         DocumentsAccountUsed Clone();
+
+        [DispId(0x68030002)]
+        string AccountTypes { [DispId(0x68030002)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030002)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

@@ -16,5 +16,10 @@ namespace DranoTo
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030002)][return: MarshalAs(UnmanagedType.Interface)]
         IXMLDOMElement ToXML([In, MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+        [DispId(0x68030000)]
+        short EntityFiscalStatusID { [DispId(0x68030000)] get; [DispId(0x68030000)] [param: In] set; }
+        [DispId(0x68030001)]
+        TaxGroupFiscalStatusList TaxGroupFiscalStatusList { [DispId(0x68030001)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x68030001)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -113,5 +113,8 @@ namespace DranoTo {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Payment Clone();
+
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        short PaymentID { [System.Runtime.InteropServices.DispId(1745027077)] get; [System.Runtime.InteropServices.DispId(1745027077)] [param: System.Runtime.InteropServices.In] set; }
     }
 }

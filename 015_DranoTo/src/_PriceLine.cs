@@ -17,5 +17,8 @@ namespace DranoTo {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         PriceLine Clone();
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        short PriceLineID { [System.Runtime.InteropServices.DispId(1745027072)] get; [System.Runtime.InteropServices.DispId(1745027072)] [param: System.Runtime.InteropServices.In] set; }
     }
 }

@@ -26,5 +26,14 @@ namespace DranoTo
         [DispId(1610809349)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Tender Clone();
+
+        [DispId(1745027072)]
+        short TenderID { [DispId(1745027072)] get; [DispId(1745027072)] [param: In] set; }
+        [DispId(1745027073)]
+        TenderTypeEnum TenderType { [DispId(1745027073)] get; [DispId(1745027073)] [param: In] set; }
+        [DispId(1745027074)]
+        TenderSeriesBarcodeList SeriesBarcodeList { [DispId(1745027074)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027074)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1745027075)]
+        TenderDebitedDocuments DebitedDocuments { [DispId(1745027075)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027075)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

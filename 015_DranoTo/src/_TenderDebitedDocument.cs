@@ -19,5 +19,14 @@ namespace DranoTo
         [DispId(1610809345)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetKey();
+
+        [DispId(1745027072)]
+        AccountUsedEnum AccountUsed { [DispId(1745027072)] get; [DispId(1745027072)] [param: In] set; }
+        [DispId(1745027073)]
+        TenderUseEnum TenderUseType { [DispId(1745027073)] get; [DispId(1745027073)] [param: In] set; }
+        [DispId(1745027074)]
+        string TransDocument { [DispId(1745027074)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027074)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027075)]
+        int BondStateID { [DispId(1745027075)] get; [DispId(1745027075)] [param: In] set; }
     }
 }

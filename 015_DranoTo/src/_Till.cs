@@ -19,5 +19,10 @@ namespace DranoTo
         [DispId(1610809344)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Till Clone();
+
+        [DispId(1745027072)]
+        string TillID { [DispId(1745027072)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027073)]
+        TillBankAccountList TillBankAccount { [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -39,5 +39,12 @@ namespace DranoTo
         [DispId(1610809347)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TransactionID Clone();
+
+        [DispId(1745027072)]
+        string TransSerial { [DispId(1745027072)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027073)]
+        string TransDocument { [DispId(1745027073)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1745027074)]
+        double TransDocNumber { [DispId(1745027074)] get; [DispId(1745027074)] [param: In] set; }
     }
 }

@@ -69,6 +69,9 @@ namespace DranoTo {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809348)]
         DranoTo.Carrier Clone();
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        short CarrierID { [System.Runtime.InteropServices.DispId(1745027072)] get; [System.Runtime.InteropServices.DispId(1745027072)] [param: System.Runtime.InteropServices.In] set; }
     }
     
     /// <summary>
@@ -294,6 +297,23 @@ namespace DranoTo {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809367)]
         void ResetGetDefaultIBAN();
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        string Name { [System.Runtime.InteropServices.DispId(1745027072)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027072)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        string Address { [System.Runtime.InteropServices.DispId(1745027073)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027073)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027074)]
+        string Address2 { [System.Runtime.InteropServices.DispId(1745027074)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027074)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027075)]
+        string PostalCode { [System.Runtime.InteropServices.DispId(1745027075)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027075)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027076)]
+        string PostalCodeLocality { [System.Runtime.InteropServices.DispId(1745027076)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027076)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        string FiscalNumber { [System.Runtime.InteropServices.DispId(1745027077)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027077)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        string CountryID { [System.Runtime.InteropServices.DispId(1745027078)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispId(1745027078)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(1745027079)]
+        DranoTo.AccountingInventoryMethodEnum AccountingInventoryMethod { [System.Runtime.InteropServices.DispId(1745027079)] get; [System.Runtime.InteropServices.DispId(1745027079)] [param: System.Runtime.InteropServices.In] set; }
     }
     
     /// <summary>

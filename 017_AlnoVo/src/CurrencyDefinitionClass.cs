@@ -36,5 +36,12 @@ namespace DranoTo
         [DispId(0x60020003)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern CurrencyDefinition Clone();
+
+        [DispId(0x68020000)]
+        public virtual extern string CurrencyID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020000)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68020001)]
+        public virtual extern double SaleExchange { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020001)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020001)] [param: In] set; }
+        [DispId(0x68020002)]
+        public virtual extern double EuroConversionRate { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020002)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020002)] [param: In] set; }
     }
 }

@@ -17,5 +17,10 @@ namespace DranoTo
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(1610809346)]
 		extern public virtual MSXML2.IXMLDOMElement ToXML([In] [MarshalAs(UnmanagedType.BStr)] string ClassName);
+
+		[DispId(1745027072)]
+		public virtual extern short EntityFiscalStatusID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] set; }
+		[DispId(1745027073)]
+		public virtual extern TaxGroupFiscalStatusList TaxGroupFiscalStatusList { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

@@ -19,5 +19,10 @@ namespace DranoTo
 		[DispId(1610809344)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public extern virtual Till Clone();
+
+		[DispId(1745027072)]
+		public virtual extern string TillID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027073)]
+		public virtual extern TillBankAccountList TillBankAccount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

@@ -33,5 +33,12 @@ namespace DranoTo
 		[DispId(1610809347)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public extern virtual TransactionID Clone();
+
+		[DispId(1745027072)]
+		public virtual extern string TransSerial { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027073)]
+		public virtual extern string TransDocument { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(1745027074)]
+		public virtual extern double TransDocNumber { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] [param: In] set; }
 	}
 }

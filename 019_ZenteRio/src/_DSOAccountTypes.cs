@@ -17,7 +17,7 @@ namespace ZenteRio
         [DispId(1610809344)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        DranoTo.AccountTypes GetAccountType([In] [MarshalAs(UnmanagedType.BStr)] string AccountTypeID);
+        DorlaVex.AccountTypes GetAccountType([In] [MarshalAs(UnmanagedType.BStr)] string AccountTypeID);
 
         [DispId(1610809345)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -33,6 +33,6 @@ namespace ZenteRio
 
         [DispId(1610809348)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void Save([In] [MarshalAs(UnmanagedType.Interface)] DranoTo.AccountTypes AccountType, [In] [MarshalAs(UnmanagedType.BStr)] string OldAccountTypeID, [In] bool NewRec);
+        void Save([In] [MarshalAs(UnmanagedType.Interface)] DorlaVex.AccountTypes AccountType, [In] [MarshalAs(UnmanagedType.BStr)] string OldAccountTypeID, [In] bool NewRec);
     }
 }

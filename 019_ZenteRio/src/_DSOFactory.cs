@@ -309,5 +309,14 @@ namespace ZenteRio
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+
+        [DispId(1745027105)]
+        DSOStock StockProvider
+        {
+            [DispId(1745027105)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }

@@ -5,11 +5,59 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Work
 CREATE TABLE Workstation (WorkstationID smallint NOT NULL, PDFDestinationFolder nvarchar(255) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Users') BEGIN
-CREATE TABLE Users (UserID nvarchar(20) NOT NULL)
+CREATE TABLE Users (UserID smallint NOT NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TillSession') BEGIN
 CREATE TABLE TillSession (SessionID int NOT NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ConfGeneric') BEGIN
-CREATE TABLE ConfGeneric (Key1 nvarchar(50) NOT NULL, Key2 nvarchar(50) NOT NULL, SettingValue nvarchar(MAX) NULL, ExportToBranch bit NOT NULL, ExportToStore bit NOT NULL, ExportToHeadOffice bit NOT NULL, WorkstationID smallint NOT NULL, SessionID int NOT NULL, UserAlt nvarchar(20) NULL, DtAlt datetime NOT NULL, HrAlt int NOT NULL, PRIMARY KEY (Key1, Key2))
+CREATE TABLE ConfGeneric (Key1 nvarchar(50) NOT NULL, Key2 nvarchar(50) NOT NULL, SettingValue nvarchar(MAX) NULL, ExportToBranch bit NOT NULL, ExportToStore bit NOT NULL, ExportToHeadOffice bit NOT NULL, WorkstationID smallint NOT NULL, SessionID int NOT NULL, UserAlt smallint NOT NULL, DtAlt datetime NOT NULL, HrAlt int NOT NULL, PRIMARY KEY (Key1, Key2))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Document') BEGIN
+CREATE TABLE [Document] (TransDocument nvarchar(10) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, TransDocType int NOT NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'DocumentsSeries') BEGIN
+CREATE TABLE [DocumentsSeries] (TransSerial nvarchar(10) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Customer') BEGIN
+CREATE TABLE [Customer] (CustomerID float NOT NULL PRIMARY KEY, PartyID float NULL, OrganizationName nvarchar(100) NULL, FederalTaxID nvarchar(20) NULL, AddressLine1 nvarchar(100) NULL, AddressLine2 nvarchar(100) NULL, PostalCode nvarchar(20) NULL, CountryID nvarchar(5) NULL, CurrencyID nvarchar(5) NULL, SalesmanID float NULL, ZoneID smallint NULL, PaymentID smallint NULL, TenderID smallint NULL, CarrierID smallint NULL, EntityFiscalStatusID smallint NULL, Comments nvarchar(MAX) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Supplier') BEGIN
+CREATE TABLE [Supplier] (SupplierID float NOT NULL PRIMARY KEY, PartyID float NULL, OrganizationName nvarchar(100) NULL, FederalTaxID nvarchar(20) NULL, AddressLine1 nvarchar(100) NULL, AddressLine2 nvarchar(100) NULL, PostalCode nvarchar(20) NULL, CountryID nvarchar(5) NULL, CurrencyID nvarchar(5) NULL, ZoneID smallint NULL, PaymentID smallint NULL, TenderID smallint NULL, Comments nvarchar(MAX) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Item') BEGIN
+CREATE TABLE [Item] (ItemID nvarchar(25) NOT NULL PRIMARY KEY, Description nvarchar(100) NULL, ShortDescription nvarchar(50) NULL, Comments nvarchar(MAX) NULL, FamilyID float NULL, SupplierID float NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, UnitOfSaleID nvarchar(5) NULL, StockManagement bit NULL, Discontinued bit NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Family') BEGIN
+CREATE TABLE [Family] (FamilyID float NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Salesman') BEGIN
+CREATE TABLE [Salesman] (SalesmanID float NOT NULL PRIMARY KEY, SalesmanName nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Payment') BEGIN
+CREATE TABLE [Payment] (PaymentID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Tender') BEGIN
+CREATE TABLE [Tender] (TenderID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Zone') BEGIN
+CREATE TABLE [Zone] (ZoneID smallint NOT NULL PRIMARY KEY, ZoneType int NOT NULL, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Carrier') BEGIN
+CREATE TABLE [Carrier] (CarrierID smallint NOT NULL PRIMARY KEY, CarrierName nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'LoadUnloadPlace') BEGIN
+CREATE TABLE [LoadUnloadPlace] (LoadUnloadPlaceID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'CountryCodes') BEGIN
+CREATE TABLE [CountryCodes] (CountryID nvarchar(5) NOT NULL PRIMARY KEY, CountryName nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Currency') BEGIN
+CREATE TABLE [Currency] (CurrencyID nvarchar(5) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransaction') BEGIN
+CREATE TABLE [SaleTransaction] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransDocType int NULL, CreateDate datetime NULL, CreateTime datetime NULL, PartyTypeCode int NULL, PartyID float NULL, PartyOrganizationName nvarchar(100) NULL, PartyFederalTaxID nvarchar(20) NULL, PartyAddressLine1 nvarchar(100) NULL, PartyAddressLine2 nvarchar(100) NULL, PartyPostalCode nvarchar(20) NULL, PartyCountryID nvarchar(5) NULL, SalesmanID float NULL, PaymentID smallint NULL, TenderID smallint NULL, ZoneID smallint NULL, CarrierID smallint NULL, LoadPlaceID smallint NULL, UnloadPlaceID smallint NULL, TillID nvarchar(10) NULL, DefaultWarehouse smallint NULL, ContractReferenceNumber nvarchar(50) NULL, Comments nvarchar(MAX) NULL, RectificationMotive nvarchar(MAX) NULL, TransactionTaxIncluded bit NULL, RetentionTax float NULL, GlobalDiscountPercent float NULL, PaymentDiscountPercent float NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, TotalTransactionAmount float NULL, TotalRetentionAmount float NULL, TotalPayedAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransactionDetails') BEGIN
+CREATE TABLE [SaleTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, UnitPrice float NULL, TaxIncludedPrice float NULL, DiscountPercent float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, WarehouseID smallint NULL, CreateDate datetime NULL, OriginTransSerial nvarchar(10) NULL, OriginTransDocument nvarchar(10) NULL, OriginTransDocNumber float NULL, OriginLineItemID int NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
 END

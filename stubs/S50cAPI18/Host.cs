@@ -40,6 +40,7 @@ namespace S50cAPI18
 			CompanyID = companyID;
 			ConnectionString = connection.ConnectionString;
 			CompanyData.Register();
+			Records.Register();
 		}
 
 		public static void Stop()

@@ -21,7 +21,7 @@ namespace SmartFramework.Sage50c.EF
         public bool ExportToHeadOffice { get; set; }
         public short WorkstationID { get; set; }
         public int SessionID { get; set; }
-        public string UserAlt { get; set; }
+        public short UserAlt { get; set; }
         public DateTime DtAlt { get; set; }
         public int HrAlt { get; set; }
     }

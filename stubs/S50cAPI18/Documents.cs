@@ -1,0 +1,197 @@
+// Stand-in for the host's sale documents: the workstation's document types and the company's
+// series (tables Document and DocumentsSeries), and the item transaction business object, which
+// loads a sale document with its lines from SaleTransaction and SaleTransactionDetails, starts a
+// new one, takes its party from Customer, computes its totals from its lines and saves it with the
+// next number of its document type and series.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DranoTo;
+
+namespace S50cAPI18
+{
+	internal static class Documents
+	{
+		/// <summary>The objects a transaction holds by their ID columns: property, column, the object's ID property.</summary>
+		static readonly string[,] references =
+		{
+			{ "Salesman", "SalesmanID", "SalesmanID" },
+			{ "Payment", "PaymentID", "PaymentID" },
+			{ "Tender", "TenderID", "TenderID" },
+			{ "Zone", "ZoneID", "ZoneID" },
+			{ "Carrier", "CarrierID", "CarrierID" },
+			{ "LoadPlace", "LoadPlaceID", "LoadUnloadPlaceID" },
+			{ "UnloadPlace", "UnloadPlaceID", "LoadUnloadPlaceID" },
+			{ "Till", "TillID", "TillID" },
+		};
+
+		const string BSO = "BrariTix.BSOItemTransactionClass.";
+
+		internal static void Register()
+		{
+			Host.Handle("DranoTo.DocumentList.IsInCollection", call => Records.Exists("SELECT [TransDocument] FROM [Document] WHERE [TransDocument]=@p0", call.Args[0]));
+			Host.Handle("DranoTo.DocumentList.get_Item", call => Records.Find(call.Method.ReturnType, "SELECT * FROM [Document] WHERE [TransDocument]=@p0", call.Args[0]));
+			Host.Handle("DranoTo.DocumentsSeriesList.IsInCollection", call => Records.Exists("SELECT [TransSerial] FROM [DocumentsSeries] WHERE [TransSerial]=@p0", call.Args[0]));
+			Host.Handle("DranoTo.DocumentsSeriesList.get_Item", call => Records.Find(call.Method.ReturnType, "SELECT * FROM [DocumentsSeries] WHERE [TransSerial]=@p0", call.Args[0]));
+
+			Host.Handle(BSO + "LoadItemTransaction", call =>
+			{
+				if ((DocumentTypeEnum)call.Args[0] != DocumentTypeEnum.dcTypeSale)
+					return false;
+				var transaction = Records.Find(call.Target.Type.GetProperty("Transaction").PropertyType,
+					"SELECT * FROM [SaleTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", call.Args[1], call.Args[2], call.Args[3]);
+				if (transaction == null)
+					return false;
+				for (int i = 0; i < references.GetLength(0); i++)
+					Records.Reference(transaction, references[i, 0], references[i, 1], references[i, 2]);
+				Identify(transaction);
+				var details = Details(transaction);
+				var type = Host.Of(details).Type.GetMethods().First(m => m.Name == "Add").GetParameters()[0].ParameterType;
+				var lines = (List<object>)Host.Of(details).Bag["items"];
+				var rows = Records.Query("SELECT * FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2 ORDER BY [LineItemID]", call.Args[1], call.Args[2], call.Args[3]);
+				foreach (System.Data.DataRow row in rows.Rows)
+					lines.Add(Records.FromRow(type, row));
+				call.Target.Bag["Transaction"] = transaction;
+				return true;
+			});
+
+			Host.Handle(BSO + "InitNewTransaction", call =>
+			{
+				object transaction;
+				if (!call.Target.Bag.TryGetValue("Transaction", out transaction) || transaction == null)
+					transaction = call.Target.Bag["Transaction"] = Host.Create(call.Target.Type.GetProperty("Transaction").PropertyType);
+				var bag = Host.Of(transaction).Bag;
+				var document = Records.Query("SELECT [TransDocType] FROM [Document] WHERE [TransDocument]=@p0", call.Args[0]);
+				bag["TransDocument"] = call.Args[0];
+				bag["TransSerial"] = call.Args[1];
+				bag["TransDocNumber"] = 0d;
+				bag["TransDocType"] = document.Rows.Count > 0 ? document.Rows[0][0] : null;
+				bag["CreateDate"] = DateTime.Today;
+				bag["CreateTime"] = DateTime.Now;
+				Details(transaction);
+				return null;
+			});
+
+			// Setting the party fills the document's party fields from the customer.
+			Host.Handle(BSO + "set_PartyID", call =>
+			{
+				var bag = Host.Of(Transaction(call.Target)).Bag;
+				bag["PartyID"] = call.Args[0];
+				var customer = Records.Query("SELECT * FROM [Customer] WHERE [CustomerID]=@p0", call.Args[0]);
+				if (customer.Rows.Count > 0)
+				{
+					var row = customer.Rows[0];
+					bag["PartyOrganizationName"] = row["OrganizationName"];
+					bag["PartyFederalTaxID"] = row["FederalTaxID"];
+					bag["PartyAddressLine1"] = row["AddressLine1"];
+					bag["PartyAddressLine2"] = row["AddressLine2"];
+					bag["PartyPostalCode"] = row["PostalCode"];
+					bag["PartyCountryID"] = row["CountryID"];
+				}
+				return null;
+			});
+
+			// The line totals and the document's totals: gross, line discounts, global discount on
+			// the net, tax at each line's ItemTax rate (percent) and the amount with tax.
+			Host.Handle(BSO + "Calculate", call =>
+			{
+				var proxy = Transaction(call.Target);
+				var transaction = Host.Of(proxy);
+				var globalDiscount = transaction.Get<double>("GlobalDiscountPercent");
+				double gross = 0, lineDiscount = 0, global = 0, net = 0, tax = 0;
+				foreach (var detail in Lines(proxy))
+				{
+					var line = Host.Of(detail);
+					var lineGross = line.Get<double>("Quantity") * line.Get<double>("UnitPrice");
+					var lineDiscountAmount = lineGross * line.Get<double>("DiscountPercent") / 100;
+					var lineGlobal = (lineGross - lineDiscountAmount) * globalDiscount / 100;
+					var lineNet = lineGross - lineDiscountAmount - lineGlobal;
+					var lineTax = lineNet * line.Get<double>("ItemTax") / 100;
+					line.Bag["TotalGrossAmount"] = lineGross;
+					line.Bag["TotalLineItemDiscountAmount"] = lineDiscountAmount;
+					line.Bag["TotalGlobalDiscountAmount"] = lineGlobal;
+					line.Bag["TotalNetAmount"] = lineNet;
+					line.Bag["TotalTaxAmount"] = lineTax;
+					line.Bag["TotalAmount"] = lineNet + lineTax;
+					gross += lineGross;
+					lineDiscount += lineDiscountAmount;
+					global += lineGlobal;
+					net += lineNet;
+					tax += lineTax;
+				}
+				transaction.Bag["TotalGrossAmount"] = gross;
+				transaction.Bag["TotalLineItemDiscountAmount"] = lineDiscount;
+				transaction.Bag["TotalGlobalDiscountAmount"] = global;
+				transaction.Bag["TotalNetAmount"] = net;
+				transaction.Bag["TotalTaxAmount"] = tax;
+				transaction.Bag["TotalAmount"] = net + tax;
+				transaction.Bag["TotalTransactionAmount"] = net + tax;
+				return null;
+			});
+
+			// A new document takes the next number of its document type and series.
+			Host.Handle(BSO + "SaveDocument", call =>
+			{
+				var transaction = Transaction(call.Target);
+				var bag = Host.Of(transaction).Bag;
+				if (Host.Of(transaction).Get<double>("TransDocNumber") == 0)
+				{
+					var last = Records.Query("SELECT MAX([TransDocNumber]) FROM [SaleTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
+					bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
+				}
+				for (int i = 0; i < references.GetLength(0); i++)
+					Records.ReferenceID(transaction, references[i, 0], references[i, 1], references[i, 2]);
+				Records.Save(transaction, "SaleTransaction", "TransSerial", "TransDocument", "TransDocNumber");
+				foreach (var detail in Lines(transaction))
+				{
+					var line = Host.Of(detail).Bag;
+					line["TransSerial"] = bag["TransSerial"];
+					line["TransDocument"] = bag["TransDocument"];
+					line["TransDocNumber"] = bag["TransDocNumber"];
+					Records.Save(detail, "SaleTransactionDetails", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
+				}
+				Identify(transaction);
+				return null;
+			});
+
+			Host.Handle("DorlaVex.ItemTransactionDetailClass.SetUnitOfSaleID", call => { call.Target.Bag["UnitOfSaleID"] = call.Args[0]; return null; });
+		}
+
+		static object Transaction(HostObject bso)
+		{
+			object transaction;
+			if (!bso.Bag.TryGetValue("Transaction", out transaction) || transaction == null)
+				throw new InvalidOperationException("The item transaction has no document.");
+			return transaction;
+		}
+
+		/// <summary>The transaction's lines, a new empty list when it has none yet.</summary>
+		static object Details(object transaction)
+		{
+			var target = Host.Of(transaction);
+			object details;
+			if (!target.Bag.TryGetValue("Details", out details) || details == null)
+			{
+				details = target.Bag["Details"] = Host.Create(target.Type.GetProperty("Details").PropertyType);
+				Host.Of(details).Bag["items"] = new List<object>();
+			}
+			return details;
+		}
+
+		static IEnumerable<object> Lines(object transaction)
+		{
+			object items;
+			return Host.Of(Details(transaction)).Bag.TryGetValue("items", out items) ? (List<object>)items : new List<object>();
+		}
+
+		/// <summary>The transaction's TransactionID: its series, document type and number.</summary>
+		static void Identify(object transaction)
+		{
+			var bag = Host.Of(transaction).Bag;
+			var id = Host.Create(Host.Of(transaction).Type.GetProperty("TransactionID").PropertyType);
+			foreach (var key in new[] { "TransSerial", "TransDocument", "TransDocNumber" })
+				Host.Of(id).Bag[key] = bag[key];
+			bag["TransactionID"] = id;
+		}
+	}
+}
