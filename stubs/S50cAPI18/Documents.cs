@@ -23,6 +23,7 @@ namespace S50cAPI18
 			{ "LoadPlace", "LoadPlaceID", "LoadUnloadPlaceID" },
 			{ "UnloadPlace", "UnloadPlaceID", "LoadUnloadPlaceID" },
 			{ "Till", "TillID", "TillID" },
+			{ "Entity", "EntityFiscalStatusID", "FiscalStatusID" },
 		};
 
 		const string BSO = "BrariTix.BSOItemTransactionClass.";
@@ -65,7 +66,7 @@ namespace S50cAPI18
 				bag["TransDocument"] = call.Args[0];
 				bag["TransSerial"] = call.Args[1];
 				bag["TransDocNumber"] = 0d;
-				bag["TransDocType"] = document.Rows.Count > 0 ? document.Rows[0][0] : null;
+				bag["TransDocType"] = document.Rows.Count > 0 ? Records.Typed(Host.Of(transaction), "TransDocType", document.Rows[0][0]) : null;
 				bag["CreateDate"] = DateTime.Today;
 				bag["CreateTime"] = DateTime.Now;
 				Details(transaction);
@@ -81,12 +82,14 @@ namespace S50cAPI18
 				if (customer.Rows.Count > 0)
 				{
 					var row = customer.Rows[0];
-					bag["PartyOrganizationName"] = row["OrganizationName"];
-					bag["PartyFederalTaxID"] = row["FederalTaxID"];
-					bag["PartyAddressLine1"] = row["AddressLine1"];
-					bag["PartyAddressLine2"] = row["AddressLine2"];
-					bag["PartyPostalCode"] = row["PostalCode"];
-					bag["PartyCountryID"] = row["CountryID"];
+					string[,] party =
+					{
+						{ "PartyOrganizationName", "OrganizationName" }, { "PartyFederalTaxID", "FederalTaxID" },
+						{ "PartyAddressLine1", "AddressLine1" }, { "PartyAddressLine2", "AddressLine2" }, { "PartyPostalCode", "PostalCode" },
+						{ "PartyCountryID", "CountryID" }, { "EntityFiscalStatusID", "EntityFiscalStatusID" },
+					};
+					for (int i = 0; i < party.GetLength(0); i++)
+						bag[party[i, 0]] = row[party[i, 1]] is DBNull ? null : row[party[i, 1]];
 				}
 				return null;
 			});
@@ -154,6 +157,7 @@ namespace S50cAPI18
 				return null;
 			});
 
+			Host.Handle("DorlaVex.GenericEntityClass.DranoTo._IEntity.get_FiscalStatusID", call => call.Target.Get<short>("FiscalStatusID"));
 			Host.Handle("DorlaVex.ItemTransactionDetailClass.SetUnitOfSaleID", call => { call.Target.Bag["UnitOfSaleID"] = call.Args[0]; return null; });
 		}
 

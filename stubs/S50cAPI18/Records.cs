@@ -1,12 +1,13 @@
 // Stand-in for the host's record layer: the data objects (customers, items, sale documents, ...)
-// are read from and written to the company's tables, one property to the column of the same name.
-// A statement's values go as parameters @p0, @p1, ... A property that holds another host object
-// (a transaction's Salesman, an item's Family) is stored as that object's ID column and read back
-// as an object of its type with that ID.
+// are read from and written to the company's tables (CompanyData.sql), one property to the
+// column of the same name. A statement's values go as parameters @p0, @p1, ... A property that
+// holds another host object (a transaction's Salesman, an item's Family) is stored as that
+// object's ID column and read back as an object of its type with that ID.
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Remoting;
 
 namespace S50cAPI18
@@ -58,8 +59,21 @@ namespace S50cAPI18
 		{
 			var obj = Host.Create(type);
 			foreach (DataColumn column in row.Table.Columns)
-				Host.Of(obj).Bag[column.ColumnName] = row[column] is DBNull ? null : row[column];
+				Host.Of(obj).Bag[column.ColumnName] = Typed(Host.Of(obj), column.ColumnName, row[column] is DBNull ? null : row[column]);
 			return obj;
+		}
+
+		/// <summary>A column's value as the property of that name holds it (an enumeration's member for its number).</summary>
+		internal static object Typed(HostObject target, string property, object value)
+		{
+			var declared = Property(target, property);
+			return value != null && declared != null && declared.PropertyType.IsEnum ? Enum.ToObject(declared.PropertyType, value) : value;
+		}
+
+		/// <summary>The property of that name on the object's type or one of its interfaces.</summary>
+		static PropertyInfo Property(HostObject target, string property)
+		{
+			return new[] { target.Type }.Concat(target.Type.GetInterfaces()).SelectMany(t => t.GetProperties()).FirstOrDefault(p => string.Equals(p.Name, property, StringComparison.OrdinalIgnoreCase));
 		}
 
 		/// <summary>The object of the first row that the statement answers, or null when there is none.</summary>
@@ -76,8 +90,7 @@ namespace S50cAPI18
 			var bag = target.Bag;
 			object id;
 			bag.TryGetValue(column, out id);
-			var declared = new[] { target.Type }.Concat(target.Type.GetInterfaces()).Select(t => t.GetProperty(property)).First(p => p != null);
-			var reference = Host.Create(declared.PropertyType);
+			var reference = Host.Create(Property(target, property).PropertyType);
 			Host.Of(reference).Bag[idProperty] = id;
 			bag[property] = reference;
 		}
