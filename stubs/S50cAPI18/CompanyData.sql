@@ -61,3 +61,6 @@ END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransactionDetails') BEGIN
 CREATE TABLE [SaleTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, UnitPrice float NULL, TaxIncludedPrice float NULL, DiscountPercent float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, WarehouseID smallint NULL, CreateDate datetime NULL, OriginTransSerial nvarchar(10) NULL, OriginTransDocument nvarchar(10) NULL, OriginTransDocNumber float NULL, OriginLineItemID int NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
 END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Party') BEGIN
+CREATE TABLE [Party] (PartyID float NOT NULL, PartyTypeCode int NOT NULL, PRIMARY KEY (PartyTypeCode, PartyID))
+END

@@ -41,6 +41,7 @@ namespace S50cAPI18
 			ConnectionString = connection.ConnectionString;
 			CompanyData.Register();
 			Records.Register();
+			NewIDs.Register();
 		}
 
 		public static void Stop()

@@ -261,8 +261,10 @@ namespace S50cAPI18
 				var returnType = method.ReturnType;
 				if (result == null && returnType.IsValueType && returnType != typeof(void))
 					result = Activator.CreateInstance(returnType);
+				else if (result != null && returnType.IsEnum && !returnType.IsInstanceOfType(result))
+					result = Enum.ToObject(returnType, Convert.ChangeType(result, Enum.GetUnderlyingType(returnType)));
 				else if (result != null && returnType != typeof(void) && !returnType.IsInstanceOfType(result) && result is IConvertible)
-					result = Convert.ChangeType(result, returnType.IsEnum ? Enum.GetUnderlyingType(returnType) : returnType);
+					result = Convert.ChangeType(result, returnType);
 				return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
 			}
 			catch (TargetInvocationException e)

@@ -1,8 +1,10 @@
 // Stand-in for the host's data providers of customers, suppliers, items and the tables they name
 // (families, salesmen, payments, tenders, zones, carriers, load places, countries, currencies):
 // each provider reads and writes the company's table of the same name (see CompanyData.sql). An
-// object that is not in its table is answered as null, as the host does.
+// object that is not in its table is answered as null, as the host does. A saved customer's party
+// is recorded in the table Party.
 using System;
+using DranoTo;
 
 namespace S50cAPI18
 {
@@ -15,8 +17,13 @@ namespace S50cAPI18
 			{
 				var customer = call.Args[0];
 				Host.Of(customer).Bag["CustomerID"] = call.Args[1];
-				Host.Of(customer).Bag["PartyID"] = call.Args[1];
+				// A customer without a party of its own takes its customer ID as its party ID.
+				var partyID = Host.Of(customer).Get<double>("PartyID");
+				if (partyID == 0)
+					Host.Of(customer).Bag["PartyID"] = partyID = Convert.ToDouble(call.Args[1]);
 				Records.Save(customer, "Customer", "CustomerID");
+				if (!Records.Exists("SELECT [PartyID] FROM [Party] WHERE [PartyTypeCode]=@p0 AND [PartyID]=@p1", PartyTypeEnum.ptCustomer, partyID))
+					Records.Query("INSERT INTO [Party] ([PartyID], [PartyTypeCode]) VALUES (@p0, @p1)", partyID, PartyTypeEnum.ptCustomer);
 				return null;
 			});
 

@@ -1,3 +1,4 @@
+using SmartFramework.Sage50c.Utilities;
 using Smart_WM.CS;
 using SqlServerStandIn;
 using System;
@@ -48,10 +49,16 @@ namespace Tests.Service
             }
         }
 
+        /// <summary>
+        /// Leaves the process ready for another start: no pooled connection to this stand-in, and
+        /// the queue table that Program.Config registers unregistered.
+        /// </summary>
         public void Dispose()
         {
             Db.Dispose();
             Server.Stop();
+            SqlConnection.ClearAllPools();
+            SQLUtility.UXSDTables.Remove("UX_SWM_CS");
         }
     }
 
