@@ -1,6 +1,6 @@
 // Stand-in for the host's company data: at the start the host makes sure the company's database
-// has the tables it reads (CompanyData.sql), and the system settings' company, workstation, user
-// and till session are read from the first row of their tables.
+// has the tables it reads (CompanyData.sql), and the system settings' company, workstation, user,
+// till session and system information are read from the first row of their tables.
 using System;
 using System.Data;
 using System.IO;
@@ -15,6 +15,7 @@ namespace S50cAPI18
 			{ "WorkstationInfo", "Workstation" },
 			{ "User", "Users" },
 			{ "TillSession", "TillSession" },
+			{ "SystemInfo", "SystemInfo" },
 		};
 
 		internal static void Register()

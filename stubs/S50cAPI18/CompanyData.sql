@@ -26,7 +26,7 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Supp
 CREATE TABLE [Supplier] (SupplierID float NOT NULL PRIMARY KEY, PartyID float NULL, OrganizationName nvarchar(100) NULL, FederalTaxID nvarchar(20) NULL, AddressLine1 nvarchar(100) NULL, AddressLine2 nvarchar(100) NULL, PostalCode nvarchar(20) NULL, CountryID nvarchar(5) NULL, CurrencyID nvarchar(5) NULL, ZoneID smallint NULL, PaymentID smallint NULL, TenderID smallint NULL, Comments nvarchar(MAX) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Item') BEGIN
-CREATE TABLE [Item] (ItemID nvarchar(25) NOT NULL PRIMARY KEY, Description nvarchar(100) NULL, ShortDescription nvarchar(50) NULL, Comments nvarchar(MAX) NULL, FamilyID float NULL, SupplierID float NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, UnitOfSaleID nvarchar(5) NULL, StockManagement bit NULL, Discontinued bit NULL)
+CREATE TABLE [Item] (ItemID nvarchar(25) NOT NULL PRIMARY KEY, Description nvarchar(100) NULL, ShortDescription nvarchar(50) NULL, Comments nvarchar(MAX) NULL, FamilyID float NULL, SupplierID float NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, UnitOfSaleID nvarchar(5) NULL, StockManagement bit NULL, Discontinued bit NULL, PropertyEnabled bit NULL, LastCostPrice float NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Family') BEGIN
 CREATE TABLE [Family] (FamilyID float NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
@@ -56,11 +56,41 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Curr
 CREATE TABLE [Currency] (CurrencyID nvarchar(5) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransaction') BEGIN
-CREATE TABLE [SaleTransaction] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransDocType int NULL, CreateDate datetime NULL, CreateTime datetime NULL, PartyTypeCode int NULL, PartyID float NULL, PartyOrganizationName nvarchar(100) NULL, PartyFederalTaxID nvarchar(20) NULL, PartyAddressLine1 nvarchar(100) NULL, PartyAddressLine2 nvarchar(100) NULL, PartyPostalCode nvarchar(20) NULL, PartyCountryID nvarchar(5) NULL, SalesmanID float NULL, PaymentID smallint NULL, TenderID smallint NULL, ZoneID smallint NULL, CarrierID smallint NULL, LoadPlaceID smallint NULL, UnloadPlaceID smallint NULL, TillID nvarchar(10) NULL, EntityFiscalStatusID smallint NULL, DefaultWarehouse smallint NULL, ContractReferenceNumber nvarchar(50) NULL, Comments nvarchar(MAX) NULL, RectificationMotive nvarchar(MAX) NULL, TransactionTaxIncluded bit NULL, RetentionTax float NULL, GlobalDiscountPercent float NULL, PaymentDiscountPercent float NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, TotalTransactionAmount float NULL, TotalRetentionAmount float NULL, TotalPayedAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber))
+CREATE TABLE [SaleTransaction] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransDocType int NULL, CreateDate datetime NULL, CreateTime datetime NULL, PartyTypeCode int NULL, PartyID float NULL, PartyOrganizationName nvarchar(100) NULL, PartyFederalTaxID nvarchar(20) NULL, PartyAddressLine1 nvarchar(100) NULL, PartyAddressLine2 nvarchar(100) NULL, PartyPostalCode nvarchar(20) NULL, PartyCountryID nvarchar(5) NULL, SalesmanID float NULL, PaymentID smallint NULL, TenderID smallint NULL, ZoneID smallint NULL, CarrierID smallint NULL, LoadPlaceID smallint NULL, UnloadPlaceID smallint NULL, TillID nvarchar(10) NULL, EntityFiscalStatusID smallint NULL, DefaultWarehouse smallint NULL, ContractReferenceNumber nvarchar(50) NULL, Comments nvarchar(MAX) NULL, RectificationMotive nvarchar(MAX) NULL, TransactionTaxIncluded bit NULL, RetentionTax float NULL, GlobalDiscountPercent float NULL, PaymentDiscountPercent float NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, TotalTransactionAmount float NULL, TotalRetentionAmount float NULL, TotalPayedAmount float NULL, LineItemsCount int NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber))
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransactionDetails') BEGIN
 CREATE TABLE [SaleTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, UnitPrice float NULL, TaxIncludedPrice float NULL, DiscountPercent float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, WarehouseID smallint NULL, CreateDate datetime NULL, OriginTransSerial nvarchar(10) NULL, OriginTransDocument nvarchar(10) NULL, OriginTransDocNumber float NULL, OriginLineItemID int NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Party') BEGIN
 CREATE TABLE [Party] (PartyID float NOT NULL, PartyTypeCode int NOT NULL, PRIMARY KEY (PartyTypeCode, PartyID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SystemInfo') BEGIN
+CREATE TABLE [SystemInfo] (DefaultCountryID nvarchar(5) NULL, TaxRegionID nvarchar(10) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TaxableGroupRules') BEGIN
+CREATE TABLE [TaxableGroupRules] (TaxableGroupID smallint NOT NULL, TaxGroupID smallint NOT NULL, TaxSequenceID smallint NOT NULL, PRIMARY KEY (TaxableGroupID, TaxGroupID, TaxSequenceID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TaxTable') BEGIN
+CREATE TABLE [TaxTable] (TaxGroupID smallint NOT NULL, TaxSequenceID smallint NOT NULL, TaxRegionID nvarchar(10) NOT NULL, TaxRate float NOT NULL, PRIMARY KEY (TaxGroupID, TaxSequenceID, TaxRegionID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ItemSellingPrices') BEGIN
+CREATE TABLE [ItemSellingPrices] (ItemID nvarchar(25) NOT NULL, PriceLineID smallint NOT NULL, UnitPrice float NULL, PRIMARY KEY (ItemID, PriceLineID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ConfWorkstationDocDefaults') BEGIN
+CREATE TABLE [ConfWorkstationDocDefaults] (WorkstationID smallint NOT NULL, TransDocumentID nvarchar(10) NOT NULL, DefaultPrice smallint NULL, PRIMARY KEY (WorkstationID, TransDocumentID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Warehouse') BEGIN
+CREATE TABLE [Warehouse] (WarehouseID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Color') BEGIN
+CREATE TABLE [Color] (ColorID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Size') BEGIN
+CREATE TABLE [Size] (SizeID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ItemColor') BEGIN
+CREATE TABLE [ItemColor] (ItemID nvarchar(25) NOT NULL, ColorID smallint NOT NULL, PRIMARY KEY (ItemID, ColorID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ItemSize') BEGIN
+CREATE TABLE [ItemSize] (ItemID nvarchar(25) NOT NULL, SizeID smallint NOT NULL, PRIMARY KEY (ItemID, SizeID))
 END

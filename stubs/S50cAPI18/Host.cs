@@ -42,6 +42,7 @@ namespace S50cAPI18
 			CompanyData.Register();
 			Records.Register();
 			NewIDs.Register();
+			ItemTransactions.Register();
 		}
 
 		public static void Stop()

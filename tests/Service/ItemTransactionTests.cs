@@ -1,0 +1,88 @@
+using DranoTo;
+using GalroVan.Shared.Helpers;
+using Newtonsoft.Json;
+using SmartFramework.Sage50c;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace Tests.Service
+{
+    /// <summary>
+    /// The service's main command, CREATE:ITEMTRANSACTION, queued and run in one poll pass through
+    /// 030's ItemTransactionSharedController.Post into the host stand-in: a sale document saved with
+    /// its lines, the customer, items, tax rules and document type inserted beforehand.
+    /// </summary>
+    public class ItemTransactionTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionTests(ServiceFixture service)
+        {
+            this.service = service;
+            service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'FT', N'Fatura', 1)");
+            service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
+            service.Execute("INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName], [FederalTaxID], [CountryID]) VALUES (7, 7, N'Oficina Central', N'123456789', N'PT')");
+            service.Execute("INSERT INTO [Currency] ([CurrencyID], [Description]) VALUES (N'EUR', N'Euro')");
+            service.Execute("INSERT INTO [Payment] ([PaymentID], [Description]) VALUES (1, N'Pronto pagamento')");
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (1, N'Numerário')");
+            service.Execute("INSERT INTO [Warehouse] ([WarehouseID], [Description]) VALUES (1, N'Armazém')");
+            service.Execute("INSERT INTO [TaxableGroupRules] ([TaxableGroupID], [TaxGroupID], [TaxSequenceID]) VALUES (2, 1, 1)");
+            service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
+            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
+            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PORCA8', N'Porca 8 mm', 2, N'UN')");
+        }
+
+        DataTable Query(string sql)
+        {
+            var table = new DataTable();
+            table.Load(new SqlCommand(sql, service.Db).ExecuteReader());
+            return table;
+        }
+
+        [Fact]
+        public void CreateItemTransactionSavesTheInvoiceWithItsLinesAndTotals()
+        {
+            var row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"BaseCurrency\":{\"CurrencyID\":\"EUR\"},"
+                + "\"Details\":[{\"ItemID\":\"PARAF10\",\"Quantity\":4,\"UnitPrice\":2.5,\"WarehouseID\":1},{\"ItemID\":\"PORCA8\",\"Quantity\":10,\"UnitPrice\":0.35,\"WarehouseID\":1}]}");
+
+            Assert.True(row.Item1);
+            Assert.Equal(JsonConvert.SerializeObject(new SuccessPost { TransDocType = DocumentTypeEnum.dcTypeSale, TransDocument = "FT", TransSerial = "A", TransDocNumber = 1 }), row.Item2);
+            var document = Query("SELECT * FROM [SaleTransaction] WHERE [TransSerial] = N'A' AND [TransDocument] = N'FT' AND [TransDocNumber] = 1").Rows[0];
+            Assert.Equal("Oficina Central", document["PartyOrganizationName"]);
+            Assert.Equal(2, Convert.ToInt32(document["LineItemsCount"]));
+            Assert.Equal(13.5, Convert.ToDouble(document["TotalNetAmount"]), 6);
+            Assert.Equal(3.105, Convert.ToDouble(document["TotalTaxAmount"]), 6);
+            Assert.Equal(16.605, Convert.ToDouble(document["TotalAmount"]), 6);
+            var lines = Query("SELECT [LineItemID], [ItemID], [Quantity], [TotalNetAmount] FROM [SaleTransactionDetails] WHERE [TransSerial] = N'A' AND [TransDocument] = N'FT' AND [TransDocNumber] = 1 ORDER BY [LineItemID]").Rows;
+            Assert.Equal(2, lines.Count);
+            Assert.Equal("PARAF10", lines[0]["ItemID"]);
+            Assert.Equal(10, Convert.ToDouble(lines[0]["TotalNetAmount"]), 6);
+            Assert.Equal("PORCA8", lines[1]["ItemID"]);
+            Assert.Equal(3.5, Convert.ToDouble(lines[1]["TotalNetAmount"]), 6);
+        }
+    }
+
+    /// <summary>A document type the workstation does not have is refused before any document is started.</summary>
+    public class ItemTransactionRefusalTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionRefusalTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void AnUnknownDocumentIsAnsweredWithoutAnEngineRestart()
+        {
+            var row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"XX\",\"TransSerial\":\"A\",\"PartyID\":7,\"Details\":[]}");
+
+            Assert.True(row.Item1);
+            Assert.Equal("\"Couldn t found the Document XX\"", row.Item2);
+            Assert.False(SmartApp.DalmeNiaNeedsRestart);
+            Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [SaleTransaction]", service.Db).ExecuteScalar()));
+        }
+    }
+}
