@@ -94,3 +94,27 @@ END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ItemSize') BEGIN
 CREATE TABLE [ItemSize] (ItemID nvarchar(25) NOT NULL, SizeID smallint NOT NULL, PRIMARY KEY (ItemID, SizeID))
 END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'CustomerLedgerAccount') BEGIN
+CREATE TABLE [CustomerLedgerAccount] ([Guid] nvarchar(50) NOT NULL PRIMARY KEY, PartyID float NOT NULL, PartyAccountTypeID nvarchar(10) NULL, TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransInstallmentID smallint NOT NULL, CreateDate datetime NULL, DeferredPaymentDate datetime NULL, ContractReferenceNumber nvarchar(50) NULL, TotalAmount float NULL, TotalPendingAmount float NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SupplierLedgerAccount') BEGIN
+CREATE TABLE [SupplierLedgerAccount] ([Guid] nvarchar(50) NOT NULL PRIMARY KEY, PartyID float NOT NULL, PartyAccountTypeID nvarchar(10) NULL, TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransInstallmentID smallint NOT NULL, CreateDate datetime NULL, DeferredPaymentDate datetime NULL, ContractReferenceNumber nvarchar(50) NULL, TotalAmount float NULL, TotalPendingAmount float NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'AccountTransaction') BEGIN
+CREATE TABLE [AccountTransaction] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, CreateDate datetime NULL, PartyTypeCode smallint NULL, PartyID float NULL, BaseCurrencyID nvarchar(5) NULL, TotalDiscountAmount float NULL, TotalAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'AccountTransactionDetails') BEGIN
+CREATE TABLE [AccountTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, PartyID float NULL, AccountTypeID nvarchar(10) NULL, DocSerial nvarchar(10) NULL, DocID nvarchar(10) NULL, DocNumber float NULL, DocInstallmentID smallint NULL, DocCreateDate datetime NULL, LedgerGUID nvarchar(50) NULL, TotalOriginalAmount float NULL, TotalPayedAmount float NULL, TotalPendingAmount float NULL, TotalDiscountAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'AccountTransactionTenders') BEGIN
+CREATE TABLE [AccountTransactionTenders] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, TenderID smallint NULL, Amount float NULL, PartyID float NULL, CreateDate datetime NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'UnitOfMeasure') BEGIN
+CREATE TABLE [UnitOfMeasure] (UnitOfMeasureID nvarchar(5) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, MaximumDecimals smallint NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'StockTransaction') BEGIN
+CREATE TABLE [StockTransaction] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransDocType int NULL, CreateDate datetime NULL, CreateTime datetime NULL, ActualDeliveryDate datetime NULL, PartyTypeCode int NULL, PartyID float NULL, WarehouseOutgoingID smallint NULL, WarehouseReceiptID smallint NULL, TransactionTaxIncluded bit NULL, TotalTransactionAmount float NULL, LineItemsCount int NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'StockTransactionDetails') BEGIN
+CREATE TABLE [StockTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, UnitPrice float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemType int NULL, WarehouseID smallint NULL, WarehouseOutgoing smallint NULL, WarehouseReceipt smallint NULL, PhysicalQtyRule int NULL, CreateDate datetime NULL, LastCostPrice float NULL, TotalNetAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END

@@ -43,6 +43,8 @@ namespace S50cAPI18
 			Records.Register();
 			NewIDs.Register();
 			ItemTransactions.Register();
+			StockTransactions.Register();
+			AccountTransactions.Register();
 		}
 
 		public static void Stop()
