@@ -549,6 +549,7 @@ namespace Smart_WM.CS
                                     record.Response = ((JToken)SmartApp.SageControllers.Query.Post(JsonConvert.DeserializeObject<QueryModel>((parameters).ToString())).Data).ToString();
                                     break;
                                 case "MARCO":
+                                    parameters = JObject.Parse(record.Parameter);
                                     record.Response = ((JToken)ItemTransactionSharedController.Galrelor((DocumentTypeEnum)Convert.ToInt16(parameters["TransType"]), parameters["TransDoc"].ToString(), parameters["TransSerial"].ToString(), Convert.ToInt32(parameters["TransDocNumber"])).Message).ToString();
                                     break;
                                 case "POST:V2/TEMPTOITEMTRANSACTION":

@@ -145,6 +145,8 @@ namespace S50cAPI18
 				for (int i = 0; i < references.GetLength(0); i++)
 					Records.ReferenceID(transaction, references[i, 0], references[i, 1], references[i, 2]);
 				Records.Save(transaction, "SaleTransaction", "TransSerial", "TransDocument", "TransDocNumber");
+				// The document's lines are the ones it holds now: lines stored before and since removed go.
+				Records.Query("DELETE FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", bag["TransSerial"], bag["TransDocument"], bag["TransDocNumber"]);
 				foreach (var detail in Lines(transaction))
 				{
 					var line = Host.Of(detail).Bag;

@@ -45,6 +45,8 @@ namespace S50cAPI18
 			ItemTransactions.Register();
 			StockTransactions.Register();
 			AccountTransactions.Register();
+			DocumentReads.Register();
+			DocumentsV2.Register();
 		}
 
 		public static void Stop()
