@@ -118,3 +118,6 @@ END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'StockTransactionDetails') BEGIN
 CREATE TABLE [StockTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, UnitPrice float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemType int NULL, WarehouseID smallint NULL, WarehouseOutgoing smallint NULL, WarehouseReceipt smallint NULL, PhysicalQtyRule int NULL, CreateDate datetime NULL, LastCostPrice float NULL, TotalNetAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
 END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ConfWorkstationDocPrint') BEGIN
+CREATE TABLE [ConfWorkstationDocPrint] (WorkstationID smallint NOT NULL, TransDocumentID nvarchar(10) NOT NULL, LineID smallint NOT NULL, PrintCopies smallint NOT NULL, PrintLayoutType int NOT NULL, PRIMARY KEY (WorkstationID, TransDocumentID, LineID))
+END
