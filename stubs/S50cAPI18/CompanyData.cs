@@ -2,7 +2,6 @@
 // has the tables it reads (CompanyData.sql), and the system settings' company, workstation, user,
 // till session and system information are read from the first row of their tables.
 using System;
-using System.Data;
 using System.IO;
 
 namespace S50cAPI18
@@ -21,7 +20,7 @@ namespace S50cAPI18
 		internal static void Register()
 		{
 			using (var script = new StreamReader(typeof(CompanyData).Assembly.GetManifestResourceStream("S50cAPI18.CompanyData.sql")))
-				Recordsets.Run(script.ReadToEnd());
+				Records.Query(script.ReadToEnd());
 			for (int i = 0; i < settings.GetLength(0); i++)
 			{
 				var property = settings[i, 0];
@@ -39,12 +38,8 @@ namespace S50cAPI18
 		/// <summary>A host object whose properties are the first row of the table.</summary>
 		static object Load(Type type, string table)
 		{
-			var obj = Host.Create(type);
-			var rows = Recordsets.Run("SELECT * FROM [" + table + "]");
-			if (rows.Rows.Count > 0)
-				foreach (DataColumn column in rows.Columns)
-					Host.Of(obj).Bag[column.ColumnName] = rows.Rows[0][column] is DBNull ? null : rows.Rows[0][column];
-			return obj;
+			var rows = Records.Query("SELECT * FROM [" + table + "]");
+			return rows.Rows.Count > 0 ? Records.FromRow(type, rows.Rows[0]) : Host.Create(type);
 		}
 	}
 }

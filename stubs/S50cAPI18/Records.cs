@@ -34,6 +34,7 @@ namespace S50cAPI18
 				{
 					if (reader.FieldCount > 0)
 						table.Load(reader);
+					table.ExtendedProperties["RecordsAffected"] = reader.RecordsAffected;
 				}
 			}
 			return table;

@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 
 namespace S50cAPI18
@@ -22,7 +21,7 @@ namespace S50cAPI18
 			});
 			Host.Handle("GarvoRix.DataProvider.ExecuteScalar", call =>
 			{
-				var table = Run(Convert.ToString(call.Args[0]));
+				var table = Records.Query(Convert.ToString(call.Args[0]));
 				return table.Rows.Count == 0 || table.Columns.Count == 0 || table.Rows[0][0] is DBNull ? 0d : Convert.ToDouble(table.Rows[0][0]);
 			});
 
@@ -77,26 +76,8 @@ namespace S50cAPI18
 
 		static void Load(HostObject recordset, string sql)
 		{
-			recordset.Bag["table"] = Run(sql);
+			recordset.Bag["table"] = Records.Query(sql);
 			recordset.Bag["position"] = 0;
-		}
-
-		/// <summary>Runs one statement on the company's data.</summary>
-		internal static DataTable Run(string sql)
-		{
-			var table = new DataTable();
-			using (var connection = new SqlConnection(Host.ConnectionString))
-			using (var command = new SqlCommand(sql, connection))
-			{
-				connection.Open();
-				using (var reader = command.ExecuteReader())
-				{
-					if (reader.FieldCount > 0)
-						table.Load(reader);
-					table.ExtendedProperties["RecordsAffected"] = reader.RecordsAffected;
-				}
-			}
-			return table;
 		}
 
 		static DataTable Table(HostObject recordset)
