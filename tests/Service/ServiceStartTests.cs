@@ -10,7 +10,8 @@ namespace Tests.Service
 {
     /// <summary>
     /// The service started as Program joins it (Config once, then one poll pass a test) against
-    /// the SQL Server and host stand-ins that Tests.dll.config names (127.0.0.1,14330, company DEMO).
+    /// the SQL Server and host stand-ins that Tests.dll.config names (HostServer 127.0.0.1,14330,
+    /// company DEMO); the stand-in listens on that setting's port.
     /// </summary>
     public class ServiceFixture : IDisposable
     {
@@ -19,7 +20,8 @@ namespace Tests.Service
 
         public ServiceFixture()
         {
-            Server = new TdsServer(14330, Path.Combine(Path.GetTempPath(), "service-" + Guid.NewGuid().ToString("N"))).Start();
+            int port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["HostServer"].Split(',')[1]);
+            Server = new TdsServer(port, Path.Combine(Path.GetTempPath(), "service-" + Guid.NewGuid().ToString("N"))).Start();
             Db = new SqlConnection(Server.ConnectionString("DEMO"));
             Db.Open();
             Execute("CREATE TABLE Company (Name nvarchar(100) NULL, Address nvarchar(100) NULL, Address2 nvarchar(100) NULL, PostalCode nvarchar(20) NULL, PostalCodeLocality nvarchar(50) NULL, FiscalNumber nvarchar(20) NULL)");
