@@ -831,7 +831,7 @@ namespace GalroVan.Shared
                 Detail.CountedQuantity = Detail.Quantity = Detail.Units = Detail.StockUnits = Quantity;
 
                 // Custom data
-                Detail.QntyAvailableBalanceCount = Detail.QntyPhysicalBalanceCount = Detail.QntyPhysicalBalanceCount;
+                Detail.QntyAvailableBalanceCount = Detail.QntyPhysicalBalanceCount = detailObj.QntyPhysicalBalanceCount;
                 Detail.UnitsPhysicalBalanceDiff = Detail.QntyPhysicalBalanceDiff = detailObj.QntyPhysicalBalanceDiff;
                 Detail.TimeAdjustmentBalanceCount = Convert.ToDateTime($"1899-12-30 {detailObj.TimeAdjustmentBalanceCount:HH:mm:ss}");
                 Detail.DatePhysicalBalanceCount = Convert.ToDateTime(detailObj.TimeAdjustmentBalanceCount.ToString("yyyy-MM-dd"));

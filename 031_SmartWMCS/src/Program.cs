@@ -359,7 +359,7 @@ namespace Smart_WM.CS
                                             FileInfo file = di.GetFiles().OrderByDescending(f => f.LastWriteTime).Where(x => x.Extension == ".pdf").First();
                                             // Response format is the full PDF path, ";" and the
                                             // document number.
-                                            lastDocument = $@"{Sage50cEngine.SystemSettings.WorkstationInfo.PDFDestinationFolder}\{file};{prmJObject["TransDocNumber"]}";
+                                            lastDocument = $@"{Sage50cEngine.SystemSettings.WorkstationInfo.PDFDestinationFolder}\{file.Name};{prmJObject["TransDocNumber"]}";
                                         }
 
                                         record.Response = (string)(lastDocument != string.Empty ? lastDocument : JsonConvert.SerializeObject(responseObj.Message));

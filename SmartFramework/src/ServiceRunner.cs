@@ -13,6 +13,7 @@ namespace SmartFramework.Sage50c
         private readonly Action<string[]> _config;
         private readonly Action<bool> _run;
         private Thread _worker;
+        private volatile bool _stopping;
 
         public ServiceRunner(string name, Action<string[]> config, Action<bool> run)
         {
@@ -27,9 +28,15 @@ namespace SmartFramework.Sage50c
             _worker.Start();
         }
 
+        /// <summary>
+        /// Aborts the worker wherever its pass is and waits for it to end, so that the stop ends
+        /// the service cleanly.
+        /// </summary>
         protected override void OnStop()
         {
+            _stopping = true;
             _worker?.Abort();
+            _worker?.Join();
         }
 
         /// <summary>
@@ -47,6 +54,12 @@ namespace SmartFramework.Sage50c
             {
                 _config(args);
                 _run(runForever);
+            }
+            catch (Exception) when (_stopping)
+            {
+                // The stop's abort, also where a SQL read wrapped it in its own exception.
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                    Thread.ResetAbort();
             }
             catch (Exception ex)
             {

@@ -70,8 +70,7 @@ namespace Tests.Service
 
             Assert.True(row.Item1);
             var file = Assert.Single(Directory.GetFiles(folder, "*.pdf"));
-            Assert.StartsWith(folder + @"\", row.Item2);
-            Assert.EndsWith(Path.GetFileName(file) + ";1", row.Item2);
+            Assert.Equal(folder + @"\" + Path.GetFileName(file) + ";1", row.Item2);
             Assert.Contains("ItemID: PARAF10", File.ReadAllText(file));
         }
     }

@@ -57,8 +57,8 @@ namespace Tests.Service
             Assert.Equal(1, Convert.ToInt32(document["WarehouseOutgoingID"]));
             Assert.Equal(2, Convert.ToInt32(document["WarehouseReceiptID"]));
             Assert.Equal(13.5, Convert.ToDouble(document["TotalTransactionAmount"]), 6);
-            var lines = Query("SELECT [ItemID], [Quantity] FROM [StockTransactionDetails] WHERE [TransSerial] = N'A' AND [TransDocument] = N'TRF' AND [TransDocNumber] = 1 ORDER BY [LineItemID]").Rows;
-            Assert.Equal(new[] { "PARAF10:4", "PORCA8:10" }, lines.Cast<DataRow>().Select(line => line["ItemID"] + ":" + Convert.ToDouble(line["Quantity"])).ToArray());
+            var lines = Query("SELECT [ItemID], [Quantity], [QntyPhysicalBalanceCount] FROM [StockTransactionDetails] WHERE [TransSerial] = N'A' AND [TransDocument] = N'TRF' AND [TransDocNumber] = 1 ORDER BY [LineItemID]").Rows;
+            Assert.Equal(new[] { "PARAF10:4:6", "PORCA8:10:7" }, lines.Cast<DataRow>().Select(line => line["ItemID"] + ":" + Convert.ToDouble(line["Quantity"]) + ":" + Convert.ToDouble(line["QntyPhysicalBalanceCount"])).ToArray());
         }
     }
 
