@@ -697,14 +697,14 @@ namespace fentaTia
                 Cli.Observacoes = Conversions.ToString(RtlHlpDb.NotNull<object>(row["Comments"], ""));
                 Cli.Pais = Conversions.ToString(RtlHlpDb.NotNull<object>(row["Pais"], ""));
                 Cli.PaisDescr = Conversions.ToString(RtlHlpDb.NotNull<object>(row["PaisDescr"], ""));
-                Cli.PassWord = Conversions.ToString(RtlHlpDb.NotNull<object>(row["IntranetUsername"], ""));
+                Cli.PassWord = Conversions.ToString(RtlHlpDb.NotNull<object>(row["IntranetPassword"], ""));
                 Cli.Plafond = Conversions.ToDouble(RtlHlpDb.NotNull<object>(row["LimitPurchaseValue"], 0));
                 Cli.RegraVencimento = Conversions.ToString(RtlHlpDb.NotNull<object>(row["PaymentID"], ""));
                 Cli.Sitio = Conversions.ToString(RtlHlpDb.NotNull<object>(row["WebAddress"], ""));
                 Cli.Telefone = Conversions.ToString(RtlHlpDb.NotNull<object>(row["Telephone1"], ""));
                 Cli.TeleMovel = Conversions.ToString(RtlHlpDb.NotNull<object>(row["MobileTelephone1"], ""));
                 Cli.Type = dorroTec.EnumResultType.success;
-                Cli.UserId = Conversions.ToString(RtlHlpDb.NotNull<object>(row["IntranetPassword"], ""));
+                Cli.UserId = Conversions.ToString(RtlHlpDb.NotNull<object>(row["IntranetUsername"], ""));
                 Cli.Vendedor = Conversions.ToString(RtlHlpDb.NotNull<object>(row["SalesmanID"], ""));
                 Cli.VendedorDescr = Conversions.ToString(RtlHlpDb.NotNull<object>(row["VendedorDescr"], ""));
                 Cli.ZonaGeografica = Conversions.ToString(RtlHlpDb.NotNull<object>(row["ZoneID"], ""));

@@ -188,6 +188,22 @@ namespace Tests.Retail
         }
 
         [Fact]
+        public void CustomerReadByNifHasItsUserAndPassword()
+        {
+            RtlClientes clientes = new RtlClientes();
+            string catalog = db.NewCatalog();
+            db.AddCustomerTables(catalog);
+            db.Execute(catalog, "INSERT INTO [Customer] ([CustomerID],[PartyID],[OrganizationName],[FederalTaxID],[IntranetUsername],[IntranetPassword],[ActiveParty]) VALUES (42, 42, 'Cliente 42', '500000042', 'user42', 'pw42', 1)");
+
+            RtlCliente cli = clientes.ClientePorNifGet("500000042");
+
+            Assert.Equal(EnumResultType.success, cli.Type);
+            Assert.Equal(42L, cli.Codigo);
+            Assert.Equal("user42", cli.UserId);
+            Assert.Equal("pw42", cli.PassWord);
+        }
+
+        [Fact]
         public void MissingCountryIsAnError()
         {
             RtlPaises paises = new RtlPaises();

@@ -84,6 +84,29 @@ namespace Tests.Retail
             }
         }
 
+        /// <summary>
+        /// Creates the retail back office's Customer table and the tables that 025's customer query
+        /// joins to it (Salesman, Zone, PartyAddress, CountryCodes), with the columns it reads.
+        /// </summary>
+        public void AddCustomerTables(string catalog)
+        {
+            Execute(catalog,
+                "CREATE TABLE [Customer] ([CustomerID] float NOT NULL, [PartyID] float NULL, [OrganizationName] nvarchar(100) NULL, " +
+                "[FederalTaxID] nvarchar(20) NULL, [SalesmanID] float NULL, [ZoneID] smallint NULL, [PaymentID] smallint NULL, " +
+                "[TenderID] smallint NULL, [CarrierID] smallint NULL, [WebAddress] nvarchar(100) NULL, [EmailAddress] nvarchar(100) NULL, " +
+                "[Telephone1] nvarchar(20) NULL, [MobileTelephone1] nvarchar(20) NULL, [Fax] nvarchar(20) NULL, " +
+                "[CustomerGroupDescription] nvarchar(50) NULL, [PriceLineID] smallint NULL, [CustomerLevel] nvarchar(10) NULL, " +
+                "[LimitPurchaseValue] float NULL, [GlobalDiscount] float NULL, [Comments] nvarchar(MAX) NULL, " +
+                "[IntranetUsername] nvarchar(50) NULL, [IntranetPassword] nvarchar(50) NULL, [ActiveParty] bit NULL, " +
+                "[DtAlt] datetime NULL, [HrAlt] int NULL)");
+            Execute(catalog, "CREATE TABLE [Salesman] ([SalesmanID] float NOT NULL, [SalesmanName] nvarchar(50) NULL)");
+            Execute(catalog, "CREATE TABLE [Zone] ([ZoneID] smallint NOT NULL, [Description] nvarchar(50) NULL)");
+            Execute(catalog,
+                "CREATE TABLE [PartyAddress] ([PartyID] float NOT NULL, [AddressLine1] nvarchar(100) NULL, " +
+                "[AddressLine2] nvarchar(100) NULL, [PostalCode] nvarchar(20) NULL, [CountryID] nvarchar(3) NULL)");
+            Execute(catalog, "CREATE TABLE [CountryCodes] ([CountryID] nvarchar(3) NOT NULL, [ISOCountryID] nvarchar(3) NULL, [CountryName] nvarchar(255) NULL)");
+        }
+
         /// <summary>Adds a queue row as 025 writes it and returns its Id.</summary>
         public long AddOperation(string catalog, int comando, string texto, int status, DateTime criacao, string caller)
         {
