@@ -521,20 +521,21 @@ namespace SytaRia
 
 
         /// <summary>
-        /// Checks that customers exist and imports documents, using ApiInicializar and ApiFinalizar
-        /// instead of the L50 start-up calls. Suppliers and items in the file are not processed,
-        /// and missing customers are only reported, never created.
+        /// Checks that customers exist through ApiInicializar and ApiFinalizar, and imports
+        /// documents through the L50 start-up calls. Suppliers and items in the file are not
+        /// processed, and missing customers are only reported, never created.
         /// </summary>
         private void L100DocVendasImportMelmevan(string tipoapi, string empresa, bool debug, string ficheiroorigem)
         {
-            // One result instance is reused across all customers.
-            RtlResult result = new RtlResult();
+            RtlResult result = null;
             try
             {
                 gl_Diagnostico = DsDiagnosticoCreat();
                 GridDiagSettings();
 
                 ApiInicializar();
+                L50ApiStartUp();
+                L50ApiInitialize(tipoapi, empresa, debug);
 
                 lansaRen.Serializar ser = new lansaRen.Serializar();
                 lansaRen.Vendas vendas = new lansaRen.Vendas();
@@ -555,6 +556,7 @@ namespace SytaRia
                 foreach (lansaRen.Cliente cliente in vendas.mcolClientes)
                 {
                     progressBarAdv1.Value++;
+                    result = new RtlResult();
 
                     // Quotes in the customer code are doubled to keep the CODIGO literal valid.
                     var dt = GcHlpDb.ClientesGenericQuery("CODIGO='" + cliente.CustomerID.ToString().Replace("'", "''") + "' ");
@@ -608,6 +610,7 @@ namespace SytaRia
                 progressBarAdv1.Visible = false;
                 label1.Visible = false;
                 // Ended in finally, so the API is released even when the import throws.
+                L50ApiTerminate();
                 ApiFinalizar();
             }
 

@@ -137,27 +137,43 @@ namespace Tests.SytaRia
         }
 
         [Fact]
-        public void Import100CChecksTheFilesCustomersInThe100CDataAndReportsEachDocument()
+        public void Import100CChecksEachCustomerInThe100CDataAndSavesTheDocumentsInTheDestination()
         {
             string origem = SourceCompany();
+            // The second invoice is of another customer, 8.
+            db.Execute(origem, "INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName]) VALUES (8, 8, 'Oficina Oito')");
+            db.Execute(origem, "UPDATE [SaleTransaction] SET [PartyID]=8, [PartyOrganizationName]='Oficina Oito' WHERE [TransDocNumber]=2");
             db.UseCompanies(origem, origem, "");
             string file = NewFile();
             using (OpenForm app = new OpenForm("EXPORTAR"))
                 ExportAll(app, file);
 
-            // The 100C connector's own company data, which the program names EMPRESA_1GCO.
+            // The 100C connector's own company data, which the program names EMPRESA_1GCO: it has customer 8, not 7.
             db.Execute("EMPRESA_1GCO", "IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Clientes') BEGIN CREATE TABLE [Clientes] ([CODIGO] nvarchar(20) NOT NULL, [NOME] nvarchar(100) NULL) END");
             db.Execute("EMPRESA_1GCO", "DELETE FROM [Clientes]");
-            db.UseCompanies(origem, DestinationCompany("A"), "");
+            db.Execute("EMPRESA_1GCO", "INSERT INTO [Clientes] ([CODIGO], [NOME]) VALUES ('8', 'Oficina Oito')");
+            // This mode creates no customers or items: the destination has them.
+            string destino = db.NewCompany(
+                "INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES ('FT', 'Fatura', 1)",
+                "INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES ('A', 'Série A')",
+                "INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName]) VALUES (7, 7, 'Oficina Sete')",
+                "INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName]) VALUES (8, 8, 'Oficina Oito')",
+                "INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [ItemTax], [UnitOfSaleID], [ItemType]) VALUES ('P1', 'Parafuso', 1, 23, 'UN', 0)",
+                "INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [ItemTax], [UnitOfSaleID], [ItemType]) VALUES ('B2', 'Broca', 1, 23, 'UN', 0)");
+            db.UseCompanies(origem, destino, "");
             using (OpenForm app = new OpenForm("IMPORTAR100C"))
             {
                 Import(app, "L100DocVendasImportMelmevan", file);
 
-                DataRow[] rows = app.Grid.Rows.Cast<DataRow>().ToArray();
-                Assert.Equal(new[] { "Clientes", "Documentos", "Documentos" }, rows.Select(r => r["Origem"]));
-                Assert.Equal("Cliente não existe", rows[0]["Mensagem"]);
-                Assert.Equal(new[] { "Origem FT-A-1", "Origem FT-A-2" }, rows.Skip(1).Select(r => r["Identificador"]));
+                Assert.Empty(app.Messages);
+                Assert.Equal(new[] { "Erro Clientes 7 Cliente não existe", "Informação Clientes 8 Cliente existe", "Informação Documentos Origem FT-A-1 Criou documento FT-A-1", "Informação Documentos Origem FT-A-2 Criou documento FT-A-2" },
+                    app.Grid.Rows.Cast<DataRow>().Select(r => r["Tipo"] + " " + r["Origem"] + " " + r["Identificador"] + " " + r["Mensagem"]));
             }
+
+            DataTable docs = db.Query(destino, "SELECT [TransDocNumber], [PartyOrganizationName], [TotalAmount] FROM [SaleTransaction] ORDER BY [TransDocNumber]");
+            Assert.Equal(new object[] { "Oficina Sete", "Oficina Oito" }, docs.Rows.Cast<DataRow>().Select(r => r["PartyOrganizationName"]));
+            // 10 x 2 + 1 x 5 = 25 and 2 x 2 = 4, with 23% tax.
+            Assert.Equal(new[] { 30.75d, 4.92d }, docs.Rows.Cast<DataRow>().Select(r => Math.Round(Convert.ToDouble(r["TotalAmount"]), 6)));
         }
         [Fact]
         public void ADocumentAlreadyExportedKeepsItsFirstExportTimeAndLeavesTheNotExportedList()
