@@ -71,6 +71,10 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
                 mTableControl.DataSource = value;
                 mTable.ApplyRecordRowHeight();
                 LayoutColumns();
+                // A newly bound table starts with no record selected. This runs after the binding
+                // is complete: under Mono the grid selects its first row after raising
+                // DataBindingComplete.
+                mTableControl.ClearSelection();
             }
         }
 
@@ -272,13 +276,6 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
                 if (!row.IsNewRow)
                     rows.Add(row);
             return rows;
-        }
-
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
-        {
-            base.OnDataBindingComplete(e);
-            // A newly bound table starts with no record selected.
-            ClearSelection();
         }
 
         protected override void OnHandleCreated(EventArgs e)
