@@ -280,7 +280,8 @@ namespace SqlServerStandIn
         }
 
         // Literals bound for bit and datetime columns, as SQL Server converts them: 'True'/'False'
-        // into bit as 1/0, 'yyyy-MM-dd HH:mm:ss' into datetime with the milliseconds stored values have.
+        // into bit as 1/0, 'yyyy-MM-dd HH:mm:ss' and 'yyyy-MM-dd' into datetime with the time and
+        // milliseconds stored values have.
         // Columns are matched in "column = literal" (also <, >, <=, >=, <>) and INSERT .. (columns) VALUES (..).
         void Literals(List<Tok> t)
         {
@@ -329,8 +330,11 @@ namespace SqlServerStandIn
         {
             if (type == "bit" && (k.Upper == "TRUE" || k.Upper == "FALSE"))
                 return new Tok { Kind = TokKind.Number, Text = k.Upper == "TRUE" ? "1" : "0", Upper = k.Upper == "TRUE" ? "1" : "0" };
-            if (type != null && type.StartsWith("datetime") && System.Text.RegularExpressions.Regex.IsMatch(k.Text, @"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}$"))
-                return new Tok { Kind = TokKind.String, Text = k.Text + ".000", Upper = k.Text + ".000" };
+            if (type != null && type.StartsWith("datetime") && System.Text.RegularExpressions.Regex.IsMatch(k.Text, @"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2})?$"))
+            {
+                string text = k.Text.Length == 10 ? k.Text + " 00:00:00.000" : k.Text + ".000";
+                return new Tok { Kind = TokKind.String, Text = text, Upper = text };
+            }
             return k;
         }
 
