@@ -1,8 +1,10 @@
-// Stand-in for the host's sale documents: the workstation's document types and the company's
-// series (tables Document and DocumentsSeries), and the item transaction business object, which
-// loads a sale document with its lines from SaleTransaction and SaleTransactionDetails, starts a
-// new one, takes its party from Customer, computes its totals from its lines and saves it with the
-// next number of its document type and series.
+// Stand-in for the host's sale and purchase documents: the workstation's document types and the
+// company's series (tables Document and DocumentsSeries), and the item transaction business
+// object, which loads a sale document with its lines from SaleTransaction and
+// SaleTransactionDetails, starts a new one, takes its party from Customer (from Supplier for a
+// purchase document), computes its totals from its lines and saves it with the next number of its
+// document type and series. A document whose type is not sale is a purchase document, kept in
+// BuyTransaction and BuyTransactionDetails, as 030 takes it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -73,12 +75,16 @@ namespace S50cAPI18
 				return null;
 			});
 
-			// Setting the party fills the document's party fields from the customer.
+			// Setting the party fills the document's party fields from the customer, or from the
+			// supplier on a purchase document.
 			Host.Handle(BSO + "set_PartyID", call =>
 			{
-				var bag = Host.Of(Transaction(call.Target)).Bag;
+				var transaction = Transaction(call.Target);
+				var bag = Host.Of(transaction).Bag;
+				var sale = Table(transaction) == "SaleTransaction";
 				bag["PartyID"] = call.Args[0];
-				var customer = Records.Query("SELECT * FROM [Customer] WHERE [CustomerID]=@p0", call.Args[0]);
+				bag["PartyTypeCode"] = Records.Typed(Host.Of(transaction), "PartyTypeCode", (int)(sale ? PartyTypeEnum.ptCustomer : PartyTypeEnum.ptSupplier));
+				var customer = Records.Query(sale ? "SELECT * FROM [Customer] WHERE [CustomerID]=@p0" : "SELECT * FROM [Supplier] WHERE [SupplierID]=@p0", call.Args[0]);
 				if (customer.Rows.Count > 0)
 				{
 					var row = customer.Rows[0];
@@ -89,7 +95,8 @@ namespace S50cAPI18
 						{ "PartyCountryID", "CountryID" }, { "EntityFiscalStatusID", "EntityFiscalStatusID" },
 					};
 					for (int i = 0; i < party.GetLength(0); i++)
-						bag[party[i, 0]] = row[party[i, 1]] is DBNull ? null : row[party[i, 1]];
+						if (row.Table.Columns.Contains(party[i, 1]))
+							bag[party[i, 0]] = row[party[i, 1]] is DBNull ? null : row[party[i, 1]];
 				}
 				return null;
 			});
@@ -137,25 +144,10 @@ namespace S50cAPI18
 			{
 				var transaction = Transaction(call.Target);
 				var bag = Host.Of(transaction).Bag;
+				var table = Table(transaction);
 				if (Host.Of(transaction).Get<double>("TransDocNumber") == 0)
-				{
-					var last = Records.Query("SELECT MAX([TransDocNumber]) FROM [SaleTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
-					bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
-				}
-				for (int i = 0; i < references.GetLength(0); i++)
-					Records.ReferenceID(transaction, references[i, 0], references[i, 1], references[i, 2]);
-				Records.Save(transaction, "SaleTransaction", "TransSerial", "TransDocument", "TransDocNumber");
-				// The document's lines are the ones it holds now: lines stored before and since removed go.
-				Records.Query("DELETE FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", bag["TransSerial"], bag["TransDocument"], bag["TransDocNumber"]);
-				foreach (var detail in Lines(transaction))
-				{
-					var line = Host.Of(detail).Bag;
-					line["TransSerial"] = bag["TransSerial"];
-					line["TransDocument"] = bag["TransDocument"];
-					line["TransDocNumber"] = bag["TransDocNumber"];
-					Records.Save(detail, "SaleTransactionDetails", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
-				}
-				Identify(transaction);
+					Number(transaction, "SELECT MAX([TransDocNumber]) FROM [" + table + "] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
+				Store(transaction, table);
 				return null;
 			});
 
@@ -163,7 +155,42 @@ namespace S50cAPI18
 			Host.Handle("DorlaVex.ItemTransactionDetailClass.SetUnitOfSaleID", call => { call.Target.Bag["UnitOfSaleID"] = call.Args[0]; return null; });
 		}
 
-		static object Transaction(HostObject bso)
+		/// <summary>The table of a document: BuyTransaction for a type other than sale, else SaleTransaction.</summary>
+		internal static string Table(object transaction)
+		{
+			object type;
+			Host.Of(transaction).Bag.TryGetValue("TransDocType", out type);
+			return type != null && Convert.ToInt32(type) != (int)DocumentTypeEnum.dcTypeSale ? "BuyTransaction" : "SaleTransaction";
+		}
+
+		/// <summary>Gives the document the number after the highest that the statement answers.</summary>
+		internal static void Number(object transaction, string sql, params object[] values)
+		{
+			var last = Records.Query(sql, values);
+			Host.Of(transaction).Bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
+		}
+
+		/// <summary>Writes the document to the table and its lines to the table's details (table + "Details").</summary>
+		internal static void Store(object transaction, string table)
+		{
+			var bag = Host.Of(transaction).Bag;
+			for (int i = 0; i < references.GetLength(0); i++)
+				Records.ReferenceID(transaction, references[i, 0], references[i, 1], references[i, 2]);
+			Records.Save(transaction, table, "TransSerial", "TransDocument", "TransDocNumber");
+			// The document's lines are the ones it holds now: lines stored before and since removed go.
+			Records.Query("DELETE FROM [" + table + "Details] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", bag["TransSerial"], bag["TransDocument"], bag["TransDocNumber"]);
+			foreach (var detail in Lines(transaction))
+			{
+				var line = Host.Of(detail).Bag;
+				line["TransSerial"] = bag["TransSerial"];
+				line["TransDocument"] = bag["TransDocument"];
+				line["TransDocNumber"] = bag["TransDocNumber"];
+				Records.Save(detail, table + "Details", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
+			}
+			Identify(transaction);
+		}
+
+		internal static object Transaction(HostObject bso)
 		{
 			object transaction;
 			if (!bso.Bag.TryGetValue("Transaction", out transaction) || transaction == null)

@@ -47,6 +47,7 @@ namespace S50cAPI18
 			AccountTransactions.Register();
 			DocumentReads.Register();
 			DocumentsV2.Register();
+			HeldTransactions.Register();
 			Printing.Register();
 		}
 

@@ -1,8 +1,9 @@
 // Stand-in for the host's providers that an item transaction's lines and totals read (taxes,
 // warehouses, colours, sizes, currencies, the item's costs and properties) and for the item
 // transaction business object's freight, paid amount, validation and the check that a saved sale
-// document exists. Each reads the company's table of the same name (see CompanyData.sql); a line's
-// tax rate is its taxable group's rate in the system's tax region (table SystemInfo).
+// or purchase document exists. Each reads the company's table of the same name (see
+// CompanyData.sql); a line's tax rate is its taxable group's rate in the system's tax region
+// (table SystemInfo).
 using System;
 using System.Collections.Generic;
 
@@ -63,7 +64,13 @@ namespace S50cAPI18
 				return transaction.Get<double>("PartyID") > 0 && lines > 0;
 			});
 
-			Host.Handle("ZenteRio.DSOItemTransaction.ItemTransactionExists", call => Records.Exists("SELECT [TransDocNumber] FROM [SaleTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", call.Args[0], call.Args[1], call.Args[2]));
+			// A document is looked for in the table of its type: a purchase document in BuyTransaction.
+			Host.Handle("ZenteRio.DSOItemTransaction.ItemTransactionExists", call =>
+			{
+				var type = Records.Query("SELECT [TransDocType] FROM [Document] WHERE [TransDocument]=@p0", call.Args[1]);
+				var table = type.Rows.Count > 0 && Convert.ToInt32(type.Rows[0][0]) != (int)DranoTo.DocumentTypeEnum.dcTypeSale ? "BuyTransaction" : "SaleTransaction";
+				return Records.Exists("SELECT [TransDocNumber] FROM [" + table + "] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", call.Args[0], call.Args[1], call.Args[2]);
+			});
 		}
 
 		static object Transaction(HostObject bso)

@@ -2,7 +2,7 @@
 // (families, salesmen, payments, tenders, zones, carriers, load places, countries, currencies):
 // each provider reads and writes the company's table of the same name (see CompanyData.sql). An
 // object that is not in its table is answered as null, as the host does. A saved customer's party
-// is recorded in the table Party.
+// is recorded in the table Party; a customer is found by its tax number or e-mail.
 using System;
 using DranoTo;
 
@@ -12,6 +12,10 @@ namespace S50cAPI18
 	{
 		internal static void Register()
 		{
+			// The customer with that tax number or e-mail (the lowest ID of those that have it), 0
+			// when none has it or it is empty.
+			Host.Handle("ZenteRio.DSOCustomer.GetCustomerIDFromFederalTaxID", call => CustomerID("FederalTaxID", call.Args[0]));
+			Host.Handle("ZenteRio.DSOCustomer.GetCustomerIDFromEmail", call => CustomerID("Email", call.Args[0]));
 			Host.Handle("ZenteRio.DSOCustomer.GetCustomer", call => Records.Find(call.Method.ReturnType, "SELECT * FROM [Customer] WHERE [CustomerID]=@p0", call.Args[0]));
 			Host.Handle("ZenteRio.DSOCustomer.Save", call =>
 			{
@@ -75,6 +79,14 @@ namespace S50cAPI18
 			Host.Handle("ZenteRio.DSOLoadUnloadPlace.GetLoadUnloadPlace", call => Records.Find(call.Method.ReturnType, "SELECT * FROM [LoadUnloadPlace] WHERE [LoadUnloadPlaceID]=@p0", call.Args[0]));
 			Host.Handle("ZenteRio.DSOCountry.CountryExists", call => Records.Exists("SELECT [CountryID] FROM [CountryCodes] WHERE [CountryID]=@p0", call.Args[0]));
 			Host.Handle("ZenteRio.DSOCurrency.CurrencyExists", call => Records.Exists("SELECT [CurrencyID] FROM [Currency] WHERE [CurrencyID]=@p0", call.Args[0]));
+		}
+
+		static double CustomerID(string column, object value)
+		{
+			if (string.IsNullOrEmpty(Convert.ToString(value)))
+				return 0;
+			var rows = Records.Query("SELECT MIN([CustomerID]) FROM [Customer] WHERE [" + column + "]=@p0", value);
+			return rows.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(rows.Rows[0][0]);
 		}
 
 		/// <summary>The first ID of a table, or 0 when the table has none.</summary>

@@ -85,4 +85,120 @@ namespace Tests.Service
             Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [SaleTransaction]", service.Db).ExecuteScalar()));
         }
     }
+
+    /// <summary>
+    /// A supplier's invoice (a document type other than sale, whose party is a supplier) saved by
+    /// CREATE:ITEMTRANSACTION to the purchase tables with its lines, tax and totals.
+    /// </summary>
+    public class ItemTransactionPurchaseTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionPurchaseTests(ServiceFixture service)
+        {
+            this.service = service;
+            service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'VFA', N'Fatura de fornecedor', 4)");
+            service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
+            service.Execute("INSERT INTO [Supplier] ([SupplierID], [PartyID], [OrganizationName], [FederalTaxID], [CountryID]) VALUES (3, 3, N'Metalúrgica Norte', N'503456780', N'PT')");
+            service.Execute("INSERT INTO [Payment] ([PaymentID], [Description]) VALUES (1, N'Pronto pagamento')");
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (1, N'Numerário')");
+            service.Execute("INSERT INTO [Warehouse] ([WarehouseID], [Description]) VALUES (1, N'Armazém')");
+            service.Execute("INSERT INTO [TaxableGroupRules] ([TaxableGroupID], [TaxGroupID], [TaxSequenceID]) VALUES (2, 1, 1)");
+            service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
+            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'CHAPA2', N'Chapa 2 mm', 2, N'UN')");
+        }
+
+        [Fact]
+        public void CreateItemTransactionSavesTheSuppliersInvoiceToThePurchaseTables()
+        {
+            var row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"VFA\",\"TransSerial\":\"A\",\"PartyID\":3,"
+                + "\"Details\":[{\"ItemID\":\"CHAPA2\",\"Quantity\":5,\"UnitPrice\":12,\"WarehouseID\":1}]}");
+
+            Assert.Equal(JsonConvert.SerializeObject(new SuccessPost { TransDocType = (DocumentTypeEnum)4, TransDocument = "VFA", TransSerial = "A", TransDocNumber = 1 }), row.Item2);
+            var document = new DataTable();
+            document.Load(new SqlCommand("SELECT * FROM [BuyTransaction] WHERE [TransSerial] = N'A' AND [TransDocument] = N'VFA' AND [TransDocNumber] = 1", service.Db).ExecuteReader());
+            Assert.Equal("Metalúrgica Norte", document.Rows[0]["PartyOrganizationName"]);
+            Assert.Equal(1, Convert.ToInt32(document.Rows[0]["LineItemsCount"]));
+            Assert.Equal(60, Convert.ToDouble(document.Rows[0]["TotalNetAmount"]), 6);
+            Assert.Equal(13.8, Convert.ToDouble(document.Rows[0]["TotalTaxAmount"]), 6);
+            Assert.Equal(73.8, Convert.ToDouble(document.Rows[0]["TotalAmount"]), 6);
+            Assert.Equal(73.8, Convert.ToDouble(new SqlCommand("SELECT [TotalAmount] FROM [BuyTransactionDetails] WHERE [TransDocument] = N'VFA' AND [TransDocNumber] = 1 AND [LineItemID] = 1", service.Db).ExecuteScalar()), 6);
+            Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [SaleTransaction]", service.Db).ExecuteScalar()));
+        }
+    }
+
+    /// <summary>
+    /// DocumentType 0 keeps the document as a temporary one and 1 suspends it: each lands with its
+    /// lines in its own tables, and neither is saved as a sale document.
+    /// </summary>
+    public class ItemTransactionHeldTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionHeldTests(ServiceFixture service)
+        {
+            this.service = service;
+            service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'FT', N'Fatura', 1)");
+            service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
+            service.Execute("INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName]) VALUES (7, 7, N'Oficina Central')");
+            service.Execute("INSERT INTO [Payment] ([PaymentID], [Description]) VALUES (1, N'Pronto pagamento')");
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (1, N'Numerário')");
+            service.Execute("INSERT INTO [TaxableGroupRules] ([TaxableGroupID], [TaxGroupID], [TaxSequenceID]) VALUES (2, 1, 1)");
+            service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
+            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
+        }
+
+        object Scalar(string sql)
+        {
+            return new SqlCommand(sql, service.Db).ExecuteScalar();
+        }
+
+        [Fact]
+        public void ATemporaryAndASuspendedDocumentAreKeptAsideWithTheirLines()
+        {
+            const string body = "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"DocumentType\":{0},\"Details\":[{\"ItemID\":\"PARAF10\",\"Quantity\":4,\"UnitPrice\":2.5}]}";
+            var temporary = service.Run("CREATE:ITEMTRANSACTION", body.Replace("{0}", "0"));
+            service.Run("CREATE:ITEMTRANSACTION", body.Replace("{0}", "1"));
+
+            Assert.Equal(JsonConvert.SerializeObject(new SuccessPost { TransDocType = DocumentTypeEnum.dcTypeSale, TransDocument = "FT", TransSerial = "A", TransDocNumber = 1 }), temporary.Item2);
+            Assert.Equal(temporary.Item2, Scalar("SELECT [Response] FROM [UX_SWM_CS] ORDER BY [ID] DESC"));
+            Assert.Equal(0d, Convert.ToDouble(Scalar("SELECT [IndexValue] FROM [TempTransaction] WHERE [TransDocNumber] = 1")));
+            Assert.Equal(12.3, Convert.ToDouble(Scalar("SELECT [TotalAmount] FROM [TempTransaction] WHERE [TransDocNumber] = 1")), 6);
+            Assert.Equal("PARAF10", Scalar("SELECT [ItemID] FROM [TempTransactionDetails] WHERE [TransDocNumber] = 1 AND [LineItemID] = 1"));
+            Assert.Equal("Oficina Central", Scalar("SELECT [PartyOrganizationName] FROM [SuspendedTransaction] WHERE [TransSerial] = N'A' AND [TransDocument] = N'FT' AND [TransDocNumber] = 1"));
+            Assert.Equal(10d, Convert.ToDouble(Scalar("SELECT [TotalNetAmount] FROM [SuspendedTransactionDetails] WHERE [TransDocNumber] = 1 AND [LineItemID] = 1")), 6);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [SaleTransaction]")));
+        }
+    }
+
+    /// <summary>CreateClient: the request's customer is created before the document that names it.</summary>
+    public class ItemTransactionNewClientTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionNewClientTests(ServiceFixture service)
+        {
+            this.service = service;
+            service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'FT', N'Fatura', 1)");
+            service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
+            service.Execute("INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName], [FederalTaxID]) VALUES (7, 7, N'Oficina Central', N'123456789')");
+            service.Execute("INSERT INTO [Payment] ([PaymentID], [Description]) VALUES (1, N'Pronto pagamento')");
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (1, N'Numerário')");
+            service.Execute("INSERT INTO [TaxableGroupRules] ([TaxableGroupID], [TaxGroupID], [TaxSequenceID]) VALUES (2, 1, 1)");
+            service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
+            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
+        }
+
+        [Fact]
+        public void CreateClientSavesTheNewCustomerAndTheDocumentForIt()
+        {
+            var row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"CreateClient\":true,"
+                + "\"Client\":{\"OrganizationName\":\"Oficina Nova\",\"FederalTaxID\":\"503456780\",\"Email\":\"nova@example.pt\"},"
+                + "\"Details\":[{\"ItemID\":\"PARAF10\",\"Quantity\":4,\"UnitPrice\":2.5}]}");
+
+            Assert.Equal(JsonConvert.SerializeObject(new SuccessPost { TransDocType = DocumentTypeEnum.dcTypeSale, TransDocument = "FT", TransSerial = "A", TransDocNumber = 1 }), row.Item2);
+            Assert.Equal("nova@example.pt", new SqlCommand("SELECT [Email] FROM [Customer] WHERE [CustomerID] = 8 AND [FederalTaxID] = N'503456780'", service.Db).ExecuteScalar());
+            Assert.Equal("Oficina Nova", new SqlCommand("SELECT [PartyOrganizationName] FROM [SaleTransaction] WHERE [PartyID] = 8 AND [TransDocNumber] = 1", service.Db).ExecuteScalar());
+        }
+    }
 }
