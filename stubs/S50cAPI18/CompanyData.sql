@@ -38,7 +38,7 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Paym
 CREATE TABLE [Payment] (PaymentID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Tender') BEGIN
-CREATE TABLE [Tender] (TenderID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+CREATE TABLE [Tender] (TenderID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, TenderType int NULL, TenderUse int NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Zone') BEGIN
 CREATE TABLE [Zone] (ZoneID smallint NOT NULL PRIMARY KEY, ZoneType int NOT NULL, Description nvarchar(50) NULL)
@@ -59,7 +59,7 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Sale
 CREATE TABLE [SaleTransaction] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, TransDocType int NULL, CreateDate datetime NULL, CreateTime datetime NULL, PartyTypeCode int NULL, PartyID float NULL, PartyOrganizationName nvarchar(100) NULL, PartyFederalTaxID nvarchar(20) NULL, PartyAddressLine1 nvarchar(100) NULL, PartyAddressLine2 nvarchar(100) NULL, PartyPostalCode nvarchar(20) NULL, PartyCountryID nvarchar(5) NULL, SalesmanID float NULL, PaymentID smallint NULL, TenderID smallint NULL, ZoneID smallint NULL, CarrierID smallint NULL, LoadPlaceID smallint NULL, UnloadPlaceID smallint NULL, TillID nvarchar(10) NULL, EntityFiscalStatusID smallint NULL, DefaultWarehouse smallint NULL, ContractReferenceNumber nvarchar(50) NULL, Comments nvarchar(MAX) NULL, RectificationMotive nvarchar(MAX) NULL, TransactionTaxIncluded bit NULL, RetentionTax float NULL, GlobalDiscountPercent float NULL, PaymentDiscountPercent float NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, TotalTransactionAmount float NULL, TotalRetentionAmount float NULL, TotalPayedAmount float NULL, LineItemsCount int NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber))
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransactionDetails') BEGIN
-CREATE TABLE [SaleTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, UnitPrice float NULL, TaxIncludedPrice float NULL, DiscountPercent float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, WarehouseID smallint NULL, CreateDate datetime NULL, OriginTransSerial nvarchar(10) NULL, OriginTransDocument nvarchar(10) NULL, OriginTransDocNumber float NULL, OriginLineItemID int NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+CREATE TABLE [SaleTransactionDetails] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, LineItemSubID int NOT NULL DEFAULT 0, ItemID nvarchar(25) NULL, Description nvarchar(100) NULL, Quantity float NULL, ComponentQty float NULL, ColorID smallint NULL, SizeID smallint NULL, UnitPrice float NULL, TaxIncludedPrice float NULL, DiscountPercent float NULL, UnitOfSaleID nvarchar(5) NULL, TaxableGroupID smallint NULL, ItemTax float NULL, ItemTax2 float NULL, ItemTax3 float NULL, ItemType int NULL, Graduation smallint NULL, WarehouseID smallint NULL, CreateDate datetime NULL, OriginTransSerial nvarchar(10) NULL, OriginTransDocument nvarchar(10) NULL, OriginTransDocNumber float NULL, OriginLineItemID int NULL, TotalGrossAmount float NULL, TotalLineItemDiscountAmount float NULL, TotalGlobalDiscountAmount float NULL, TotalNetAmount float NULL, TotalTaxAmount float NULL, TotalAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID, LineItemSubID))
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Party') BEGIN
 CREATE TABLE [Party] (PartyID float NOT NULL, PartyTypeCode int NOT NULL, PRIMARY KEY (PartyTypeCode, PartyID))
@@ -120,4 +120,34 @@ CREATE TABLE [StockTransactionDetails] (TransSerial nvarchar(10) NOT NULL, Trans
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ConfWorkstationDocPrint') BEGIN
 CREATE TABLE [ConfWorkstationDocPrint] (WorkstationID smallint NOT NULL, TransDocumentID nvarchar(10) NOT NULL, LineID smallint NOT NULL, PrintCopies smallint NOT NULL, PrintLayoutType int NOT NULL, PRIMARY KEY (WorkstationID, TransDocumentID, LineID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'SaleTransactionTenders') BEGIN
+CREATE TABLE [SaleTransactionTenders] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, TenderID smallint NULL, Amount float NULL, TillId nvarchar(10) NULL, PartyTypeCode smallint NULL, PartyID float NULL, CreateDate datetime NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TenderCheck') BEGIN
+CREATE TABLE [TenderCheck] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, BankID nvarchar(10) NULL, CheckSequenceNumber nvarchar(50) NULL, CheckAmount float NULL, CheckDeferredDate datetime NULL, TillId nvarchar(10) NULL, [Guid] nvarchar(50) NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TenderBillOfExchange') BEGIN
+CREATE TABLE [TenderBillOfExchange] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, CreateDate datetime NULL, DeferredPaymentDate datetime NULL, PartyTypeCode smallint NULL, PartyID float NULL, PartyBankAccountID int NULL, PartyBankCode nvarchar(10) NULL, PartyBranchCode nvarchar(10) NULL, PartyAccountNumber nvarchar(50) NULL, PartyAccountCheckDigit nvarchar(10) NULL, PartyCountryID nvarchar(5) NULL, RemittanceBankID int NULL, RemittanceAccountID int NULL, RemittanceBankCode nvarchar(10) NULL, RemittanceBranchCode nvarchar(10) NULL, RemittanceAccountNumber nvarchar(50) NULL, RemittanceAccountCheckDigit nvarchar(10) NULL, RemittanceCountryID nvarchar(5) NULL, StampTaxGroupID nvarchar(10) NULL, StampTaxValue float NULL, StampTaxRate float NULL, TotalAmount float NULL, Comments nvarchar(MAX) NULL, [Guid] nvarchar(50) NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TenderWireTransfer') BEGIN
+CREATE TABLE [TenderWireTransfer] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, BankAccountID int NULL, PartyBankAccountID int NULL, ContractReferenceNumber nvarchar(50) NULL, AccountingDate datetime NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TenderVoucher') BEGIN
+CREATE TABLE [TenderVoucher] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, TotalAmount float NULL, SpentValueAmount float NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Bank') BEGIN
+CREATE TABLE [Bank] (BankID int NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'PartyBankAccount') BEGIN
+CREATE TABLE [PartyBankAccount] (PartyID float NOT NULL, BankAccountID int NOT NULL, BankID int NULL, BankCode nvarchar(10) NULL, BranchCode nvarchar(10) NULL, AccountNumber nvarchar(50) NULL, AccountCheckDigit nvarchar(10) NULL, PRIMARY KEY (PartyID, BankAccountID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'StampTaxGroup') BEGIN
+CREATE TABLE [StampTaxGroup] (StampTaxGroupID nvarchar(10) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, StampTaxRate float NULL)
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'ItemComponents') BEGIN
+CREATE TABLE [ItemComponents] (ItemID nvarchar(25) NOT NULL, SequenceNumber int NOT NULL, ComponentItemID nvarchar(25) NOT NULL, ComponentColorID smallint NOT NULL DEFAULT 0, ComponentSizeID smallint NOT NULL DEFAULT 0, Quantity float NOT NULL, PRIMARY KEY (ItemID, SequenceNumber))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'StockProperty') BEGIN
+CREATE TABLE [StockProperty] (TransDocType int NOT NULL, TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, LineItemSubID int NOT NULL, ItemID nvarchar(25) NULL, PartyID float NULL, Quantity float NULL, PackQuantity float NULL, UnitOfSaleID nvarchar(5) NULL, WarehouseID smallint NULL, PropertyValue1 nvarchar(50) NULL, PropertyValue2 nvarchar(50) NULL, PropertyValue3 nvarchar(50) NULL, ExpirationDate datetime NULL, ProductionDate datetime NULL, PRIMARY KEY (TransDocType, TransSerial, TransDocument, TransDocNumber, LineItemID, LineItemSubID))
 END

@@ -1,8 +1,9 @@
 // Stand-in for the host's sale documents: the workstation's document types and the company's
 // series (tables Document and DocumentsSeries), and the item transaction business object, which
 // loads a sale document with its lines from SaleTransaction and SaleTransactionDetails, starts a
-// new one, takes its party from Customer, computes its totals from its lines and saves it with the
-// next number of its document type and series.
+// new one, takes its party from Customer, computes its totals from its lines and saves it, with
+// its lines and tender lines in one database transaction, with the next number of its document
+// type and series.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,9 +50,10 @@ namespace S50cAPI18
 				var details = Details(transaction);
 				var type = Host.Of(details).Type.GetMethods().First(m => m.Name == "Add").GetParameters()[0].ParameterType;
 				var lines = (List<object>)Host.Of(details).Bag["items"];
-				var rows = Records.Query("SELECT * FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2 ORDER BY [LineItemID]", call.Args[1], call.Args[2], call.Args[3]);
+				var rows = Records.Query("SELECT * FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2 ORDER BY [LineItemID], [LineItemSubID]", call.Args[1], call.Args[2], call.Args[3]);
 				foreach (System.Data.DataRow row in rows.Rows)
 					lines.Add(Records.FromRow(type, row));
+				ItemTransactions.LoadTenders(transaction);
 				call.Target.Bag["Transaction"] = transaction;
 				return true;
 			});
@@ -69,6 +71,8 @@ namespace S50cAPI18
 				bag["TransDocType"] = document.Rows.Count > 0 ? Records.Typed(Host.Of(transaction), "TransDocType", document.Rows[0][0]) : null;
 				bag["CreateDate"] = DateTime.Today;
 				bag["CreateTime"] = DateTime.Now;
+				// The company's payments have no terms, so a document falls due on its date.
+				bag["DeferredPaymentDate"] = DateTime.Today;
 				Details(transaction);
 				return null;
 			});
@@ -91,6 +95,7 @@ namespace S50cAPI18
 					for (int i = 0; i < party.GetLength(0); i++)
 						bag[party[i, 0]] = row[party[i, 1]] is DBNull ? null : row[party[i, 1]];
 				}
+				ItemTransactions.PartyBankAccount(bag, call.Args[0]);
 				return null;
 			});
 
@@ -132,35 +137,57 @@ namespace S50cAPI18
 				return null;
 			});
 
-			// A new document takes the next number of its document type and series.
+			// The document is saved whole (header, lines, tenders) or, when a statement fails, not at all.
 			Host.Handle(BSO + "SaveDocument", call =>
 			{
-				var transaction = Transaction(call.Target);
-				var bag = Host.Of(transaction).Bag;
-				if (Host.Of(transaction).Get<double>("TransDocNumber") == 0)
-				{
-					var last = Records.Query("SELECT MAX([TransDocNumber]) FROM [SaleTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
-					bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
-				}
-				for (int i = 0; i < references.GetLength(0); i++)
-					Records.ReferenceID(transaction, references[i, 0], references[i, 1], references[i, 2]);
-				Records.Save(transaction, "SaleTransaction", "TransSerial", "TransDocument", "TransDocNumber");
-				// The document's lines are the ones it holds now: lines stored before and since removed go.
-				Records.Query("DELETE FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", bag["TransSerial"], bag["TransDocument"], bag["TransDocNumber"]);
-				foreach (var detail in Lines(transaction))
-				{
-					var line = Host.Of(detail).Bag;
-					line["TransSerial"] = bag["TransSerial"];
-					line["TransDocument"] = bag["TransDocument"];
-					line["TransDocNumber"] = bag["TransDocNumber"];
-					Records.Save(detail, "SaleTransactionDetails", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
-				}
-				Identify(transaction);
+				Records.Atomic(() => Save(Transaction(call.Target)));
 				return null;
 			});
 
 			Host.Handle("DorlaVex.GenericEntityClass.DranoTo._IEntity.get_FiscalStatusID", call => call.Target.Get<short>("FiscalStatusID"));
 			Host.Handle("DorlaVex.ItemTransactionDetailClass.SetUnitOfSaleID", call => { call.Target.Bag["UnitOfSaleID"] = call.Args[0]; return null; });
+		}
+
+		/// <summary>Saves the document with its lines and tenders, a new one under the next number of its type and series.</summary>
+		static void Save(object transaction)
+		{
+			var bag = Host.Of(transaction).Bag;
+			if (Host.Of(transaction).Get<double>("TransDocNumber") == 0)
+			{
+				var last = Records.Query("SELECT MAX([TransDocNumber]) FROM [SaleTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
+				bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
+			}
+			for (int i = 0; i < references.GetLength(0); i++)
+				Records.ReferenceID(transaction, references[i, 0], references[i, 1], references[i, 2]);
+			bag["LineItemsCount"] = Lines(transaction).Count(d => Host.Of(d).Get<int>("LineItemSubID") == 0);
+			Records.Save(transaction, "SaleTransaction", "TransSerial", "TransDocument", "TransDocNumber");
+			// The document's lines are the ones it holds now: lines stored before and since removed go.
+			Records.Query("DELETE FROM [SaleTransactionDetails] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", bag["TransSerial"], bag["TransDocument"], bag["TransDocNumber"]);
+			// A line keeps its number unless a line before it holds that number already (a line
+			// added to a saved document): it then takes the number after the highest. A kit's
+			// component lines (LineItemSubID above 0) take the number of their kit's line.
+			var numbers = new HashSet<int>();
+			var number = 0;
+			foreach (var detail in Lines(transaction))
+			{
+				var line = Host.Of(detail).Bag;
+				if (Host.Of(detail).Get<int>("LineItemSubID") == 0)
+				{
+					number = Host.Of(detail).Get<int>("LineItemID");
+					number = numbers.Contains(number) ? numbers.Max() + 1 : number;
+					numbers.Add(number);
+				}
+				line["LineItemID"] = number;
+				line["LineItemSubID"] = Host.Of(detail).Get<int>("LineItemSubID");
+				line["TransSerial"] = bag["TransSerial"];
+				line["TransDocument"] = bag["TransDocument"];
+				line["TransDocNumber"] = bag["TransDocNumber"];
+				Records.ReferenceID(detail, "Color", "ColorID", "ColorID");
+				Records.ReferenceID(detail, "Size", "SizeID", "SizeID");
+				Records.Save(detail, "SaleTransactionDetails", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID", "LineItemSubID");
+			}
+			ItemTransactions.SaveTenders(transaction);
+			Identify(transaction);
 		}
 
 		static object Transaction(HostObject bso)

@@ -3,10 +3,12 @@
 // libraries is registered as a client-activated remoting type with an in-process channel, so
 // `new XClass()` (also through reflection and Json.NET) returns a remoting proxy and every member
 // call on it arrives here as a message, with no COM marshaling. Properties live in a bag per
-// object; an unset property answers its type's default, and one typed as a host object answers
-// a new host object that then stays in the bag; a collection keeps the items added to it and
-// answers their count and enumerator. Other methods run only where a handler was given for
-// them (see Host.Handle); any other method call fails with a NotSupportedException naming it.
+// object; an unset property answers its type's default (a date answers the COM zero date,
+// 1899-12-30, which is also what an empty .NET date becomes as it crosses COM), and one typed
+// as a host object answers a new host object that then stays in the bag; a collection keeps the
+// items added to it and answers their count and enumerator. Other methods run only where a
+// handler was given for them (see Host.Handle); any other method call fails with a
+// NotSupportedException naming it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -68,6 +70,8 @@ namespace S50cAPI18
 		static readonly Dictionary<string, Func<HostCall, object>> handlers = new Dictionary<string, Func<HostCall, object>>(StringComparer.OrdinalIgnoreCase);
 		static readonly HashSet<Type> registered = new HashSet<Type>();
 		static int next;
+		/// <summary>The date that COM holds as zero.</summary>
+		static readonly DateTime ZeroDate = DateTime.FromOADate(0);
 		static bool channelRegistered;
 
 		/// <summary>Registers the channel and every coclass of the loaded interop assemblies.</summary>
@@ -220,7 +224,8 @@ namespace S50cAPI18
 			}
 			if (name.StartsWith("set_") || name.StartsWith("let_"))
 			{
-				target.Bag[Key(name.Substring(4), args, args.Length - 1)] = args[args.Length - 1];
+				var value = args[args.Length - 1];
+				target.Bag[Key(name.Substring(4), args, args.Length - 1)] = value is DateTime && (DateTime)value == DateTime.MinValue ? ZeroDate : value;
 				return null;
 			}
 			if (name.StartsWith("get_"))
@@ -233,6 +238,8 @@ namespace S50cAPI18
 					return target.Bag[key] = Create(returnType);
 				if (returnType == typeof(string))
 					return string.Empty;
+				if (returnType == typeof(DateTime))
+					return ZeroDate;
 				return returnType.IsValueType ? Activator.CreateInstance(returnType) : null;
 			}
 			if (name.StartsWith("add_") || name.StartsWith("remove_"))

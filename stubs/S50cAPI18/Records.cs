@@ -2,7 +2,8 @@
 // are read from and written to the company's tables (CompanyData.sql), one property to the
 // column of the same name. A statement's values go as parameters @p0, @p1, ... A property that
 // holds another host object (a transaction's Salesman, an item's Family) is stored as that
-// object's ID column and read back as an object of its type with that ID.
+// object's ID column and read back as an object of its type with that ID. The statements of one
+// save can run as one database transaction (Atomic).
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -20,16 +21,50 @@ namespace S50cAPI18
 			Documents.Register();
 		}
 
+		/// <summary>The transaction that the statements of a save run in, on this thread; null outside a save.</summary>
+		[ThreadStatic]
+		static SqlTransaction current;
+
+		/// <summary>Runs the statements of one save as one transaction: all of them are kept, or none when one fails.</summary>
+		internal static void Atomic(Action save)
+		{
+			if (current != null)
+			{
+				save();
+				return;
+			}
+			using (var connection = new SqlConnection(Host.ConnectionString))
+			{
+				connection.Open();
+				current = connection.BeginTransaction();
+				try
+				{
+					save();
+					current.Commit();
+				}
+				catch
+				{
+					current.Rollback();
+					throw;
+				}
+				finally
+				{
+					current = null;
+				}
+			}
+		}
+
 		/// <summary>Runs one statement on the company's data with its values as parameters @p0, @p1, ...</summary>
 		internal static DataTable Query(string sql, params object[] values)
 		{
 			var table = new DataTable();
-			using (var connection = new SqlConnection(Host.ConnectionString))
-			using (var command = new SqlCommand(sql, connection))
+			using (var own = current == null ? new SqlConnection(Host.ConnectionString) : null)
+			using (var command = new SqlCommand(sql, own ?? current.Connection, current))
 			{
 				for (int i = 0; i < values.Length; i++)
 					command.Parameters.AddWithValue("@p" + i, Value(values[i]));
-				connection.Open();
+				if (own != null)
+					own.Open();
 				using (var reader = command.ExecuteReader())
 				{
 					if (reader.FieldCount > 0)

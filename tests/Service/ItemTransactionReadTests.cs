@@ -111,4 +111,52 @@ namespace Tests.Service
             document.Dispose();
         }
     }
+    /// <summary>UPDATE:ITEMTRANSACTION adding a line saves every line it totals: the added line takes the next number.</summary>
+    public class ItemTransactionUpdateAddLineTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionUpdateAddLineTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void UpdateAddingALineKeepsTheSavedLines()
+        {
+            SavedSaleDocument.Save(service);
+
+            service.Run("UPDATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"TransDocNumber\":1,\"Details\":[{\"ItemID\":\"PORCA8\",\"Quantity\":2,\"UnitPrice\":0.5,\"WarehouseID\":1}]}");
+
+            var lines = new SqlCommand("SELECT COUNT(*), SUM([TotalNetAmount]), MAX([LineItemID]) FROM [SaleTransactionDetails] WHERE [TransDocNumber] = 1", service.Db).ExecuteReader();
+            Assert.True(lines.Read());
+            Assert.Equal(3, lines.GetInt32(0));
+            Assert.Equal(14.5, lines.GetDouble(1), 6);
+            Assert.Equal(3, lines.GetInt32(2));
+            lines.Dispose();
+            Assert.Equal(14.5, Convert.ToDouble(new SqlCommand("SELECT [TotalNetAmount] FROM [SaleTransaction] WHERE [TransDocNumber] = 1", service.Db).ExecuteScalar()), 6);
+        }
+    }
+
+    /// <summary>PATCH:V2/ITEMTRANSACTION with no CreateDate saves the document with its lines: an empty date is the engine's zero date.</summary>
+    public class ItemTransactionPatchV2NoDateTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionPatchV2NoDateTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void PatchWithoutACreateDateSavesTheLines()
+        {
+            SavedSaleDocument.Save(service);
+
+            service.Run("PATCH:V2/ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"TransDocNumber\":1,\"TransDocType\":1,\"PartyID\":7,\"BaseCurrency\":{\"CurrencyID\":\"EUR\"},\"Details\":[{\"ItemID\":\"PORCA8\",\"Quantity\":20,\"UnitPrice\":0.35}]}");
+
+            Assert.Equal(7, Convert.ToDouble(new SqlCommand("SELECT [TotalNetAmount] FROM [SaleTransaction] WHERE [TransDocNumber] = 1", service.Db).ExecuteScalar()), 6);
+            Assert.Equal(new DateTime(1899, 12, 30), (DateTime)new SqlCommand("SELECT [CreateDate] FROM [SaleTransactionDetails] WHERE [TransDocNumber] = 1 AND [ItemID] = N'PORCA8'", service.Db).ExecuteScalar());
+        }
+    }
 }

@@ -5,6 +5,7 @@ using SmartFramework.Sage50c;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using Xunit;
 
 namespace Tests.Service
@@ -83,6 +84,59 @@ namespace Tests.Service
             Assert.Equal("\"Couldn t found the Document XX\"", row.Item2);
             Assert.False(SmartApp.DalmeNiaNeedsRestart);
             Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [SaleTransaction]", service.Db).ExecuteScalar()));
+        }
+    }
+    /// <summary>A sale paid by cheque saves its tender line with the cheque's details.</summary>
+    public class ItemTransactionChequeTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionChequeTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void ACreatedDocumentPaidByChequeKeepsTheCheque()
+        {
+            SavedSaleDocument.Save(service);
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description], [TenderType]) VALUES (2, N'Cheque', 4)");
+
+            service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"TenderID\":2,\"TenderLineItem\":{\"BankID\":\"2\",\"CheckSequenceNumber\":\"CH-42\"},"
+                + "\"Details\":[{\"ItemID\":\"PARAF10\",\"Quantity\":4,\"UnitPrice\":2.5,\"WarehouseID\":1}]}");
+
+            Assert.Equal(2, Convert.ToInt32(new SqlCommand("SELECT [TenderID] FROM [SaleTransactionTenders] WHERE [TransDocNumber] = 2 AND [LineItemID] = 1", service.Db).ExecuteScalar()));
+            Assert.Equal("CH-42", new SqlCommand("SELECT [CheckSequenceNumber] FROM [TenderCheck] WHERE [TransDocNumber] = 2 AND [CheckAmount] = 12.3", service.Db).ExecuteScalar());
+        }
+    }
+
+    /// <summary>A kit's line is saved with a line for each of its components, under the kit's line number.</summary>
+    public class ItemTransactionKitTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionKitTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void AKitLineIsSavedWithItsComponents()
+        {
+            SavedSaleDocument.Save(service);
+            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID], [ItemType]) VALUES (N'KIT1', N'Kit', 2, N'UN', 4)");
+            service.Execute("INSERT INTO [ItemComponents] ([ItemID], [SequenceNumber], [ComponentItemID], [Quantity]) VALUES (N'KIT1', 1, N'PARAF10', 2)");
+            service.Execute("INSERT INTO [ItemComponents] ([ItemID], [SequenceNumber], [ComponentItemID], [Quantity]) VALUES (N'KIT1', 2, N'PORCA8', 3)");
+
+            service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"Details\":[{\"ItemID\":\"KIT1\",\"Quantity\":2,\"UnitPrice\":10,\"WarehouseID\":1}]}");
+
+            var lines = new DataTable();
+            lines.Load(new SqlCommand("SELECT [LineItemID], [LineItemSubID], [ItemID], [Quantity] FROM [SaleTransactionDetails] WHERE [TransDocNumber] = 2 ORDER BY [LineItemSubID]", service.Db).ExecuteReader());
+            Assert.Equal(3, lines.Rows.Count);
+            Assert.Equal("KIT1", lines.Rows[0]["ItemID"]);
+            Assert.Equal("PORCA8", lines.Rows[2]["ItemID"]);
+            Assert.Equal(6, Convert.ToDouble(lines.Rows[2]["Quantity"]));
+            Assert.All(lines.Rows.Cast<DataRow>(), line => Assert.Equal(1, Convert.ToInt32(line["LineItemID"])));
         }
     }
 }
