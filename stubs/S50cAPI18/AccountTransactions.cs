@@ -4,7 +4,8 @@
 // transaction manager starts a document for a party, takes the amount paid for each open
 // document, and saves it with the next number of its document type and series in
 // AccountTransaction, its lines in AccountTransactionDetails and its tenders in
-// AccountTransactionTenders, leaving in the ledger what each document still has pending.
+// AccountTransactionTenders (a cheque's details in TenderCheck), leaving in the ledger what each
+// document still has pending. A receipt settles the customer ledger, a payment the supplier's.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,6 +21,10 @@ namespace S50cAPI18
 		internal static void Register()
 		{
 			Host.Handle("ZenteRio.DSOLedgerAccount.GetLedgerAccountList", call => Ledger(call.Method.ReturnType, (AccountUsedEnum)call.Args[0], call.Args[2]));
+
+			// The tender of a type (a cheque, ...) with the lowest ID among those for that use or for both.
+			Host.Handle("ZenteRio.DSOTender.GetFirstTenderType", call => Records.Find(call.Method.ReturnType,
+				"SELECT * FROM [Tender] WHERE [TenderType]=@p0 AND [TenderUse] IN (@p1, @p2) ORDER BY [TenderID]", call.Args[0], call.Args[1], TenderUseEnum.tndUsedOnBoth));
 
 			Host.Handle(Manager + "InitManager", call => { call.Target.Bag["AccountUsed"] = call.Args[0]; return null; });
 
@@ -119,6 +124,14 @@ namespace S50cAPI18
 					tender["LineItemID"] = i + 1;
 					Records.ReferenceID(tenders[i], "Tender", "TenderID", "TenderID");
 					Records.Save(tenders[i], "AccountTransactionTenders", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
+					// A cheque is kept with the tender line it pays.
+					object check;
+					if (tender.TryGetValue("TenderCheck", out check) && check != null)
+					{
+						foreach (var key in new[] { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" })
+							Host.Of(check).Bag[key] = tender[key];
+						Records.Save(check, "TenderCheck", "Guid");
+					}
 				}
 				return true;
 			});

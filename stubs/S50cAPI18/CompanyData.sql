@@ -38,7 +38,7 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Paym
 CREATE TABLE [Payment] (PaymentID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Tender') BEGIN
-CREATE TABLE [Tender] (TenderID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
+CREATE TABLE [Tender] (TenderID smallint NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, TenderType int NULL, TenderUse int NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Zone') BEGIN
 CREATE TABLE [Zone] (ZoneID smallint NOT NULL PRIMARY KEY, ZoneType int NOT NULL, Description nvarchar(50) NULL)
@@ -108,6 +108,9 @@ CREATE TABLE [AccountTransactionDetails] (TransSerial nvarchar(10) NOT NULL, Tra
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'AccountTransactionTenders') BEGIN
 CREATE TABLE [AccountTransactionTenders] (TransSerial nvarchar(10) NOT NULL, TransDocument nvarchar(10) NOT NULL, TransDocNumber float NOT NULL, LineItemID int NOT NULL, TenderID smallint NULL, Amount float NULL, PartyID float NULL, CreateDate datetime NULL, PRIMARY KEY (TransSerial, TransDocument, TransDocNumber, LineItemID))
+END
+IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'TenderCheck') BEGIN
+CREATE TABLE [TenderCheck] ([Guid] nvarchar(50) NOT NULL PRIMARY KEY, TransSerial nvarchar(10) NULL, TransDocument nvarchar(10) NULL, TransDocNumber float NULL, LineItemID int NULL, BankID nvarchar(10) NULL, CheckSequenceNumber nvarchar(50) NULL, CheckAmount float NULL, CheckDeferredDate datetime NULL, TillId nvarchar(10) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'UnitOfMeasure') BEGIN
 CREATE TABLE [UnitOfMeasure] (UnitOfMeasureID nvarchar(5) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, MaximumDecimals smallint NULL)
