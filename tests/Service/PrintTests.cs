@@ -1,7 +1,9 @@
+using ImageMagick;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Tests.Service
@@ -72,6 +74,40 @@ namespace Tests.Service
             var file = Assert.Single(Directory.GetFiles(folder, "*.pdf"));
             Assert.Equal(folder + @"\" + Path.GetFileName(file) + ";1", row.Item2);
             Assert.Contains("ItemID: PARAF10", File.ReadAllText(file));
+        }
+    }
+
+    /// <summary>
+    /// PRINT:DOCUMENT with a FastReport layout also writes the exported PDF as bitmaps beside it
+    /// (031's GalroVanPrinter through Magick.NET and Ghostscript), one a page.
+    /// </summary>
+    public class PrintDocumentBitmapTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public PrintDocumentBitmapTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void PrintDocumentWithAFastReportLayoutWritesThePdfsPageAsABitmap()
+        {
+            var folder = PrintingWorkstation.Prepare(service, "FT");
+            service.Execute("UPDATE [ConfWorkstationDocPrint] SET [PrintLayoutType] = 1");
+            SavedSaleDocument.Save(service);
+
+            var row = service.Run("PRINT:DOCUMENT", "{\"TransSerial\":\"A\",\"TransDocument\":\"FT\",\"TransDocNumber\":1}");
+
+            Assert.True(row.Item1);
+            var pdf = Assert.Single(Directory.GetFiles(folder, "*.pdf"));
+            var bitmap = Directory.GetFiles(folder, "*.bmp").OrderBy(f => f).First();
+            using (var page = new MagickImage(pdf + "[0]", new MagickReadSettings { Density = new Density(300, 300) }))
+            using (var written = new MagickImage(bitmap))
+            {
+                Assert.Equal(page.Width, written.Width);
+                Assert.Equal(0, page.Compare(written, ErrorMetric.Absolute, Channels.RGB));
+            }
         }
     }
 

@@ -94,10 +94,10 @@ namespace Smart_WM.CS.Helpers
                         {
                             // Reads the PDF from the unresolved folder path, not the
                             // placeholder-resolved one used for the export.
-                            images.Read(string.Format(SmartApp.Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder + @"{0}", "\\" + myFile), ms);
+                            images.Read(myFile.FullName, ms);
                             // The bitmap takes the PDF's name with ".pdf" removed and ".bmp"
                             // appended, in the same folder.
-                            images.Write(SmartApp.Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder + @"\" + Path.GetFileName(myFile.ToString().Replace(".pdf", "")) + @".bmp");
+                            images.Write(Path.Combine(SmartApp.Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder, Path.GetFileName(myFile.ToString().Replace(".pdf", "")) + @".bmp"));
                         }
                     }
                     // Only the highest-priority engine message is returned, and it is logged as an
