@@ -4,7 +4,8 @@
 // transaction manager starts a document for a party, takes the amount paid for each open
 // document, and saves it with the next number of its document type and series in
 // AccountTransaction, its lines in AccountTransactionDetails and its tenders in
-// AccountTransactionTenders, leaving in the ledger what each document still has pending.
+// AccountTransactionTenders (a cheque's details in TenderCheck), leaving in the ledger what each
+// document still has pending. A receipt settles the customer ledger, a payment the supplier's.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -119,6 +120,14 @@ namespace S50cAPI18
 					tender["LineItemID"] = i + 1;
 					Records.ReferenceID(tenders[i], "Tender", "TenderID", "TenderID");
 					Records.Save(tenders[i], "AccountTransactionTenders", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
+					// A cheque is kept with the tender line it pays.
+					object check;
+					if (tender.TryGetValue("TenderCheck", out check) && check != null)
+					{
+						foreach (var key in new[] { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" })
+							Host.Of(check).Bag[key] = tender[key];
+						Records.Save(check, "TenderCheck", "Guid");
+					}
 				}
 				return true;
 			});
