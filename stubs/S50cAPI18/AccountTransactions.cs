@@ -61,14 +61,14 @@ namespace S50cAPI18
 			// The amount paid for one of the party's open documents, at most what it has pending.
 			Host.Handle(Manager + "SetPaymentValue", call =>
 			{
-				var ledger = Items(call.Target.Bag["LedgerAccounts"]).Select(Host.Of).FirstOrDefault(l => l.Get<string>("Guid") == Convert.ToString(call.Args[0]));
+				var ledger = Host.Items(call.Target.Bag["LedgerAccounts"]).Select(Host.Of).FirstOrDefault(l => l.Get<string>("Guid") == Convert.ToString(call.Args[0]));
 				if (ledger == null || Convert.ToDouble(call.Args[1]) > ledger.Get<double>("TotalPendingAmount"))
 					return false;
 				ledger.Bag["PaymentValue"] = call.Args[1];
 				return true;
 			});
 
-			Host.Handle("DorlaVex._AccountTransactionDetailList.Find", call => Items(call.Target.Proxy).FirstOrDefault(d =>
+			Host.Handle("DorlaVex._AccountTransactionDetailList.Find", call => Host.Items(call.Target.Proxy).FirstOrDefault(d =>
 			{
 				var line = Host.Of(d);
 				return line.Get<string>("DocSerial") == Convert.ToString(call.Args[0]) && line.Get<string>("DocID") == Convert.ToString(call.Args[1])
@@ -79,7 +79,7 @@ namespace S50cAPI18
 			Host.Handle(Manager + "ValidateForSave", call =>
 			{
 				var transaction = Transaction(call.Target);
-				return Host.Of(Held(transaction, "Entity")).Get<double>("PartyID") > 0 && Items(Held(transaction, "Details")).Count > 0;
+				return Host.Of(Held(transaction, "Entity")).Get<double>("PartyID") > 0 && Host.Items(Held(transaction, "Details")).Count > 0;
 			});
 
 			// A new document takes the next number of its document type and series; its total is
@@ -89,12 +89,9 @@ namespace S50cAPI18
 				var transaction = Transaction(call.Target);
 				var bag = Host.Of(transaction).Bag;
 				var partyID = Host.Of(Held(transaction, "Entity")).Get<double>("PartyID");
-				var lines = Items(Held(transaction, "Details"));
+				var lines = Host.Items(Held(transaction, "Details"));
 				if (Host.Of(transaction).Get<double>("TransDocNumber") == 0)
-				{
-					var last = Records.Query("SELECT MAX([TransDocNumber]) FROM [AccountTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
-					bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
-				}
+					Documents.Number(transaction, "SELECT MAX([TransDocNumber]) FROM [AccountTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
 				bag["PartyID"] = partyID;
 				bag["TotalAmount"] = lines.Sum(d => Host.Of(d).Get<double>("TotalPayedAmount")) - Host.Of(transaction).Get<double>("TotalDiscountAmount");
 				Records.ReferenceID(transaction, "BaseCurrency", "BaseCurrencyID", "CurrencyID");
@@ -110,7 +107,7 @@ namespace S50cAPI18
 					Records.Save(lines[i], "AccountTransactionDetails", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
 					Records.Query("UPDATE [" + ledgerTable + "] SET [TotalPendingAmount]=[TotalPendingAmount]-@p0 WHERE [Guid]=@p1", Host.Of(lines[i]).Get<double>("TotalPayedAmount"), line["LedgerGUID"]);
 				}
-				var tenders = Items(Held(transaction, "TenderLineItems"));
+				var tenders = Host.Items(Held(transaction, "TenderLineItems"));
 				for (int i = 0; i < tenders.Count; i++)
 				{
 					var tender = Host.Of(tenders[i]).Bag;
@@ -124,9 +121,10 @@ namespace S50cAPI18
 					object check;
 					if (tender.TryGetValue("TenderCheck", out check) && check != null)
 					{
-						foreach (var key in new[] { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" })
+						var keys = new[] { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" };
+						foreach (var key in keys)
 							Host.Of(check).Bag[key] = tender[key];
-						Records.Save(check, "TenderCheck", "Guid");
+						Records.Save(check, "TenderCheck", keys);
 					}
 				}
 				return true;
@@ -167,12 +165,6 @@ namespace S50cAPI18
 			if (!target.Bag.TryGetValue(property, out value) || value == null)
 				value = target.Bag[property] = Host.Create(target.Type.GetProperty(property).PropertyType);
 			return value;
-		}
-
-		static List<object> Items(object list)
-		{
-			object items;
-			return list != null && Host.Of(list).Bag.TryGetValue("items", out items) ? (List<object>)items : new List<object>();
 		}
 	}
 }

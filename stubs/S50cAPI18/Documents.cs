@@ -242,8 +242,7 @@ namespace S50cAPI18
 
 		static IEnumerable<object> Lines(object transaction)
 		{
-			object items;
-			return Host.Of(Details(transaction)).Bag.TryGetValue("items", out items) ? (List<object>)items : new List<object>();
+			return Host.Items(Details(transaction));
 		}
 
 		/// <summary>The transaction's TransactionID: its series, document type and number.</summary>

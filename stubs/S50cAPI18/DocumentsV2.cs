@@ -15,9 +15,8 @@ namespace S50cAPI18
 
 			Host.Handle("DorlaVex._ItemTransactionDetailList.Clone", call =>
 			{
-				object items;
 				var clone = Host.Create(call.Method.ReturnType);
-				Host.Of(clone).Bag["items"] = call.Target.Bag.TryGetValue("items", out items) ? new List<object>((List<object>)items) : new List<object>();
+				Host.Of(clone).Bag["items"] = new List<object>(Host.Items(call.Target.Proxy));
 				return clone;
 			});
 		}

@@ -4,6 +4,7 @@
 // data on the SQL Server stand-in, whose server the setting "HostServer" names (the company is
 // the database). The first method that creates a coclass must be compiled after Start has run.
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 
@@ -66,6 +67,13 @@ namespace S50cAPI18
 		public static HostObject Of(object proxy)
 		{
 			return HostObjects.Of(proxy);
+		}
+
+		/// <summary>The items a host collection keeps, none when it is null or holds none yet.</summary>
+		public static List<object> Items(object list)
+		{
+			object items;
+			return list != null && Of(list).Bag.TryGetValue("items", out items) ? (List<object>)items : new List<object>();
 		}
 
 		/// <summary>A new host object of a coclass or an interface of the interop libraries.</summary>

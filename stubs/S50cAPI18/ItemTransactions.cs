@@ -28,7 +28,7 @@ namespace S50cAPI18
 			Host.Handle("ZenteRio.DSOWarehouse.WarehouseExists", call => Records.Exists("SELECT [WarehouseID] FROM [Warehouse] WHERE [WarehouseID]=@p0", call.Args[0]));
 			Host.Handle("ZenteRio.DSOColor.GetColor", call => Records.Find(call.Method.ReturnType, "SELECT * FROM [Color] WHERE [ColorID]=@p0", call.Args[0]));
 			Host.Handle("ZenteRio.DSOSize.GetSize", call => Records.Find(call.Method.ReturnType, "SELECT * FROM [Size] WHERE [SizeID]=@p0", call.Args[0]));
-			Host.Handle("ZenteRio.DSOItem.ItemHasProperties", call => Records.Exists("SELECT [ItemID] FROM [Item] WHERE [ItemID]=@p0 AND [PropertyEnabled]=1", call.Args[0]));
+			Host.Handle("ZenteRio.DSOItem.ItemHasProperties", call => HasProperties(call.Args[0]));
 
 			// The taxable group of the first rule whose rate in the tax region is the one given, 0 when none has it.
 			Host.Handle("ZenteRio.DSOTaxes.GetTaxableGroupIDFromTaxRate", call =>
@@ -59,16 +59,14 @@ namespace S50cAPI18
 			});
 			Host.Handle("ZenteRio.DSOItem.GetItemTaxIncludePrice", call => Convert.ToDouble(call.Args[1]) * (1 + Host.Of(call.Args[0]).Get<double>("ItemTax") / 100));
 
-			Host.Handle(BSO + "SetTotalFreightAmount", call => { Host.Of(Transaction(call.Target)).Bag["TotalFreightAmount"] = call.Args[0]; return null; });
-			Host.Handle(BSO + "SetTotalPayedAmount", call => { Host.Of(Transaction(call.Target)).Bag["TotalPayedAmount"] = call.Args[0]; return true; });
+			Host.Handle(BSO + "SetTotalFreightAmount", call => { Host.Of(Documents.Transaction(call.Target)).Bag["TotalFreightAmount"] = call.Args[0]; return null; });
+			Host.Handle(BSO + "SetTotalPayedAmount", call => { Host.Of(Documents.Transaction(call.Target)).Bag["TotalPayedAmount"] = call.Args[0]; return true; });
 
 			// A document can be saved when it has a party and at least one line.
 			Host.Handle(BSO + "ValidateForSave", call =>
 			{
-				var transaction = Host.Of(Transaction(call.Target));
-				object details, items;
-				var lines = transaction.Bag.TryGetValue("Details", out details) && details != null && Host.Of(details).Bag.TryGetValue("items", out items) ? ((List<object>)items).Count : 0;
-				return transaction.Get<double>("PartyID") > 0 && lines > 0;
+				var transaction = Host.Of(Documents.Transaction(call.Target));
+				return transaction.Get<double>("PartyID") > 0 && Host.Items(Value(transaction, "Details")).Count > 0;
 			});
 
 			// The first tender of the type that is used on the use given or on both, 0 (receipts) when the tender has no use.
@@ -80,7 +78,7 @@ namespace S50cAPI18
 			Host.Handle("ZenteRio.DSOStock.StockPropertyCreate", call =>
 			{
 				var line = Host.Of(call.Args[4]);
-				if (!Records.Exists("SELECT [ItemID] FROM [Item] WHERE [ItemID]=@p0 AND [PropertyEnabled]=1", line.Get<string>("ItemID")))
+				if (!HasProperties(line.Get<string>("ItemID")))
 					return null;
 				var held = Value(line, "ItemProperties");
 				var properties = held == null ? null : Host.Of(held);
@@ -100,14 +98,6 @@ namespace S50cAPI18
 				var table = type.Rows.Count > 0 && Convert.ToInt32(type.Rows[0][0]) != (int)DranoTo.DocumentTypeEnum.dcTypeSale ? "BuyTransaction" : "SaleTransaction";
 				return Records.Exists("SELECT [TransDocNumber] FROM [" + table + "] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", call.Args[0], call.Args[1], call.Args[2]);
 			});
-		}
-
-		static object Transaction(HostObject bso)
-		{
-			object transaction;
-			if (!bso.Bag.TryGetValue("Transaction", out transaction) || transaction == null)
-				throw new InvalidOperationException("The item transaction has no document.");
-			return transaction;
 		}
 
 		/// <summary>The details a tender line holds for each tender type below, each in the property and the table of its name.</summary>
@@ -140,7 +130,7 @@ namespace S50cAPI18
 			var document = new[] { bag["TransSerial"], bag["TransDocument"], bag["TransDocNumber"] };
 			foreach (var table in new[] { "SaleTransactionTenders" }.Concat(tenderKinds))
 				Records.Query("DELETE FROM [" + table + "]" + OfDocument, document);
-			var lines = Items(Value(Host.Of(transaction), "TenderLineItem"));
+			var lines = Host.Items(Value(Host.Of(transaction), "TenderLineItem"));
 			for (int i = 0; i < lines.Count; i++)
 			{
 				var line = Host.Of(lines[i]);
@@ -194,10 +184,9 @@ namespace S50cAPI18
 			return target.Bag.TryGetValue(property, out value) ? value : null;
 		}
 
-		static List<object> Items(object list)
+		static bool HasProperties(object itemID)
 		{
-			object items;
-			return list != null && Host.Of(list).Bag.TryGetValue("items", out items) ? (List<object>)items : new List<object>();
+			return Records.Exists("SELECT [ItemID] FROM [Item] WHERE [ItemID]=@p0 AND [PropertyEnabled]=1", itemID);
 		}
 
 		/// <summary>The system's tax region, empty when the company has none.</summary>

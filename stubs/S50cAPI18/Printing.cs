@@ -47,8 +47,8 @@ namespace S50cAPI18
 				Host.Of(list).Bag["items"] = items;
 				return list;
 			});
-			Host.Handle("LanveTec._clsLArrayObject.getCount", call => Items(call.Target).Count);
-			Host.Handle("LanveTec._clsLArrayObject.get_item", call => Items(call.Target)[Convert.ToInt32(call.Args[0])]);
+			Host.Handle("LanveTec._clsLArrayObject.getCount", call => Host.Items(call.Target.Proxy).Count);
+			Host.Handle("LanveTec._clsLArrayObject.get_item", call => Host.Items(call.Target.Proxy)[Convert.ToInt32(call.Args[0])]);
 
 			// The PDF folder is read from the workstation's row as the data holds it when a document is printed.
 			Host.Handle("DranoTo.ConfWorkstation.get_PDFDestinationFolder", call => PdfFolder());
@@ -112,12 +112,6 @@ namespace S50cAPI18
 			// The library of the other machine does not open, and is left.
 			foreach (var library in native)
 				dlopen(library, now | deepBind);
-		}
-
-		static List<object> Items(HostObject target)
-		{
-			object items;
-			return target.Bag.TryGetValue("items", out items) ? (List<object>)items : new List<object>();
 		}
 
 		static string PdfFolder()

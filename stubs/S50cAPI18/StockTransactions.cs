@@ -116,10 +116,7 @@ namespace S50cAPI18
 				var transaction = Transaction(call.Target);
 				var bag = Host.Of(transaction).Bag;
 				if (Host.Of(transaction).Get<double>("TransDocNumber") == 0)
-				{
-					var last = Records.Query("SELECT MAX([TransDocNumber]) FROM [StockTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
-					bag["TransDocNumber"] = (last.Rows[0][0] is DBNull ? 0 : Convert.ToDouble(last.Rows[0][0])) + 1;
-				}
+					Documents.Number(transaction, "SELECT MAX([TransDocNumber]) FROM [StockTransaction] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1", bag["TransSerial"], bag["TransDocument"]);
 				for (int i = 0; i < warehouses.GetLength(0); i++)
 					Records.ReferenceID(transaction, warehouses[i, 0], warehouses[i, 1], "WarehouseID");
 				Records.Save(transaction, "StockTransaction", "TransSerial", "TransDocument", "TransDocNumber");
