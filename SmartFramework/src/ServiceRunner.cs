@@ -30,13 +30,25 @@ namespace SmartFramework.Sage50c
 
         /// <summary>
         /// Aborts the worker wherever its pass is and waits for it to end, so that the stop ends
-        /// the service cleanly.
+        /// the service cleanly. Under Mono an abort that lands in a SQL read inside a command is
+        /// lost (the read answers its own exception, which the command's catch ends) and the poll
+        /// loop runs on; the thread keeps its abort request, so another abort does nothing, and the
+        /// runtime's end would wait for it forever. The wait is therefore bounded, and when the
+        /// worker is still running a foreground thread ends the process, after the service host has
+        /// finished its own stop.
         /// </summary>
         protected override void OnStop()
         {
             _stopping = true;
-            _worker?.Abort();
-            _worker?.Join();
+            if (_worker == null)
+                return;
+            _worker.Abort();
+            if (!_worker.Join(TimeSpan.FromSeconds(2)))
+                new Thread(() =>
+                {
+                    Thread.Sleep(TimeSpan.FromSeconds(1));
+                    Environment.Exit(0);
+                }).Start();
         }
 
         /// <summary>

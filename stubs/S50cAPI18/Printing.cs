@@ -119,12 +119,18 @@ namespace S50cAPI18
 			return Convert.ToString(Records.Query("SELECT [PDFDestinationFolder] FROM [Workstation]").Rows.Cast<DataRow>().Select(row => row[0]).FirstOrDefault());
 		}
 
-		/// <summary>Writes the document's header row and its lines, one "column: value" a line, as a PDF.</summary>
+		/// <summary>
+		/// Writes the document's header row and its lines, one "column: value" a line, as a PDF. A
+		/// document that the company does not hold is not printed: the call fails and writes no file.
+		/// </summary>
 		static void Export(string path, string table, string detailsTable, object serial, object document, object number)
 		{
 			const string where = " WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2";
+			var header = Records.Query("SELECT * FROM [" + table + "]" + where, serial, document, number);
+			if (header.Rows.Count == 0)
+				throw new InvalidOperationException(string.Format("The document {0} {1}/{2} does not exist.", document, serial, number));
 			var lines = new List<string> { "This file stands in for the host's print engine: the document's data as text." };
-			Append(lines, Records.Query("SELECT * FROM [" + table + "]" + where, serial, document, number));
+			Append(lines, header);
 			Append(lines, Records.Query("SELECT * FROM [" + detailsTable + "]" + where + " ORDER BY [LineItemID]", serial, document, number));
 			File.WriteAllBytes(path, Pdf(lines));
 		}

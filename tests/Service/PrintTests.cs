@@ -77,6 +77,30 @@ namespace Tests.Service
         }
     }
 
+    /// <summary>PRINT:DOCUMENT of a document that the company does not hold answers an error and writes no file.</summary>
+    public class PrintMissingDocumentTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public PrintMissingDocumentTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void PrintDocumentOfAnUnknownDocumentAnswersAnErrorAndWritesNoFile()
+        {
+            var folder = PrintingWorkstation.Prepare(service, "FT");
+            SavedSaleDocument.Save(service);
+
+            var row = service.Run("PRINT:DOCUMENT", "{\"TransSerial\":\"S1\",\"TransDocument\":\"FT\",\"TransDocNumber\":99}");
+
+            Assert.True(row.Item1);
+            Assert.Contains("FT S1/99", row.Item2);
+            Assert.Empty(Directory.GetFiles(folder));
+        }
+    }
+
     /// <summary>
     /// PRINT:DOCUMENT with a FastReport layout also writes the exported PDF as bitmaps beside it
     /// (031's GalroVanPrinter through Magick.NET and Ghostscript), one a page.
