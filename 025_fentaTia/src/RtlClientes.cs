@@ -549,10 +549,31 @@ namespace fentaTia
         {
             dorroTec.RtlResult retval = null;
             dorroTec.RtlCliente Cli = null;
+            dorroTec.RtlCliente CliRet = null;
+            RtlRetailApi rtl_API;
 
             retval = new dorroTec.RtlCliente();
             try
             {
+                Cli = ClienteGet(Codigo);
+                if (Cli.Type == dorroTec.EnumResultType.success)
+                {
+                    Cli.UserId = UserId;
+                    Cli.PassWord = Password;
+
+                    rtl_API = new RtlRetailApi();
+                    rtl_API.mConnectionString = gl_Settings.ConnectionStringEx;
+                    rtl_API.ServiceControler = gl_Settings.ServiceController;
+
+                    CliRet = rtl_API.ClienteUpdate(Cli);
+                    retval.Type = CliRet.Type;
+                    retval.Message = CliRet.Message;
+                }
+                else
+                {
+                    retval.Type = Cli.Type;
+                    retval.Message = Cli.Message;
+                }
             }
             catch (Exception ex)
             {

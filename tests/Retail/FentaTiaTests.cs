@@ -177,7 +177,6 @@ namespace Tests.Retail
         {
             RtlPaises paises = new RtlPaises();
             string catalog = db.NewCatalog();
-            db.Execute(catalog, "CREATE TABLE [CountryCodes] ([CountryID] nvarchar(3) NOT NULL, [ISOCountryID] nvarchar(3) NULL, [CountryName] nvarchar(255) NULL)");
             db.Execute(catalog, "INSERT INTO [CountryCodes] ([CountryID],[ISOCountryID],[CountryName]) VALUES ('PT','PRT','Portugal')");
 
             RtlPais pais = paises.PaisGet("PT");
@@ -192,7 +191,6 @@ namespace Tests.Retail
         {
             RtlClientes clientes = new RtlClientes();
             string catalog = db.NewCatalog();
-            db.AddCustomerTables(catalog);
             db.Execute(catalog, "INSERT INTO [Customer] ([CustomerID],[PartyID],[OrganizationName],[FederalTaxID],[IntranetUsername],[IntranetPassword],[ActiveParty]) VALUES (42, 42, 'Cliente 42', '500000042', 'user42', 'pw42', 1)");
 
             RtlCliente cli = clientes.ClientePorNifGet("500000042");
@@ -204,11 +202,24 @@ namespace Tests.Retail
         }
 
         [Fact]
+        public void AuthenticationUpdateOfACustomerThatClienteGetCannotReadAnswersItsError()
+        {
+            RtlClientes clientes = new RtlClientes();
+            db.NewCatalog();
+
+            // The test settings name no server for the back office's connection, so ClienteGet fails
+            // and nothing is sent.
+            RtlResult res = clientes.ClienteAutenticacaoUpdate("42", "user42", "pw42");
+
+            Assert.Equal(EnumResultType.error, res.Type);
+            Assert.StartsWith("ClienteGet Erro::", res.Message);
+        }
+
+        [Fact]
         public void MissingCountryIsAnError()
         {
             RtlPaises paises = new RtlPaises();
             string catalog = db.NewCatalog();
-            db.Execute(catalog, "CREATE TABLE [CountryCodes] ([CountryID] nvarchar(3) NOT NULL, [ISOCountryID] nvarchar(3) NULL, [CountryName] nvarchar(255) NULL)");
 
             RtlPais pais = paises.PaisGet("XX");
 

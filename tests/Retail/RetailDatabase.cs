@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using SqlServerStandIn;
 using Xunit;
 
@@ -7,7 +8,7 @@ namespace Tests.Retail
 {
     /// <summary>
     /// One SQL Server stand-in for the retail tests; each test opens its own catalog (a fresh
-    /// SQLite file) with the queue and log tables of 023/025.
+    /// SQLite file) with the tables of 025's Retail.sql.
     /// </summary>
     public class RetailDatabase : IDisposable
     {
@@ -24,20 +25,13 @@ namespace Tests.Retail
         }
 
         /// <summary>
-        /// Creates a catalog with UX_obleZaOperations and the isi_SysLog table, points 023's HlpDb
-        /// and 025's RtlHlpDb at it and returns its name.
+        /// Creates a catalog with the tables of 025's Retail.sql (copied beside the tests), points
+        /// 023's HlpDb and 025's RtlHlpDb at it and returns its name.
         /// </summary>
         public string NewCatalog()
         {
             string catalog = "retail" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            Execute(catalog,
-                "CREATE TABLE [dbo].[UX_obleZaOperations] ([Id] bigint IDENTITY(1,1) NOT NULL, [ComandoId] int NULL, " +
-                "[ComandoTxt] nvarchar(MAX) NULL, [ComandoRes] nvarchar(MAX) NULL, [ComandoStatus] int NULL, " +
-                "[DataCriacao] datetime NULL, [DataOpercao] datetime NULL, [CallerId] nvarchar(100) NULL)");
-            Execute(catalog,
-                "CREATE TABLE [dbo].[isi_SysLog] ([Id] bigint IDENTITY(1,1) NOT NULL, [DataCriacao] datetime NULL, " +
-                "[Tipo] int NULL, [Mensagem] nvarchar(MAX) NULL, [Identificador] bigint NULL, " +
-                "[Origem] nvarchar(100) NULL, [Utilizador] nvarchar(100) NULL)");
+            Execute(catalog, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Retail.sql")));
             PointAt(catalog);
             return catalog;
         }
@@ -82,29 +76,6 @@ namespace Tests.Retail
                 conn.Open();
                 return cmd.ExecuteScalar();
             }
-        }
-
-        /// <summary>
-        /// Creates the retail back office's Customer table and the tables that 025's customer query
-        /// joins to it (Salesman, Zone, PartyAddress, CountryCodes), with the columns it reads.
-        /// </summary>
-        public void AddCustomerTables(string catalog)
-        {
-            Execute(catalog,
-                "CREATE TABLE [Customer] ([CustomerID] float NOT NULL, [PartyID] float NULL, [OrganizationName] nvarchar(100) NULL, " +
-                "[FederalTaxID] nvarchar(20) NULL, [SalesmanID] float NULL, [ZoneID] smallint NULL, [PaymentID] smallint NULL, " +
-                "[TenderID] smallint NULL, [CarrierID] smallint NULL, [WebAddress] nvarchar(100) NULL, [EmailAddress] nvarchar(100) NULL, " +
-                "[Telephone1] nvarchar(20) NULL, [MobileTelephone1] nvarchar(20) NULL, [Fax] nvarchar(20) NULL, " +
-                "[CustomerGroupDescription] nvarchar(50) NULL, [PriceLineID] smallint NULL, [CustomerLevel] nvarchar(10) NULL, " +
-                "[LimitPurchaseValue] float NULL, [GlobalDiscount] float NULL, [Comments] nvarchar(MAX) NULL, " +
-                "[IntranetUsername] nvarchar(50) NULL, [IntranetPassword] nvarchar(50) NULL, [ActiveParty] bit NULL, " +
-                "[DtAlt] datetime NULL, [HrAlt] int NULL)");
-            Execute(catalog, "CREATE TABLE [Salesman] ([SalesmanID] float NOT NULL, [SalesmanName] nvarchar(50) NULL)");
-            Execute(catalog, "CREATE TABLE [Zone] ([ZoneID] smallint NOT NULL, [Description] nvarchar(50) NULL)");
-            Execute(catalog,
-                "CREATE TABLE [PartyAddress] ([PartyID] float NOT NULL, [AddressLine1] nvarchar(100) NULL, " +
-                "[AddressLine2] nvarchar(100) NULL, [PostalCode] nvarchar(20) NULL, [CountryID] nvarchar(3) NULL)");
-            Execute(catalog, "CREATE TABLE [CountryCodes] ([CountryID] nvarchar(3) NOT NULL, [ISOCountryID] nvarchar(3) NULL, [CountryName] nvarchar(255) NULL)");
         }
 
         /// <summary>Adds a queue row as 025 writes it and returns its Id.</summary>
