@@ -13,7 +13,8 @@ namespace Tests.Service
     {
         public const string Key = "{\"TransType\":1,\"TransDoc\":\"FT\",\"TransSerial\":\"A\",\"TransDocNumber\":1}";
 
-        public static void Save(ServiceFixture service)
+        /// <summary>The document type, series, customer, currency, payment, tender, warehouse, tax rules and items of the sale.</summary>
+        public static void Seed(ServiceFixture service)
         {
             service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'FT', N'Fatura', 1)");
             service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
@@ -26,6 +27,11 @@ namespace Tests.Service
             service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
             service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
             service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PORCA8', N'Porca 8 mm', 2, N'UN')");
+        }
+
+        public static void Save(ServiceFixture service)
+        {
+            Seed(service);
             var row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"BaseCurrency\":{\"CurrencyID\":\"EUR\"},"
                 + "\"Details\":[{\"ItemID\":\"PARAF10\",\"Quantity\":4,\"UnitPrice\":2.5,\"WarehouseID\":1},{\"ItemID\":\"PORCA8\",\"Quantity\":10,\"UnitPrice\":0.35,\"WarehouseID\":1}]}");
             Assert.Contains("\"TransDocNumber\":1", row.Item2);

@@ -22,17 +22,7 @@ namespace Tests.Service
         public ItemTransactionTests(ServiceFixture service)
         {
             this.service = service;
-            service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'FT', N'Fatura', 1)");
-            service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
-            service.Execute("INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName], [FederalTaxID], [CountryID]) VALUES (7, 7, N'Oficina Central', N'123456789', N'PT')");
-            service.Execute("INSERT INTO [Currency] ([CurrencyID], [Description]) VALUES (N'EUR', N'Euro')");
-            service.Execute("INSERT INTO [Payment] ([PaymentID], [Description]) VALUES (1, N'Pronto pagamento')");
-            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (1, N'Numerário')");
-            service.Execute("INSERT INTO [Warehouse] ([WarehouseID], [Description]) VALUES (1, N'Armazém')");
-            service.Execute("INSERT INTO [TaxableGroupRules] ([TaxableGroupID], [TaxGroupID], [TaxSequenceID]) VALUES (2, 1, 1)");
-            service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
-            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
-            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PORCA8', N'Porca 8 mm', 2, N'UN')");
+            SavedSaleDocument.Seed(service);
         }
 
         DataTable Query(string sql)

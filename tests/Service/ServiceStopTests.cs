@@ -26,19 +26,10 @@ namespace Tests.Service
             var build = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "031_SmartWMCS", "bin", "Debug"));
             var folder = Path.Combine(Path.GetTempPath(), "service-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            foreach (var file in Directory.GetFiles(build).Where(f => !f.EndsWith(".exe.config")))
-                Process.Start("ln", "-s \"" + file + "\" \"" + folder + "\"").WaitForExit();
+            var files = Directory.GetFiles(build).Where(f => !f.EndsWith(".exe.config")).Select(f => "\"" + f + "\"");
+            Process.Start("ln", "-s " + string.Join(" ", files) + " \"" + folder + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(folder, "SmartWMCS.exe.config"), File.ReadAllText(Path.Combine(build, "SmartWMCS.exe.config")).Replace("127.0.0.1,14330", "127.0.0.1," + service.Server.Port));
-            service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'FT', N'Fatura', 1)");
-            service.Execute("INSERT INTO [DocumentsSeries] ([TransSerial], [Description]) VALUES (N'A', N'Série A')");
-            service.Execute("INSERT INTO [Customer] ([CustomerID], [PartyID], [OrganizationName], [FederalTaxID], [CountryID]) VALUES (7, 7, N'Oficina Central', N'123456789', N'PT')");
-            service.Execute("INSERT INTO [Currency] ([CurrencyID], [Description]) VALUES (N'EUR', N'Euro')");
-            service.Execute("INSERT INTO [Payment] ([PaymentID], [Description]) VALUES (1, N'Pronto pagamento')");
-            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (1, N'Numerário')");
-            service.Execute("INSERT INTO [Warehouse] ([WarehouseID], [Description]) VALUES (1, N'Armazém')");
-            service.Execute("INSERT INTO [TaxableGroupRules] ([TaxableGroupID], [TaxGroupID], [TaxSequenceID]) VALUES (2, 1, 1)");
-            service.Execute("INSERT INTO [TaxTable] ([TaxGroupID], [TaxSequenceID], [TaxRegionID], [TaxRate]) VALUES (1, 1, N'', 23)");
-            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
+            SavedSaleDocument.Seed(service);
 
             var process = Process.Start(new ProcessStartInfo("mono-service", "--no-daemon -l:service.lock SmartWMCS.exe") { WorkingDirectory = folder, UseShellExecute = false });
             try
