@@ -45,7 +45,7 @@ namespace DorlaVex {
     /// CoClass binding for new BalconyScaleKeyList().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("BCFC8789-6160-4AC7-B867-F7B6FE856599")]
+    [Guid("E5FA3B73-A04F-58DB-B052-B0C04CFF10D0")]
     [ComImport()]
     [CoClass(typeof(BalconyScaleKeyListClass))]
     public interface BalconyScaleKeyList : _BalconyScaleKeyList {
