@@ -540,6 +540,43 @@ namespace GartaRel
 
 		#region Implements
 		/// <summary>
+		/// Unadvises every remaining helper and releases the connection point.
+		/// </summary>
+		~__LicManagement_EventProvider()
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (this.m_ConnectionPoint != null)
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__LicManagement_SinkHelper helper = (__LicManagement_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Invokes Finalize through reflection, then suppresses the GC's finalization of this
 		/// instance.
 		/// </summary>
