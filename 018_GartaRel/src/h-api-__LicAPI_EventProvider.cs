@@ -279,7 +279,27 @@ namespace GartaRel
 		// Dispose
 		public void Dispose()
 		{
-			// Only suppresses finalization. Subscriptions end only through the remove methods.
+			// Unadvises every remaining helper, releases the connection point and suppresses
+			// finalization.
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						foreach (__LicAPI_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	};
