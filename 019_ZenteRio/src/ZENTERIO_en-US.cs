@@ -430,17 +430,17 @@ namespace ZenteRio
 
         sfPropertyValue3 = 20,
 
-        sfPropertyValue3_Key2 = 19,
+        sfPropertyValue3_Key2 = 21,
 
-        sfPropertyValue3_Key3 = 20,
+        sfPropertyValue3_Key3 = 22,
 
-        sfItemPropertiesProductionDate = 21,
+        sfItemPropertiesProductionDate = 23,
 
-        sfItemPropertiesExpirationDate = 22,
+        sfItemPropertiesExpirationDate = 24,
 
-        sfItemPropertiesControlMode = 23,
+        sfItemPropertiesControlMode = 25,
 
-        sfILastCostPrice = 24,
+        sfILastCostPrice = 26,
     }
 
     [Guid("2158B080-8D20-453C-B695-AC47BC687E08")]
