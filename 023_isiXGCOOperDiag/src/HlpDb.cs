@@ -58,9 +58,9 @@ namespace isiXGCOOperDiag
             cmdSQL = "SELECT " + top + " * FROM [UX_obleZaOperations] ";
             // where and order are inserted verbatim and must already be valid T-SQL; a null for
             // either throws NullReferenceException before any connection is opened.
-            cmdSQL = cmdSQL + ((where.Length > 0) ? "WHERE " + where : "");
-            // No space is added between the WHERE text and "ORDER BY", so a non-empty where must
-            // end with a space or the keywords run together.
+            cmdSQL = cmdSQL + ((where.Length > 0) ? "WHERE " + where + " " : "");
+            // A space is added between the WHERE text and "ORDER BY", so the keywords stay
+            // separate.
             cmdSQL = cmdSQL + ((order.Length > 0) ? "ORDER BY " + order : "");
 
             try
@@ -204,7 +204,7 @@ namespace isiXGCOOperDiag
             // The table name comes only from the fixed list above, so the brackets always enclose
             // a known name.
             cmdSQL = "SELECT " + top + " * FROM [" + TabName + "] ";
-            cmdSQL = cmdSQL + ((where.Length > 0) ? "WHERE " + where : "");
+            cmdSQL = cmdSQL + ((where.Length > 0) ? "WHERE " + where + " " : "");
             cmdSQL = cmdSQL + ((order.Length > 0) ? "ORDER BY " + order : "");
 
             try
