@@ -76,11 +76,11 @@ namespace isiXGCOOperDiag
                 // The time parts are ignored, so whole days are covered: 2 to 4 March spans 2
                 // March 00:00:00 to 4 March 23:59:59.999.
                 string dtStartStr = startDate.ToString("yyyy-MM-dd 00:00:00");
-                // A DATETIME rounds .999 up to the next day's 00:00:00.000, so rows stamped
-                // exactly at midnight after endDate are also deleted.
-                string dtEndStr = endDate.ToString("yyyy-MM-dd 23:59:59.999");
+                // The end bound is the next day's 00:00:00 and is exclusive, so rows stamped
+                // exactly at midnight after endDate are kept.
+                string dtEndStr = endDate.Date.AddDays(1).ToString("yyyy-MM-dd 00:00:00");
 
-                HlpDb.LogGenericDelete((int)tipo + 1, "(DataCriacao >= CONVERT(DATETIME, '" + dtStartStr + "', 102)) AND (DataCriacao <= CONVERT(DATETIME, '" + dtEndStr + "', 102))");
+                HlpDb.LogGenericDelete((int)tipo + 1, "(DataCriacao >= CONVERT(DATETIME, '" + dtStartStr + "', 102)) AND (DataCriacao < CONVERT(DATETIME, '" + dtEndStr + "', 102))");
             }
             catch (Exception ex)
             {
