@@ -82,11 +82,11 @@ namespace isiXGCOOperDiag
                 // Only the date parts are used; the range runs from the start of startDate to the
                 // end of endDate.
                 string dtStartStr = startDate.ToString("yyyy-MM-dd 00:00:00");
-                // DATETIME rounds .999 up to the following midnight, so rows at exactly 00:00:00
-                // the day after endDate are included.
-                string dtEndStr = endDate.ToString("yyyy-MM-dd 23:59:59.999");
+                // The end bound is the next day's 00:00:00 and is exclusive, so rows at exactly
+                // 00:00:00 the day after endDate are kept.
+                string dtEndStr = endDate.Date.AddDays(1).ToString("yyyy-MM-dd 00:00:00");
 
-                HlpDb.OperationsGenericDelete("(DataCriacao >= CONVERT(DATETIME, '" + dtStartStr + "', 102)) AND (DataCriacao <= CONVERT(DATETIME, '" + dtEndStr + "', 102))");
+                HlpDb.OperationsGenericDelete("(DataCriacao >= CONVERT(DATETIME, '" + dtStartStr + "', 102)) AND (DataCriacao < CONVERT(DATETIME, '" + dtEndStr + "', 102))");
             }
             catch (Exception ex)
             {
