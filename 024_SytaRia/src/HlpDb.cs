@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
@@ -53,7 +54,7 @@ namespace SytaRia
             string m = string.Empty;
 
             m = "SELECT [Id], [Nome] FROM [velvovo_Fob_Operadoras]";
-            m = m + (where == "" ? "" : "WHERE " + where);
+            m = m + (where == "" ? "" : "WHERE " + where + " ");
             m = m + (order == "" ? "" : "ORDER BY " + order);
             try
             {
@@ -129,7 +130,7 @@ namespace SytaRia
             DataTable dt = new DataTable();
             string m = string.Empty;
             m = "SELECT [Id], [Nome] FROM [velvovo_Fob_Maquinas]";
-            m = m + (where == "" ? "" : "WHERE " + where);
+            m = m + (where == "" ? "" : "WHERE " + where + " ");
             m = m + (order == "" ? "" : "ORDER BY " + order);
 
             try
@@ -207,7 +208,7 @@ namespace SytaRia
             DataTable dt = new DataTable();
             string m = string.Empty;
             m = "SELECT [Id], [Nome] FROM [velvovo_Fob_Operacoes]";
-            m = m + (where == "" ? "" : "WHERE " + where);
+            m = m + (where == "" ? "" : "WHERE " + where + " ");
             m = m + (order == "" ? "" : "ORDER BY " + order);
 
             try
@@ -261,7 +262,7 @@ namespace SytaRia
             DataTable dt = new DataTable();
             string m = string.Empty;
             m = "SELECT * FROM [velvovo_Fob_Cabecalho]";
-            m = m + (where == "" ? "" : "WHERE " + where);
+            m = m + (where == "" ? "" : "WHERE " + where + " ");
             m = m + (order == "" ? "" : "ORDER BY " + order);
             try
             {
@@ -287,7 +288,7 @@ namespace SytaRia
             DataTable dt = new DataTable();
             string m = string.Empty;
             m = "SELECT * FROM [velvovo_Fob_Tarefas]";
-            m = m + (where == "" ? "" : "WHERE " + where);
+            m = m + (where == "" ? "" : "WHERE " + where + " ");
             m = m + (order == "" ? "" : "ORDER BY " + order);
             try
             {
@@ -325,12 +326,12 @@ namespace SytaRia
             m = m + "                " + dr["Ano"].ToString() + Environment.NewLine;
             m = m + "              , " + dr["Numero"].ToString() + Environment.NewLine;
             m = m + "              , " + dr["Estado"].ToString() + Environment.NewLine;
-            m = m + "              ," + (dr["DataCriacao"] == DBNull.Value ? "NULL" : ("'" + dr["DataCriacao"].ToString() + "'")) + Environment.NewLine;
-            m = m + "              ," + (dr["DataFecho"] == DBNull.Value ? "NULL" : ("'" + dr["DataFecho"].ToString() + "'")) + Environment.NewLine;
-            m = m + "              ," + (dr["DataInicio"] == DBNull.Value ? "NULL" : ("'" + dr["DataInicio"].ToString() + "'")) + Environment.NewLine;
+            m = m + "              ," + (dr["DataCriacao"] == DBNull.Value ? "NULL" : ("'" + Convert.ToDateTime(dr["DataCriacao"]).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'")) + Environment.NewLine;
+            m = m + "              ," + (dr["DataFecho"] == DBNull.Value ? "NULL" : ("'" + Convert.ToDateTime(dr["DataFecho"]).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'")) + Environment.NewLine;
+            m = m + "              ," + (dr["DataInicio"] == DBNull.Value ? "NULL" : ("'" + Convert.ToDateTime(dr["DataInicio"]).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'")) + Environment.NewLine;
             m = m + "              , " + dr["QtdProduzir"].ToString() + Environment.NewLine;
-            m = m + "              ,'" + dr["Designacao"] + "' " + Environment.NewLine;
-            m = m + "              ,'" + dr["Observacoes"] + "' " + Environment.NewLine;
+            m = m + "              ,'" + dr["Designacao"].ToString().Replace("'", "''") + "' " + Environment.NewLine;
+            m = m + "              ,'" + dr["Observacoes"].ToString().Replace("'", "''") + "' " + Environment.NewLine;
             m = m + "              )                       " + Environment.NewLine;
 
             return m;
@@ -341,12 +342,12 @@ namespace SytaRia
             string m = string.Empty;
             m = m + "UPDATE   [velvovo_Fob_Cabecalho]   " + Environment.NewLine;
             m = m + "SET      [Estado] = " + dr["Estado"].ToString() + Environment.NewLine;
-            m = m + "        ,[DataCriacao] = " + (dr["DataCriacao"] == DBNull.Value ? "NULL" : ("'" + dr["DataCriacao"].ToString() + "' ")) + Environment.NewLine;
-            m = m + "        ,[DataFecho] = " + (dr["DataFecho"] == DBNull.Value ? "NULL" : ("'" + dr["DataFecho"].ToString() + "' ")) + Environment.NewLine;
-            m = m + "        ,[DataInicio] = " + (dr["DataInicio"] == DBNull.Value ? "NULL" : ("'" + dr["DataInicio"].ToString() + "' ")) + Environment.NewLine;
+            m = m + "        ,[DataCriacao] = " + (dr["DataCriacao"] == DBNull.Value ? "NULL" : ("'" + Convert.ToDateTime(dr["DataCriacao"]).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ")) + Environment.NewLine;
+            m = m + "        ,[DataFecho] = " + (dr["DataFecho"] == DBNull.Value ? "NULL" : ("'" + Convert.ToDateTime(dr["DataFecho"]).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ")) + Environment.NewLine;
+            m = m + "        ,[DataInicio] = " + (dr["DataInicio"] == DBNull.Value ? "NULL" : ("'" + Convert.ToDateTime(dr["DataInicio"]).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ")) + Environment.NewLine;
             m = m + "        ,[QtdProduzir] = " + dr["QtdProduzir"].ToString() + Environment.NewLine;
-            m = m + "        ,[Designacao] = '" + dr["Designacao"] + "' " + Environment.NewLine;
-            m = m + "        ,[Observacoes] = '" + dr["Observacoes"] + "' " + Environment.NewLine;
+            m = m + "        ,[Designacao] = '" + dr["Designacao"].ToString().Replace("'", "''") + "' " + Environment.NewLine;
+            m = m + "        ,[Observacoes] = '" + dr["Observacoes"].ToString().Replace("'", "''") + "' " + Environment.NewLine;
             m = m + "WHERE   (Ano=" + dr["Ano"].ToString() + " AND Numero=" + dr["Numero"].ToString() + " )     " + Environment.NewLine;
 
             return m;
@@ -420,13 +421,13 @@ namespace SytaRia
             m = m + "               ," + dr["Numero"].ToString() + Environment.NewLine;
             m = m + "               ," + dr["Sequencia"].ToString() + Environment.NewLine;
             m = m + "               ," + dr["IdTarefa"].ToString() + Environment.NewLine;
-            m = m + "               ,'" + dr["Tarefa"].ToString() + "'" + Environment.NewLine;
+            m = m + "               ,'" + dr["Tarefa"].ToString().Replace("'", "''") + "'" + Environment.NewLine;
             m = m + "               ," + dr["IdOperadora"].ToString() + Environment.NewLine;
-            m = m + "               ,'" + dr["Operadora"].ToString() + "'" + Environment.NewLine;
+            m = m + "               ,'" + dr["Operadora"].ToString().Replace("'", "''") + "'" + Environment.NewLine;
             m = m + "               ," + dr["IdMaquina"].ToString() + Environment.NewLine;
-            m = m + "               ,'" + dr["Maquina"].ToString() + "'" + Environment.NewLine;
-            m = m + "               ," + dr["Ciclo"].ToString() + Environment.NewLine;
-            m = m + "               ," + dr["PecasHoras"].ToString() + Environment.NewLine;
+            m = m + "               ,'" + dr["Maquina"].ToString().Replace("'", "''") + "'" + Environment.NewLine;
+            m = m + "               ," + Convert.ToString(dr["Ciclo"], CultureInfo.InvariantCulture) + Environment.NewLine;
+            m = m + "               ," + Convert.ToString(dr["PecasHoras"], CultureInfo.InvariantCulture) + Environment.NewLine;
             m = m + "               ,'" + dr["0830"].ToString() + "'" + Environment.NewLine;
 
             for (int n = 9; n <= 19; n++)
@@ -668,7 +669,7 @@ namespace SytaRia
             DataTable dt = new DataTable();
             string m = string.Empty;
             m = "SELECT * FROM [UX_obleZaExportedDocuments]";
-            m = m + (where == "" ? "" : "WHERE " + where);
+            m = m + (where == "" ? "" : "WHERE " + where + " ");
             m = m + (order == "" ? "" : "ORDER BY " + order);
             try
             {
