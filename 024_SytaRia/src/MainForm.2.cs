@@ -139,8 +139,8 @@ namespace SytaRia
 
                 gridGroupingControl2.TableDescriptor.Columns["Data"].HeaderText = "Data";
                 gridGroupingControl2.TableDescriptor.Columns["Data"].Width = 120;
-                // "hh" is the 12-hour clock with no AM/PM marker, so 14:30 shows as 02:30.
-                gridGroupingControl2.TableDescriptor.Columns["Data"].Appearance.AnyRecordFieldCell.Format = "dd-MM-yyyy hh:mm";
+                // "HH" is the 24-hour clock, so 14:30 shows as 14:30.
+                gridGroupingControl2.TableDescriptor.Columns["Data"].Appearance.AnyRecordFieldCell.Format = "dd-MM-yyyy HH:mm";
                 gridGroupingControl2.TableDescriptor.Columns["Data"].Appearance.AnyRecordFieldCell.ShowButtons = GridShowButtons.Show;
                 gridGroupingControl2.TableDescriptor.Columns["Data"].Appearance.AnyRecordFieldCell.TextAlign = GridTextAlign.Default;
 
