@@ -393,13 +393,13 @@ namespace SytaRia
             caminhoDb = @"D:\Sage Data";
             empresaXGCO = @"EMPRESA_1GCO";
             userNameXGCO = "API1";
-            passwordXGCO = "<api-password>";
+            passwordXGCO = System.Configuration.ConfigurationManager.AppSettings["XGCOPassword"];
 
             // Informação da base de dados
             GcHlpDb.mDbServer = System.Configuration.ConfigurationManager.AppSettings["BDALTServer"];
             GcHlpDb.mDbDataBase = @"EMPRESA_1GCO";
-            GcHlpDb.mDbUserId = @"sa";
-            GcHlpDb.mDbPassword = @"<db-password>";
+            GcHlpDb.mDbUserId = System.Configuration.ConfigurationManager.AppSettings["XGCOBDUser"];
+            GcHlpDb.mDbPassword = System.Configuration.ConfigurationManager.AppSettings["XGCOBDPassword"];
 
             #endregion login base de dados
 
