@@ -565,8 +565,8 @@ namespace fentaTia
             {
                 if (sVal.Length > 0)
                 {
-                    sTmp = sVal.Replace(".", ",");
-                    oRet = Convert.ToDouble(sTmp);
+                    sTmp = sVal.Replace(",", ".");
+                    oRet = Convert.ToDouble(sTmp, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             catch
