@@ -543,9 +543,15 @@ namespace fentaTia
                 rtlDocumentoComercial.Message = "DocumentoGet Erro:: " + e1.Message;
                 if (!Information.IsNothing(e1.InnerException))
                     rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + e1.InnerException.Message;
-                // This runs inside the catch, so if the update itself fails, that exception
-                // escapes the method instead of being returned.
-                this.ServiceOperationUpdateStatus(guid.ToString(), 3, rtlDocumentoComercial.Message);
+                // This runs inside the catch, so a failure of the update itself is ignored and the
+                // original error is still returned.
+                try
+                {
+                    this.ServiceOperationUpdateStatus(guid.ToString(), 3, rtlDocumentoComercial.Message);
+                }
+                catch (Exception)
+                {
+                }
                 return rtlDocumentoComercial;
             }
             return rtlDocumentoComercial;
