@@ -141,14 +141,17 @@ namespace fentaTia
 
             sqlCommand += "SELECT   TransSerial AS Série, TransDocument AS Tipo, TransDocNumber AS Número, CreateDate AS Data, ContractReferenceNumber AS [Vossa Referência], TotalAmount AS Total\r\n";
             sqlCommand += "FROM     SaleTransaction    \r\n";
-            sqlCommand += "WHERE        (TransDocument IN (" + tipos + ")) AND (PartyID IN (" + terceiros + ")) AND (TransSerial IN ("+series+")) AND (CreateDate >= CONVERT(DATETIME, @datadesde, 102))\r\n";
+            SqlCommand cmdLista = new SqlCommand();
+            sqlCommand += "WHERE        (TransDocument IN (" + DbSysInList(cmdLista, "tipo", tipos) + ")) AND (PartyID IN (" + DbSysInList(cmdLista, "terceiro", terceiros) + ")) AND (TransSerial IN (" + DbSysInList(cmdLista, "serie", series) + ")) AND (CreateDate >= CONVERT(DATETIME, @datadesde, 102))\r\n";
 
             try
             {
                 using (SqlConnection conn = new SqlConnection(DbSysBuildAlternateConnectionString()))
                 {
                     conn.Open();
-                    using (SqlDataAdapter adp = new SqlDataAdapter(sqlCommand, conn))
+                    cmdLista.CommandText = sqlCommand;
+                    cmdLista.Connection = conn;
+                    using (SqlDataAdapter adp = new SqlDataAdapter(cmdLista))
                     {
                         adp.SelectCommand.Parameters.AddWithValue("@datadesde", datadesde ?? "");
                         adp.Fill(dtCab);
@@ -161,6 +164,24 @@ namespace fentaTia
                 throw ex;
             }
             return dtCab;
+        }
+
+        private static string DbSysInList(SqlCommand cmd, string prefixo, string lista)
+        {
+            string[] itens = (lista ?? "").Split(',');
+            string nomes = string.Empty;
+            for (int i = 0; i < itens.Length; i++)
+            {
+                string valor = itens[i].Trim();
+                if (valor.StartsWith("N'"))
+                    valor = valor.Substring(1);
+                if (valor.Length >= 2 && valor.StartsWith("'") && valor.EndsWith("'"))
+                    valor = valor.Substring(1, valor.Length - 2).Replace("''", "'");
+                string nome = "@" + prefixo + i.ToString();
+                cmd.Parameters.AddWithValue(nome, valor);
+                nomes += (i > 0 ? "," : "") + nome;
+            }
+            return nomes;
         }
 
         public static DataTable AltDocVendasHeaderGet(string datadesde)
