@@ -28,7 +28,8 @@ namespace Callevan.API.FennoFen
 
         private void BtnSave_Click(object sender, RoutedEventArgs e)
         {
-            Settings.Default.AppName = ((ComboBoxItem)ComboAppName.SelectedItem).Tag.ToString();
+            if (ComboAppName.SelectedItem != null)
+                Settings.Default.AppName = ((ComboBoxItem)ComboAppName.SelectedItem).Tag.ToString();
             Settings.Default.CompanyName = TextBoxCompanyName.Text;
             Settings.Default.AutoConnect = CheckBoxAutoConnect.IsChecked.Value;
             // Settings persist only through Save, so Cancel leaves the stored values unchanged.
