@@ -70,6 +70,8 @@ namespace BrariTix
             __BSOExpressionParser_SinkHelper pSinkHelper;
 
             System.Threading.Monitor.Enter(this);
+            try
+            {
             if (m_aEventSinkHelpers != null)
             {
                 lEventCount = m_aEventSinkHelpers.Count;
@@ -95,7 +97,11 @@ namespace BrariTix
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
 
         }
         public __BSOExpressionParser_EventProvider(System.Object pConnectionPointContainer)
