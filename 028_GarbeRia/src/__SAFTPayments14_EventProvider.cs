@@ -88,6 +88,21 @@ namespace GarbeRia
 		
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						__SAFTPayments14_SinkHelper tmpSinkHelper = (__SAFTPayments14_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
