@@ -136,6 +136,21 @@ namespace GarbeRia
 		
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						__StockExport_SinkHelper tmpSinkHelper = (__StockExport_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
