@@ -566,9 +566,44 @@ namespace LanmeRio
 			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) pObj, false);
 		}
 		
+		~__SMSMessageHandler_EventProvider()
+		{
+			try
+			{
+				ReleaseConnections();
+			}
+			catch (Exception)
+			{
+			}
+		}
+		
+		private void  ReleaseConnections()
+		{
+			bool fLockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref fLockTaken);
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+						foreach (__SMSMessageHandler_SinkHelper aSink in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				if (fLockTaken)
+					Monitor.Exit(this);
+			}
+		}
+		
 		public  void  Dispose()
 		{
-			// Disposal does not Unadvise. Connections end only through the remove_ methods.
+			// Disposal unadvises every remaining sink and releases the connection point.
+			ReleaseConnections();
 			GC.SuppressFinalize(this);
 		}
 	}
