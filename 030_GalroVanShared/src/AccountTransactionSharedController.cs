@@ -451,7 +451,7 @@ namespace GalroVan.Shared
                         ADODB.Recordset myBankAccRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT * FROM PartyBankAccount WHERE PartyID ='" + partyId.ToString() + "'", ref recordsAffected, ref options);
                         recordsAffected = 0;
                         options = -1;
-                        ADODB.Recordset partyBankAccountRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT pba.* FROM dbo.PartyBankAccount pba INNER JOIN dbo.Bank b ON pba.BankID = " + Convert.ToInt32(tenderInfo["BankID"]).ToString(), ref recordsAffected, ref options);
+                        ADODB.Recordset partyBankAccountRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT pba.* FROM dbo.PartyBankAccount pba INNER JOIN dbo.Bank b ON pba.BankID = " + tender.TenderBillOfExchange.RemittanceBankID.ToString(), ref recordsAffected, ref options);
                         recordsAffected = 0;
                         options = -1;
                         ADODB.Recordset stampTaxGroupRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT * FROM StampTaxGroup WHERE StampTaxGroupID ='" + tenderInfo["StampTaxGroupID"]?.ToString().Replace("'", "''") + "'", ref recordsAffected, ref options);
@@ -481,15 +481,15 @@ namespace GalroVan.Shared
                                 PartyTypeCode = trans.PartyTypeCode,
                                 Comments = tenderInfo["Comments"].ToString(),
                                 StampTaxGroupID = tenderInfo["StampTaxGroupID"].ToString(),
-                                StampTaxValue = Convert.ToDouble(stampTaxGroupRset.Fields["StampTaxRate"].Value),
-                                TotalAmount = trans.TotalAmount,
-                                StampTaxRate = stampValue / 100,
+                                StampTaxValue = stampValue / 100,
+                                TotalAmount = tender.Amount,
+                                StampTaxRate = Convert.ToDouble(stampTaxGroupRset.Fields["StampTaxRate"].Value),
                                 Guid = Guid.NewGuid().ToString()
                             };
 
                             lineValue.Tender = bouTender;
                             lineValue.TenderBillOfExchange = bill;
-                            lineValue.Amount = ATM.Transaction.TotalAmount;
+                            lineValue.Amount = tender.Amount;
 
                         }
                     }
