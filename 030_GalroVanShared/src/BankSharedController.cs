@@ -86,7 +86,7 @@ namespace GalroVan.Shared
 
         /// <summary>
         /// Rebuilds PartyInfo from the request's PartyInfo: the six list fields are cut out as JSON
-        /// text, and the remaining party fields only decide whether a party is built at all.
+        /// text, and the remaining party fields are mapped onto the new party.
         /// </summary>
         public static void CompleteObj(ref BankClass sageObj, JObject Obj)
         {
@@ -141,10 +141,10 @@ namespace GalroVan.Shared
                     partyJson.Remove("MessageList");
                 }
             }
-            PartyClass partyInfo = new PartyClass();
-            // An empty JObject prints "{}", which is not blank, so this test passes even when
-            // nothing is left; the lists are still filled only when their strings are non-blank.
-            if (!String.IsNullOrWhiteSpace(partyJson.ToString()))
+            PartyClass partyInfo = partyJson.ToObject<PartyClass>();
+            // A party is built only when the request carries PartyInfo; the lists are still
+            // filled only when their strings are non-blank.
+            if (Obj["PartyInfo"] != null)
             {
                 // A new party ID is asked for on both insert and update, keyed by the bank party
                 // type and this bank's ID.
@@ -211,8 +211,8 @@ namespace GalroVan.Shared
                         partyInfo.MessageList.Add((PartyMessage)rel);
                     }
                 }
-                // The remaining scalar fields in partyJson are never copied onto partyInfo; only
-                // the ID and the lists are set.
+                // The remaining scalar fields in partyJson were mapped onto partyInfo; the ID and
+                // the lists are set here.
                 sageObj.PartyInfo = (Party)partyInfo;
             }
         }
