@@ -26,13 +26,13 @@ namespace GalroVan.Shared.Controllers
             {
                 //Store and temporally remove the extended properties
                 JObject TempObj = (JObject)Obj.DeepClone();
-                TempObj.Property("Behavior").Remove();
-                TempObj.Property("Defaults").Remove();
-                TempObj.Property("DocumentsAccount").Remove();
-                TempObj.Property("Fields").Remove();
-                TempObj.Property("Groups").Remove();
-                TempObj.Property("Printing").Remove();
-                TempObj.Property("SeriesNumbers").Remove();
+                TempObj.Remove("Behavior");
+                TempObj.Remove("Defaults");
+                TempObj.Remove("DocumentsAccount");
+                TempObj.Remove("Fields");
+                TempObj.Remove("Groups");
+                TempObj.Remove("Printing");
+                TempObj.Remove("SeriesNumbers");
 
 
                 //Convert the object into a sage object
@@ -70,7 +70,8 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj { Status = HttpStatusCode.NotFound, Message = "" };
 
                 string Aux = "";
-                JObject oldObjJo = JObject.FromObject(DSOCache.DocumentProvider.GetDocumentEx(ID, ref Aux));
+                var oldObj = DSOCache.DocumentProvider.GetDocumentEx(ID, ref Aux);
+                JObject oldObjJo = JObject.FromObject(oldObj);
                 string ValidationRes = Helpers.Json.Validate(ref oldObjJo, ref Obj);
                 if (!string.IsNullOrWhiteSpace(ValidationRes))
                     return new SmartResponseObj { Status = HttpStatusCode.BadRequest, Message = ValidationRes };
@@ -90,6 +91,13 @@ namespace GalroVan.Shared.Controllers
 
 
                 DocumentClass SageObj = oldObjJo.ToObject<DocumentClass>();
+                SageObj.Behavior = oldObj.Behavior;
+                SageObj.Defaults = oldObj.Defaults;
+                SageObj.DocumentsAccount = oldObj.DocumentsAccount;
+                SageObj.Fields = oldObj.Fields;
+                SageObj.Groups = oldObj.Groups;
+                SageObj.Printing = oldObj.Printing;
+                SageObj.SeriesNumbers = oldObj.SeriesNumbers;
 
                 //Complete the file
                 CompleteObj(ref SageObj, Obj);
