@@ -22,7 +22,7 @@ namespace GalroVan.Shared.Controllers
                 // The incoming body is cloned so the tax group list can be dropped before typed
                 // conversion; the original Obj still carries that list for CompleteObj to read.
                 var Clone = (JObject)Obj.DeepClone();
-                Clone.Property("TaxGroupFiscalStatusList").Remove();
+                Clone.Property("TaxGroupFiscalStatusList")?.Remove();
                 var EntityFiscalStatus = Clone.ToObject<EntityFiscalStatusClass>();
                 // A fresh ID is taken from the provider before CompleteObj runs, because
                 // CompleteObj stamps this ID onto every tax group entry.
@@ -47,7 +47,8 @@ namespace GalroVan.Shared.Controllers
                 // A missing record answers NotFound with an empty message before anything is read
                 // or validated.
                 if (!Engine.DSOCache.TaxesProvider.EntityFiscalStatusExists(ID)) return new SmartResponseObj() { Status = System.Net.HttpStatusCode.NotFound, Message = "" };
-                var Exists = JObject.FromObject(Engine.DSOCache.TaxesProvider.GetEntityFiscalStatus(ID));
+                var Stored = Engine.DSOCache.TaxesProvider.GetEntityFiscalStatus(ID);
+                var Exists = JObject.FromObject(Stored);
                 // The stored record and the request body are checked against each other; any
                 // non-blank error text stops the update with BadRequest and nothing is saved.
                 string errors = Json.Validate(ref Exists, ref Obj);
@@ -56,9 +57,10 @@ namespace GalroVan.Shared.Controllers
                 // by, whatever the body held.
                 Exists["EntityFiscalStatusID"] = ID;
                 // The stored tax group list is dropped here so the typed conversion skips it; the
-                // list is rebuilt from the request body in CompleteObj.
+                // stored list is carried over and is rebuilt only if the request body carries one.
                 Exists.Property("TaxGroupFiscalStatusList").Remove();
                 EntityFiscalStatusClass EntityFiscalStatus = Exists.ToObject<EntityFiscalStatusClass>();
+                EntityFiscalStatus.TaxGroupFiscalStatusList = Stored.TaxGroupFiscalStatusList;
                 CompleteObj(ref EntityFiscalStatus, Obj);
                 Engine.DSOCache.TaxesProvider.SaveEntityFiscalStatus(EntityFiscalStatus, EntityFiscalStatus.EntityFiscalStatusID, false);
                 return new SmartResponseObj() { Status = System.Net.HttpStatusCode.OK, Message = EntityFiscalStatus };
