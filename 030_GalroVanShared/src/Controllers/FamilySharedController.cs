@@ -74,15 +74,17 @@ namespace GalroVan.Shared.Controllers
             try
             {
                 if (!Engine.DSOCache.FamilyProvider.FamilyExists(ID)) return new SmartResponseObj() { Status = System.Net.HttpStatusCode.NotFound, Message = "" };
-                var Exists = JObject.FromObject(Engine.DSOCache.FamilyProvider.GetFamily(ID));
+                var Stored = Engine.DSOCache.FamilyProvider.GetFamily(ID);
+                var Exists = JObject.FromObject(Stored);
                 string errors = Json.Validate(ref Exists, ref Obj);
                 if (!string.IsNullOrWhiteSpace(errors)) return new SmartResponseObj() { Status = System.Net.HttpStatusCode.BadRequest, Message = errors };
                 // The route ID is written back so the save targets the family that was looked up.
                 Exists["FamilyID"] = ID;
-                // Stored profit rates are dropped here; if the body carries no ProfitRates, the
-                // family is saved with whatever default list the class holds.
+                // Profit rates are removed before typed conversion; the stored list is carried over
+                // and is replaced only if the body carries ProfitRates.
                 Exists.Remove("ProfitRates");
                 var FamilyBase = Exists.ToObject<FamilyClass>();
+                FamilyBase.ProfitRates = Stored.ProfitRates;
                 CompleteObj(ref FamilyBase, Obj);
                 Engine.DSOCache.FamilyProvider.Save(FamilyBase, FamilyBase.FamilyID, false);
                 return new SmartResponseObj() { Status = System.Net.HttpStatusCode.OK, Message = FamilyBase };
