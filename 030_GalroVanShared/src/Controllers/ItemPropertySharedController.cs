@@ -65,7 +65,8 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
 
                 //============== Reading Object
-                JObject jsonO = JObject.FromObject(Engine.DSOCache.ItemPropertyProvider.GetItemPropertyDescription(ID));
+                var StoredObj = Engine.DSOCache.ItemPropertyProvider.GetItemPropertyDescription(ID);
+                JObject jsonO = JObject.FromObject(StoredObj);
 
                 // Json.Validate takes both objects by ref, so jsonO is expected to carry the
                 // request fields merged over the stored ones when Message comes back empty.
@@ -82,7 +83,9 @@ namespace GalroVan.Shared.Controllers
                 //============== Assign the values
                 var SageObj = jsonO.ToObject<ItemPropertyClass>();
                 // Obj, not jsonO, holds the new PropertyTable; when the request omits it, the
-                // stored table was already dropped above and is not restored.
+                // stored table is carried over from the record read above.
+                if (Obj["PropertyTable"] == null)
+                    SageObj.PropertyTable = StoredObj.PropertyTable;
                 CompleteObj(ref SageObj, Obj);
 
                 Engine.DSOCache.ItemPropertyProvider.Save(SageObj, false, true);
