@@ -191,8 +191,9 @@ namespace GalroVan.Shared.Controllers
             }
 
             //---------- Storing the (Deserialize) Lists
-            if (!string.IsNullOrWhiteSpace(PartyInfoJson.ToString()))
+            if (Obj["PartyInfo"] != null)
             {
+                PartyInfoObj = PartyInfoJson.ToObject<PartyClass>();
                 // A fresh party ID is generated on every call, including patches, using type 4 and
                 // the contact's ID.
                 PartyInfoObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID((PartyTypeEnum)4, SageObj.OtherContactID);
@@ -240,8 +241,8 @@ namespace GalroVan.Shared.Controllers
                     foreach (var p in messageList) PartyInfoObj.MessageList.Add(p);
                 }
 
-                // The scalar PartyInfo fields left in PartyInfoJson are never copied, so only the
-                // ID and the lists reach the saved party.
+                // The scalar PartyInfo fields left in PartyInfoJson are copied with the ID and
+                // the lists into the saved party.
                 SageObj.PartyInfo = PartyInfoObj;
             }
         }
