@@ -41,7 +41,8 @@ namespace GalroVan.Shared.Controllers
                 string Query = "SELECT Max(PartyID) FROM Party WHERE PartyTypeCode = " + (int)SageObj.PartyType;
                 int RecordsAffected = 0;
                 int Options = -1;
-                double partyMaxID = Convert.ToDouble(((ADODB._Recordset)((GarvoRix._DataProvider)Provider).Execute(Query, ref RecordsAffected, ref Options)).Fields[0].Value);
+                object maxValue = ((ADODB._Recordset)((GarvoRix._DataProvider)Provider).Execute(Query, ref RecordsAffected, ref Options)).Fields[0].Value;
+                double partyMaxID = Convert.IsDBNull(maxValue) ? 0 : Convert.ToDouble(maxValue);
                 SageObj.PartyID = ((ZenteRio._DSOParty)Engine.DSOCache.PartyProvider).GetNewPartyID(SageObj.PartyType, partyMaxID + 1);
                 // This must run after ToObject and before Save, because the lists are attached
                 // only here. It also strips the list properties from the caller's Obj.
@@ -63,7 +64,8 @@ namespace GalroVan.Shared.Controllers
             {
                 // The party is looked up twice, once for the existence check and once to read it.
                 if (Engine.DSOCache.PartyProvider.GetPartyInfo(ID) == null) return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
-                var Original = JObject.FromObject((PartyClass)Engine.DSOCache.PartyProvider.GetPartyInfo(ID));
+                var Stored = (PartyClass)Engine.DSOCache.PartyProvider.GetPartyInfo(ID);
+                var Original = JObject.FromObject(Stored);
                 // Both objects are passed by ref, so Json.Validate may alter the stored copy and
                 // the request. Any non-blank text it returns is sent back as the 400 message.
                 var jsonResult = Json.Validate(ref Original, ref Obj);
@@ -80,8 +82,14 @@ namespace GalroVan.Shared.Controllers
                 Original.Property("ExtraFields").Remove();
                 Original.Property("MessageList").Remove();
                 var SageObj = Original.ToObject<PartyClass>();
-                // Lists come only from the request body. A list the request omits keeps whatever
-                // value ToObject left, since its property was removed before mapping.
+                SageObj.AccountList = Stored.AccountList;
+                SageObj.AddressList = Stored.AddressList;
+                SageObj.CommentList = Stored.CommentList;
+                SageObj.ContactList = Stored.ContactList;
+                SageObj.ExtraFields = Stored.ExtraFields;
+                SageObj.MessageList = Stored.MessageList;
+                // Lists come from the request body when it carries them. A list the request omits
+                // keeps the stored one carried over above.
                 CompleteObj(ref SageObj, Obj);
                 Engine.DSOCache.PartyProvider.Save(SageObj, SageObj.PartyID, false);
                 return new SmartResponseObj() { Status = HttpStatusCode.OK, Message = SageObj };
