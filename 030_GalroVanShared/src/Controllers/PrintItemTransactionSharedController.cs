@@ -59,8 +59,9 @@ namespace GalroVan.Shared.Controllers
                     x.PrintTransaction(DocSerial, DocName, DocNumber, PrintJobEnum.pjFormPreview, xSettings.PrintCopies, xSettings);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                return new SmartResponseObj() { Status = HttpStatusCode.InternalServerError, Message = ex.Message };
             }
             finally
             {
