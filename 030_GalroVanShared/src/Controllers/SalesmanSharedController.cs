@@ -66,7 +66,8 @@ namespace GalroVan.Shared.Controllers
 
 				string PartyAditionalInfo = "";
 				SalesmanIDTypeEnum IDType_enum = new SalesmanIDTypeEnum();
-				var SageObj = JObject.FromObject(Engine.DSOCache.SalesmanProvider.GetSalesman(ID, ref PartyAditionalInfo, ref IDType_enum));
+				var Stored = Engine.DSOCache.SalesmanProvider.GetSalesman(ID, ref PartyAditionalInfo, ref IDType_enum);
+				var SageObj = JObject.FromObject(Stored);
 
 				var Error = Json.Validate(ref SageObj, ref Obj);
 
@@ -81,6 +82,8 @@ namespace GalroVan.Shared.Controllers
 				SageObj.Remove("PartyInfo");
 
 				var obj = SageObj.ToObject<SalesmanClass>();
+				obj.Groups = Stored.Groups;
+				obj.ComissionBySalesmanList = Stored.ComissionBySalesmanList;
 
 				CompleteObj(ref obj, Obj);
 
@@ -138,7 +141,7 @@ namespace GalroVan.Shared.Controllers
 
 			if (Obj["PartyInfo"] != null)
 			{
-				PartyInfo = ((JObject)Obj["_IEntity_PartyInfo"]).ToObject<JObject>();
+				PartyInfo = ((JObject)(Obj["_IEntity_PartyInfo"] ?? Obj["PartyInfo"])).ToObject<JObject>();
 
 				if (PartyInfo["ExtraFields"] != null) { ExtraFields = ((JArray)PartyInfo["ExtraFields"]).ToString(); PartyInfo.Remove("ExtraFields"); }
 				if (PartyInfo["ContactList"] != null) { Contacts = ((JArray)PartyInfo["ContactList"]).ToString(); PartyInfo.Remove("ContactList"); }
@@ -165,8 +168,9 @@ namespace GalroVan.Shared.Controllers
 				foreach (var i in List) SageObj.ComissionBySalesmanList.Add(i);
 			}
 
-			if (!string.IsNullOrWhiteSpace(PartyInfo.ToString()))
+			if (Obj["PartyInfo"] != null)
 			{
+				ObjPartyInfo = PartyInfo.ToObject<PartyClass>();
 				ObjPartyInfo.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptSalesman, SageObj.SalesmanID);
 
 				if (!string.IsNullOrWhiteSpace(ExtraFields))
