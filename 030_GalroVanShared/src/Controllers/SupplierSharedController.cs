@@ -86,6 +86,7 @@ namespace GalroVan.Shared.Controllers
                 _ori["SupplierID"] = ID;
 
                 // Clone Original Object
+                JToken _storedFamilyDiscountList = _ori["FamilyDiscountList"];
                 _ori.Remove("FamilyDiscountList");
                 // These are removed after the merge, so patched party data is not carried into
                 // SupplierClass; only FamilyDiscountList is restored below.
@@ -97,8 +98,9 @@ namespace GalroVan.Shared.Controllers
                 // Assign Fake OrganizationName (in case it hasn't been modified)
                 _newObj._IEntity_OrganizationName = _newObj.OrganizationName != _newObj._IEntity_OrganizationName ? _newObj.OrganizationName : _newObj._IEntity_OrganizationName;
 
-                // Obj still holds FamilyDiscountList here; the discount list is replaced only when
-                // the patch sends a non-blank one.
+                // Obj still holds FamilyDiscountList here; when the patch sends none, the stored list
+                // is passed on so it is kept.
+                if (Obj["FamilyDiscountList"] == null && _storedFamilyDiscountList != null) Obj["FamilyDiscountList"] = _storedFamilyDiscountList;
                 CompleteObj(ref _newObj, Obj);
 
 
