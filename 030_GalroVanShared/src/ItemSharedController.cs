@@ -195,10 +195,10 @@ namespace GalroVan.Shared
                 }
             }
             VarmpTransactionBS.Calculate(true, true);
-            if (VarVatIncluded) VarPrice = VarItemTransDetailBS.TransactionDetail.TotalTaxIncludedAmount;
-            else VarPrice = VarItemTransDetailBS.TransactionDetail.TotalAmount;
+            if (VarItemTransDetailBS.TransactionDetail.ItemID.Length > 0)
+                VarPrice = VarVatIncluded ? VarItemTransDetailBS.TransactionDetail.TotalTaxIncludedAmount : VarItemTransDetailBS.TransactionDetail.TotalAmount;
             //
-            if (Obj.ContainsKey("PartyID"))
+            if (Obj.ContainsKey("PartyID") && VarPrice >= 0)
             {
                 var VarPartyID = Convert.ToDouble(Obj["PartyID"]);
                 VarmpTransactionBS.PartyID = VarPartyID;
