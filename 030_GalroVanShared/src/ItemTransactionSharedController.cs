@@ -367,7 +367,6 @@ namespace GalroVan.Shared
                     AddTransactionPropDetails(ref BSOIT, det.LineItem, det.SubLineItem, det.ItemID, det.PartyID, det.Qty, 
                         det.PackQuantity,det.UnitOfMeasure,det.Warehouse,det.Currency,det);
 
-                actionPrint = 50;
             switch (actionPrint)
                 {
                     case 0:
@@ -533,6 +532,8 @@ namespace GalroVan.Shared
 
 
                 //* PUT CLIENT/DETAILS IN SAGE OBJ;
+                if (Obj["Details"] != null)
+                    BSOIT.Transaction.Details = new ItemTransactionDetailListClass();
                 CompleteObj(ref SageObj, Obj, BSOIT.Transaction.TransDocNumber, ref BSOIT);
 
                 BSOIT.UserPermissions = Engine.SystemSettings.User;
@@ -552,10 +553,10 @@ namespace GalroVan.Shared
 
                 #region SET INVOICE INFO
                 SageObj.Payment = Engine.DSOCache.PaymentProvider.GetPayment(paymentId);
+                if (Obj["PaymentID"] != null)
+                    BSOIT.Transaction.Payment = SageObj.Payment;
                 SageObj.Tender.TenderID = tenderId;
-                // This first tender line is built from the whole body and the pre-calculation
-                // total. A second one is added after Calculate below.
-                TenderComplete(BSOIT.Transaction.Tender, Obj, amount, ref BSOIT);
+                // The tender line is added after Calculate below.
                 #endregion
 
                 #region SET DETAILS
@@ -801,7 +802,10 @@ namespace GalroVan.Shared
 
            if (save)
             {
+                SmartApp.Engine.ClearEvents();
                 BSOIT.ValidateForSave();
+                if (!string.IsNullOrWhiteSpace(SmartApp.Engine.CheckEvents()))
+                    return new SmartResponseObj { Status = HttpStatusCode.InternalServerError, Message = SmartApp.Engine.CheckEvents() };
 
                 SmartApp.Engine.ClearEvents();
                 BSOIT.SaveDocument(false, false, false, false, null);
@@ -879,7 +883,10 @@ namespace GalroVan.Shared
 
             bool recalculate = true;
             BSOIT.Calculate(ref recalculate);
+            SmartApp.Engine.ClearEvents();
             BSOIT.ValidateForSave();
+            if (!string.IsNullOrWhiteSpace(SmartApp.Engine.CheckEvents()))
+                return new SmartResponseObj { Status = HttpStatusCode.InternalServerError, Message = SmartApp.Engine.CheckEvents() };
 
             SmartApp.Engine.ClearEvents();
             BSOIT.SaveDocument(false, false, false, false, null); 
@@ -1744,7 +1751,7 @@ namespace GalroVan.Shared
 
                 // * Em caso extremo de passar dados incompletos do customer, o Sage reescreve.. e para evitar usamos os existentes apenas se for nulos..
                 CompleteClientObj(ref SageObj, ClientObj);
-                if (HeadObj["FederalTaxID"] != null) { if (SageObj.FederalTaxID == "") SageObj.FederalTaxID = HeadObj["FederalTaxID"].ToString(); }
+                if (HeadObj["FederalTaxID"] != null) { if (SageObj.FederalTaxID == "" && IsValidContrib(HeadObj["FederalTaxID"].ToString()) && HeadObj["FederalTaxID"].ToString() != "999999999") SageObj.FederalTaxID = HeadObj["FederalTaxID"].ToString(); }
                 if (HeadObj["Email"] != null) { SageObj.Email = HeadObj["Email"].ToString(); }
                 if (HeadObj["AddressLine1"] != null) { SageObj.AddressLine1 = HeadObj["AddressLine1"].ToString(); }
                 if (HeadObj["AddressLine2"] != null) { SageObj.AddressLine2 = HeadObj["AddressLine2"].ToString(); }
@@ -2034,9 +2041,9 @@ namespace GalroVan.Shared
                             PartyTypeCode = BSOIT.Transaction.PartyTypeCode,
                             Comments = tenderInfo["Comments"].ToString(),
                             StampTaxGroupID = tenderInfo["StampTaxGroupID"].ToString(),
-                            StampTaxValue = Convert.ToDouble(StampTax.Fields["StampTaxRate"].Value),
+                            StampTaxValue = stampTaxTemp / 100,
                             TotalAmount = BSOIT.Transaction.TotalAmount,
-                            StampTaxRate = stampTaxTemp / 100,
+                            StampTaxRate = Convert.ToDouble(StampTax.Fields["StampTaxRate"].Value),
                             Guid = System.Guid.NewGuid().ToString()
                             
 
