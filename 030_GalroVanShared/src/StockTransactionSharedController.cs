@@ -179,14 +179,14 @@ namespace GalroVan.Shared
                             Message = ErrorMessage
                         };
 
+                // clears the events 
+                Engine.ClearEvents();
+
                     // variable line Item
                     foreach (var key in DetailsList)
                 {
                     AddTransactionPropDetails(ref BSOST, key.LineItem, key.SubLineItem, key.ItemID, key.PartyID, key.Qty, key.PackQuantity, key.UnitOfMeasure, key.Warehouse, key.Currency, key);
                 }
-
-                // clears the events 
-                Engine.ClearEvents();
 
                 // variable ErrorMessage, it stores the message of the CheckEvents method
                 ErrorMessage = Engine.CheckEvents();
@@ -294,7 +294,7 @@ namespace GalroVan.Shared
 
                 // variable BSOST.TransactionTaxIncluded
                 //	variable with the object BSOST loaded by the method LoadStockTransaction
-                BSOST.TransactionTaxIncluded = Convert.ToBoolean(Obj["TransTaxIncluded"].ToString());
+                BSOST.TransactionTaxIncluded = Obj["TransTaxIncluded"] != null ? Convert.ToBoolean(Obj["TransTaxIncluded"].ToString()) : false;
 
             BSOST.Transaction.TransDocType = DocumentTypeEnum.dcTypeStockTransfer;
 
@@ -334,7 +334,22 @@ namespace GalroVan.Shared
                 Engine.ClearEvents();
 
                 //Validates the required fields for document saving
-                BSOST.ValidateForSave();                BSOST.SaveDocumentEx(true, false);
+                BSOST.ValidateForSave();
+
+                //variable ErrorMessage, it stores the message of the CheckEvents method
+                ErrorMessage = Engine.CheckEvents();
+
+                if (ErrorMessage != null)
+                    return
+                        new SmartResponseObj
+                        {
+                            Status = HttpStatusCode.InternalServerError,
+                            Message = ErrorMessage
+                        };
+
+                Engine.ClearEvents();
+
+                BSOST.SaveDocumentEx(true, false);
 
                 //variable ErrorMessage, it stores the message of the CheckEvents method
                 ErrorMessage = Engine.CheckEvents();
@@ -411,7 +426,20 @@ namespace GalroVan.Shared
                 BSOST.Transaction = Engine.DSOCache.StockTransactionProvider.GetStockTransaction(DocumentTypeEnum.dcTypeStockTransfer, TransSerial, TransDocument, TransDocNumber, true);
 
                 // validates the delete, tries to delete the stock transaction
+                Engine.ClearEvents();
                 BSOST.ValidateForDelete();
+
+                // stores the message of the CheckEvents method
+                string ErrorMessage = Engine.CheckEvents();
+
+                if (ErrorMessage != null)
+                    return
+                        new SmartResponseObj
+                        {
+                            Status = HttpStatusCode.InternalServerError,
+                            Message = ErrorMessage
+                        };
+
                 BSOST.DeleteStockTransaction();
 
                 return
