@@ -58,12 +58,13 @@ namespace S50cAPI18
 
 			Host.Handle("BrariTix._BSOItemTransaction.PrintTransaction", call =>
 			{
-				var settings = Host.Of(call.Args[5]);
+				// No settings: the workstation's own, which send the document to the printer.
+				var settings = call.Args[5] == null ? null : Host.Of(call.Args[5]);
 				// PrintActionEnum: 0 sends to the printer, 1 exports to a file, others are not supported.
-				var action = settings.Get<int>("PrintAction");
+				var action = settings == null ? 0 : settings.Get<int>("PrintAction");
 				if (action != 0 && action != 1)
 					throw new NotSupportedException("The host stand-in has no code for print action " + action);
-				var fileName = settings.Get<string>("ExportFileName");
+				var fileName = settings == null ? null : settings.Get<string>("ExportFileName");
 				if (action == 0 || string.IsNullOrEmpty(fileName))
 					fileName = string.Format("{0} {1}_{2}.pdf", call.Args[1], call.Args[0], call.Args[2]);
 				var folder = action == 0 ? PdfFolder() : settings.Get<string>("ExportFileFolder");
