@@ -117,18 +117,18 @@ namespace Tests.Service
             document.Dispose();
         }
     }
-    /// <summary>UPDATE:ITEMTRANSACTION adding a line saves every line it totals: the added line takes the next number.</summary>
-    public class ItemTransactionUpdateAddLineTests : IClassFixture<ServiceFixture>
+    /// <summary>UPDATE:ITEMTRANSACTION with lines saves the body's lines in place of the saved ones, numbered from 1.</summary>
+    public class ItemTransactionUpdateLinesTests : IClassFixture<ServiceFixture>
     {
         readonly ServiceFixture service;
 
-        public ItemTransactionUpdateAddLineTests(ServiceFixture service)
+        public ItemTransactionUpdateLinesTests(ServiceFixture service)
         {
             this.service = service;
         }
 
         [Fact]
-        public void UpdateAddingALineKeepsTheSavedLines()
+        public void UpdateWithLinesReplacesTheSavedLines()
         {
             SavedSaleDocument.Save(service);
 
@@ -136,11 +136,11 @@ namespace Tests.Service
 
             var lines = new SqlCommand("SELECT COUNT(*), SUM([TotalNetAmount]), MAX([LineItemID]) FROM [SaleTransactionDetails] WHERE [TransDocNumber] = 1", service.Db).ExecuteReader();
             Assert.True(lines.Read());
-            Assert.Equal(3, lines.GetInt32(0));
-            Assert.Equal(14.5, lines.GetDouble(1), 6);
-            Assert.Equal(3, lines.GetInt32(2));
+            Assert.Equal(1, lines.GetInt32(0));
+            Assert.Equal(1, lines.GetDouble(1), 6);
+            Assert.Equal(1, lines.GetInt32(2));
             lines.Dispose();
-            Assert.Equal(14.5, Convert.ToDouble(new SqlCommand("SELECT [TotalNetAmount] FROM [SaleTransaction] WHERE [TransDocNumber] = 1", service.Db).ExecuteScalar()), 6);
+            Assert.Equal(1, Convert.ToDouble(new SqlCommand("SELECT [TotalNetAmount] FROM [SaleTransaction] WHERE [TransDocNumber] = 1", service.Db).ExecuteScalar()), 6);
         }
     }
 

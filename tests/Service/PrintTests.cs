@@ -77,6 +77,30 @@ namespace Tests.Service
         }
     }
 
+    /// <summary>CREATE:ITEMTRANSACTION with ActionPrint 1 prints the new document (to the workstation's PDF folder here).</summary>
+    public class CreateAndPrintTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public CreateAndPrintTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void CreateWithActionPrintPrintsTheNewDocument()
+        {
+            var folder = PrintingWorkstation.Prepare(service, "FT");
+            SavedSaleDocument.Seed(service);
+
+            var row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"ActionPrint\":1,"
+                + "\"Details\":[{\"ItemID\":\"PORCA8\",\"Quantity\":10,\"UnitPrice\":0.35,\"WarehouseID\":1}]}");
+
+            Assert.Contains("\"TransDocNumber\":1", row.Item2);
+            Assert.Contains("ItemID: PORCA8", File.ReadAllText(Assert.Single(Directory.GetFiles(folder, "*.pdf"))));
+        }
+    }
+
     /// <summary>PRINT:DOCUMENT of a document that the company does not hold answers an error and writes no file.</summary>
     public class PrintMissingDocumentTests : IClassFixture<ServiceFixture>
     {
