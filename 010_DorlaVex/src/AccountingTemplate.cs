@@ -67,7 +67,7 @@ namespace DorlaVex {
     /// and get the class below.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("612319DC-2963-4BAF-A517-D174ECEDADC5")]
+    [Guid("6C215028-C504-5CA3-856D-0658E9E7201B")]
     [ComImport()]
     [CoClass(typeof(AccountingTemplateClass))]
     [DefaultMember("TemplateCode")]
@@ -75,7 +75,7 @@ namespace DorlaVex {
     }
     
     /// <summary>
-    /// Shares the interface GUID as its class id; ClassInterfaceType.None exposes only the declared
+    /// ClassInterfaceType.None exposes only the declared
     /// interfaces, so no class interface layout has to be kept stable.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
