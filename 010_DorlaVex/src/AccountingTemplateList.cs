@@ -43,7 +43,7 @@ namespace DorlaVex {
     /// CoClass binding lets new AccountingTemplateList() create the component.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("67FC68D6-D7C9-4CC2-942C-9FE9E7507B80")]
+    [Guid("6E6EA4E5-9162-55BA-86BE-1E8514F0220C")]
     [ComImport()]
     [CoClass(typeof(AccountingTemplateListClass))]
     public interface AccountingTemplateList : _AccountingTemplateList {
