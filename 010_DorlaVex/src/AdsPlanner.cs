@@ -33,7 +33,7 @@ namespace DorlaVex {
     /// CoClass binding for new AdsPlanner().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("9C8B26D6-BE3C-42EE-B441-E410032A068B")]
+    [Guid("AA938F56-49CA-4F72-843F-9AC3587F8BDB")]
     [ComImport()]
     [CoClass(typeof(AdsPlannerClass))]
     public interface AdsPlanner : _AdsPlanner {
