@@ -27,14 +27,14 @@ namespace DorlaVex {
     /// CoClass binding for new AggregateGroupItem().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("D2836231-55B8-42C3-BEB3-F15AF5D16132")]
+    [Guid("E3E1B968-5C8E-5491-B932-15FCE7301D02")]
     [ComImport()]
     [CoClass(typeof(AggregateGroupItemClass))]
     public interface AggregateGroupItem : _AggregateGroupItem {
     }
     
     /// <summary>
-    /// Implementation class sharing the interface GUID as its class id.
+    /// Implementation class; every member is forwarded to COM.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("D2836231-55B8-42C3-BEB3-F15AF5D16132")]
