@@ -29,7 +29,7 @@ namespace DorlaVex {
     /// CoClass binding for new AllowanceCharge().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("080BF5D8-5304-4AEA-9055-A62CBC8740D1")]
+    [Guid("C504BB43-B67A-5DB7-A95A-983FB9D22C7A")]
     [ComImport()]
     [CoClass(typeof(AllowanceChargeClass))]
     [DefaultMember("ID")]
