@@ -44,7 +44,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankAccountFmtFieldList().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("9B82EEC7-4800-4E0B-A412-C5F108F7CFFA")]
+    [Guid("A0756B70-EE2C-536A-8564-DD1714A588C0")]
     [ComImport()]
     [CoClass(typeof(BankAccountFmtFieldListClass))]
     public interface BankAccountFmtFieldList : _BankAccountFmtFieldList {
