@@ -36,7 +36,7 @@ namespace DorlaVex {
     /// CoClass binding for new Bank().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("8AAEB9BF-2874-4C06-8ABA-B43815920F48")]
+    [Guid("49A14BF4-D97C-49B6-8EC9-2DF2EED3EF86")]
     [ComImport()]
     [CoClass(typeof(BankClass))]
     [DefaultMember("Code")]
