@@ -49,7 +49,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankLedgerAccountCategoryList().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("2C8E8F17-7B0A-4076-A635-81D2E38D4ADD")]
+    [Guid("5BF4826E-1C1F-540E-93A2-2B82DA2BD1E6")]
     [ComImport()]
     [CoClass(typeof(BankLedgerAccountCategoryListClass))]
     public interface BankLedgerAccountCategoryList : _BankLedgerAccountCategoryList {
