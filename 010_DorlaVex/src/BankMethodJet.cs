@@ -28,7 +28,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankMethod().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("A88128A1-277E-45C0-BC0D-625B21074F0D")]
+    [Guid("E26CCE2E-4E24-5213-A8D6-130DA5943E6E")]
     [ComImport()]
     [CoClass(typeof(BankMethodClass))]
     [DefaultMember("Code")]
