@@ -50,7 +50,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankNote().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("48D7339B-EC29-4F1A-8F3F-B1B0E83C731F")]
+    [Guid("0BD53A5E-7DE3-54DA-A90C-94CBBF75B1FA")]
     [ComImport()]
     [CoClass(typeof(BankNoteClass))]
     [DefaultMember("BankNoteTypeCode")]
