@@ -28,7 +28,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankReceipt().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("23223938-AC3E-4A0D-A805-6301779DFBC6")]
+    [Guid("56DDD975-B063-510F-B2BF-C3F1A1D205DB")]
     [ComImport()]
     [CoClass(typeof(BankReceiptClass))]
     [DefaultMember("DocumentNumber")]
