@@ -90,7 +90,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankReceiptList().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("DF9346D4-89B0-4FE4-B6E7-A466966EF2EC")]
+    [Guid("2D99FDEA-2EC1-5D48-BE3D-36F56321DB4F")]
     [ComImport()]
     [CoClass(typeof(BankReceiptListClass))]
     public interface BankReceiptList : _BankReceiptList {
