@@ -28,7 +28,7 @@ namespace DorlaVex {
     /// CoClass binding for new BankRemittance().
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [Guid("C0584244-300F-42DB-80B5-AE6D2D34AEBD")]
+    [Guid("25938A1F-1AA4-580B-93E6-5A53E2A92E7F")]
     [ComImport()]
     [CoClass(typeof(BankRemittanceClass))]
     [DefaultMember("RemittanceNumber")]
