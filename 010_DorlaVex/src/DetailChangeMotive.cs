@@ -11,7 +11,7 @@ namespace DorlaVex
     /// </summary>
     [ComImport]
     [CoClass(typeof(DetailChangeMotiveClass))]
-    [Guid("7EEF4AED-A3D5-417B-B1F0-B1323795ED6C")]
+    [Guid("C7A8523D-1CAD-4CF4-B487-E20EA22D3FA0")]
     public interface DetailChangeMotive : _DetailChangeMotive
     {
     }
