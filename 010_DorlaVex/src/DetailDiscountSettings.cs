@@ -10,7 +10,7 @@ namespace DorlaVex
     /// attribute.
     /// </summary>
     [CoClass(typeof(DetailDiscountSettingsClass))]
-    [Guid("255D0142-6413-4861-891A-2BA3883F5B1D")]
+    [Guid("A3826071-E995-4E3D-BD98-0E7B29598BB6")]
     [ComImport]
     public interface DetailDiscountSettings : _DetailDiscountSettings
     {
