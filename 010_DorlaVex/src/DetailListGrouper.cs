@@ -10,7 +10,7 @@ namespace DorlaVex
     /// </summary>
     [CoClass(typeof(DetailListGrouperClass))]
     [ComImport]
-    [Guid("35493F36-9AA5-4FE3-B4A5-C49EF16CE8E7")]
+    [Guid("EC238DD7-5238-41CE-8212-9DCAAEC7167F")]
     public interface DetailListGrouper : _DetailListGrouper
     {
     }
