@@ -8,7 +8,7 @@ namespace DorlaVex
     /// <summary>
     /// Creating this interface with new yields a DigitalSignatureClass.
     /// </summary>
-    [Guid("39B076CC-61F4-44AF-857F-2F952F99E01E")]
+    [Guid("8F045D98-4BAD-4652-9CE1-F3F0928139A1")]
     [ComImport]
     [CoClass(typeof(DigitalSignatureClass))]
     public interface DigitalSignature : _DigitalSignature
