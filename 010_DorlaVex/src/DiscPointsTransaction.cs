@@ -10,7 +10,7 @@ namespace DorlaVex
     /// </summary>
     [ComImport]
     [CoClass(typeof(DiscPointsTransactionClass))]
-    [Guid("B472CEE7-EE34-4D21-91C0-290AE7B42ABD")]
+    [Guid("61EF9FAB-8E6A-4963-8E64-825E71A3F347")]
     public interface DiscPointsTransaction : _DiscPointsTransaction
     {
     }
