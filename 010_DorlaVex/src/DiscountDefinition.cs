@@ -8,7 +8,7 @@ namespace DorlaVex
     /// <summary>
     /// Creating this interface with new yields a DiscountDefinitionClass.
     /// </summary>
-    [Guid("7E5335C8-890F-4B75-965E-FC930957F174")]
+    [Guid("F4250271-4036-40C8-85FD-7683794668E1")]
     [ComImport]
     [CoClass(typeof(DiscountDefinitionClass))]
     public interface DiscountDefinition : _DiscountDefinition
