@@ -9,7 +9,7 @@ namespace DorlaVex
     /// Unlike the other interfaces this one carries the FCanCreate flag; new goes to
     /// DiscountEligibleItemClass.
     /// </summary>
-    [Guid("51298127-5E9C-4099-9C6D-B483E6801D91")]
+    [Guid("0662F738-11F5-40B9-BA91-29AC0F6DF460")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [CoClass(typeof(DiscountEligibleItemClass))]
