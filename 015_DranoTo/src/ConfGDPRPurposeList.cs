@@ -9,7 +9,7 @@ namespace DranoTo
     /// goes through Item; creating it with new builds the ConfGDPRPurposeListClass named in
     /// CoClass.
     /// </summary>
-    [ComImport, DefaultMember("Item"), Guid("53049015-214F-4628-A551-B30804BDE6D7"), CoClass(typeof(ConfGDPRPurposeListClass))]
+    [ComImport, DefaultMember("Item"), Guid("35B0FBA0-9D04-4026-9A48-0209B65C0B81"), CoClass(typeof(ConfGDPRPurposeListClass))]
     public interface ConfGDPRPurposeList : _ConfGDPRPurposeList
     {
     }
