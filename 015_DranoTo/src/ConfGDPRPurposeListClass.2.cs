@@ -7,7 +7,7 @@ namespace DranoTo
 {
 
     /// <summary>
-    /// Shares its Guid with the ConfGDPRPurposeList interface; it is used here as the class id for
+    /// Its Guid is the class id used for
     /// creation, so changing it breaks CoClass activation.
     /// </summary>
     [ComImport, Guid("53049015-214F-4628-A551-B30804BDE6D7"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
