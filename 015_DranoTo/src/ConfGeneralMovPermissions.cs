@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace DranoTo
 {
     /// <summary>
-    /// Interface and coclass share this Guid; new ConfGeneralMovPermissions() creates
+    /// Shares the Guid of _ConfGeneralMovPermissions; new ConfGeneralMovPermissions() creates
     /// ConfGeneralMovPermissionsClass.
     /// </summary>
-    [ComImport, Guid("21A541AE-CC9C-4ABA-86D4-D28B16170BCE"), CoClass(typeof(ConfGeneralMovPermissionsClass))]
+    [ComImport, Guid("224D44AC-683A-4AA4-810A-CD7199DEBCD3"), CoClass(typeof(ConfGeneralMovPermissionsClass))]
     public interface ConfGeneralMovPermissions : _ConfGeneralMovPermissions
     {
 
