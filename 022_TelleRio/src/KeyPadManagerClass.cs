@@ -9,7 +9,7 @@ namespace TelleRio
     /// <summary>
     /// CoClass lets code write new KeyPadManager() and get a KeyPadManagerClass instance.
     /// </summary>
-    [Guid("18D1B629-D7CF-46B5-BE26-8AACA83EF8CD"), CoClass(typeof(KeyPadManagerClass))]
+    [Guid("39EA339D-5158-4B09-ACC7-EF0DEDD9B447"), CoClass(typeof(KeyPadManagerClass))]
     public interface KeyPadManager : _KeyPadManager
     {
     }
