@@ -9,7 +9,7 @@ namespace TelleRio
     /// <summary>
     /// CoClass lets new MultipleSelector() create a MultipleSelectorClass.
     /// </summary>
-    [CoClass(typeof(MultipleSelectorClass)), Guid("497FA83D-C466-4E58-9482-8842547DD177")]
+    [CoClass(typeof(MultipleSelectorClass)), Guid("F67DAABA-C0C7-4EEF-B42D-57FE2E69E581")]
     public interface MultipleSelector : _MultipleSelector
     {
     }
