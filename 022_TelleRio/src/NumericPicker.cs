@@ -9,7 +9,7 @@ namespace TelleRio
     /// <summary>
     /// CoClass lets new NumericPicker() create a NumericPickerClass.
     /// </summary>
-    [Guid("DF35F2EB-AF96-4CA1-8EE7-E08AF66D521E"), CoClass(typeof(NumericPickerClass))]
+    [Guid("0275F68A-6105-4DDE-B6C8-AA3DF7DDAAFD"), CoClass(typeof(NumericPickerClass))]
     public interface NumericPicker : _NumericPicker
     {
     }
