@@ -9,7 +9,7 @@ namespace TelleRio
     /// <summary>
     /// CoClass lets new POSDeviceSelector() create a POSDeviceSelectorClass.
     /// </summary>
-    [CoClass(typeof(POSDeviceSelectorClass)), Guid("59017099-06E8-47F4-BCB8-1B62C94206A1")]
+    [CoClass(typeof(POSDeviceSelectorClass)), Guid("C83DB9B4-A773-448F-801F-E5B0788B3083")]
     public interface POSDeviceSelector : _POSDeviceSelector
     {
     }
