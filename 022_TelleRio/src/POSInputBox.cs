@@ -9,7 +9,7 @@ namespace TelleRio
     /// <summary>
     /// CoClass lets new POSInputBox() create a POSInputBoxClass.
     /// </summary>
-    [CoClass(typeof(POSInputBoxClass)), Guid("744E9331-08A5-4F68-968D-8968F4BC95F2")]
+    [CoClass(typeof(POSInputBoxClass)), Guid("DF5A6851-4DA7-4E24-8ED6-BD50366F2665")]
     public interface POSInputBox : _POSInputBox
     {
     }
