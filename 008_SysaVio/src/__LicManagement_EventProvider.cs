@@ -256,11 +256,21 @@ namespace GartaRel
     }
 
     /// <summary>
-    /// This only suppresses finalization. Sinks that are still advised stay connected until their
-    /// handlers are removed.
+    /// Unadvises every sink that is still advised and releases the connection point.
     /// </summary>
     public void Dispose()
     {
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          foreach (__LicManagement_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject((object) m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
