@@ -348,10 +348,21 @@ namespace GartaRel
     }
 
     /// <summary>
-    /// Nothing is unadvised or released here, so remove each handler to disconnect it.
+    /// Unadvises every sink that is still advised and releases the connection point.
     /// </summary>
     public void Dispose()
     {
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          foreach (__LicUpgrading_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject((object) m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
