@@ -149,8 +149,23 @@ namespace DorlaVex
 
         public void Dispose()
         {
-            this.Finalize();
+            ReleaseConnection();
             GC.SuppressFinalize(this);
+        }
+
+        private void ReleaseConnection()
+        {
+            lock (this)
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (__ExpressionParser_SinkHelper aSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 }
