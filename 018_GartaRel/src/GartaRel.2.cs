@@ -241,8 +241,18 @@ namespace GartaRel
         }
         public void Dispose()
         {
-            this.Finalize();
+            ReleaseConnection();
             GC.SuppressFinalize(this);
+        }
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private void ReleaseConnection()
+        {
+            if (this.m_ConnectionPoint == null) return;
+            foreach (__LicSelecting_SinkHelper eventSink in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
         }
    }
 	// Selecting event
@@ -669,8 +679,18 @@ namespace GartaRel
         }
         public void Dispose()
         {
-            this.Finalize();
+            ReleaseConnection();
             GC.SuppressFinalize(this);
+        }
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private void ReleaseConnection()
+        {
+            if (this.m_ConnectionPoint == null) return;
+            foreach (__LicActivating_SinkHelper eventSink in this.m_aEventSinkHelpers)
+                this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
         }
    }
 }
