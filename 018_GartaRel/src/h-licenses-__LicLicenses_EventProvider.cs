@@ -198,6 +198,25 @@ namespace GartaRel
 		// Dispose
 		public void Dispose()
 		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						foreach (__LicLicenses_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	};
