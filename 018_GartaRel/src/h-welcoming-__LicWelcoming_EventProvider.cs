@@ -125,7 +125,27 @@ namespace GartaRel
 		// Dispose
 		public void Dispose()
 		{
-			// Only suppresses finalization. Unadvise is called only from the remove methods.
+			// Unadvises every remaining helper, releases the connection point and suppresses
+			// finalization.
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						foreach (__LicWelcoming_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	};
