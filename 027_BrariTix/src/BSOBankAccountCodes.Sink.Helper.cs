@@ -241,9 +241,19 @@ namespace BrariTix {
         }
         
         /// <summary>
-        /// Only suppresses finalization. Sinks stay advised until their handlers are removed.
+        /// Unadvises every remaining sink and releases the connection point.
         /// </summary>
         public void Dispose() {
+            lock(this) {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__BSOBankAccountCodes_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
             return;
         }
