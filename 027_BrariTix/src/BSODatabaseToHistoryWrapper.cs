@@ -316,13 +316,27 @@ namespace BrariTix
 			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container);
 		}
 		/// <summary>
-		/// Runs the Finalize cleanup now and suppresses the finalizer so that cleanup does not run
-		/// a second time.
+		/// Unadvises every remaining sink, releases the connection point and suppresses the
+		/// finalizer.
 		/// </summary>
 		public void  Dispose()
 		{
-			Finalize();
+			ReleaseConnection();
 			System.GC.SuppressFinalize(this);
+		}
+		private void  ReleaseConnection()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__BSODatabaseToHistory_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 	}
 }
