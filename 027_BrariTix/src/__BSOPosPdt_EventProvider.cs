@@ -537,11 +537,21 @@ namespace BrariTix
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)source, false);
         }
         /// <summary>
-        /// Dispose only suppresses finalization. It neither unadvises sinks nor releases the
-        /// connection point, so handlers have to be removed to end their subscriptions.
+        /// Dispose unadvises every remaining sink and releases the connection point.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__BSOPosPdt_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
