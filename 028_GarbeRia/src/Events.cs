@@ -157,7 +157,19 @@ namespace GarbeRia {
 
     public void Dispose()
     {
-      // This only suppresses finalization. Sinks stay advised until each handler is removed.
+      // Unadvises every remaining sink and releases the connection point.
+      lock (this) {
+        if (m_ConnectionPoint != null) {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++) {
+            __SAFTExport13_SinkHelper helper = (__SAFTExport13_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
@@ -281,6 +293,18 @@ namespace GarbeRia {
 
     public void Dispose()
     {
+      lock (this) {
+        if (m_ConnectionPoint != null) {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++) {
+            __SAFTExport12_SinkHelper helper = (__SAFTExport12_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
@@ -455,6 +479,18 @@ namespace GarbeRia {
 
     public void Dispose()
     {
+      lock (this) {
+        if (m_ConnectionPoint != null) {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++) {
+            __SAFTExportFactory_SinkHelper helper = (__SAFTExportFactory_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
@@ -534,6 +570,18 @@ namespace GarbeRia {
 
     public void Dispose()
     {
+      lock (this) {
+        if (m_ConnectionPoint != null) {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++) {
+            __SAFTPayments_SinkHelper helper = (__SAFTPayments_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
