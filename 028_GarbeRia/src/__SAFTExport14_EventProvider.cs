@@ -185,11 +185,25 @@ namespace GarbeRia
 		}
 		
 		/// <summary>
-		/// Only suppresses finalization. Advised sinks remain connected until each handler is
-		/// removed.
+		/// Unadvises every remaining sink and releases the connection point.
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; ++index)
+					{
+						__SAFTExport14_SinkHelper tmpSinkHelper = (__SAFTExport14_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
