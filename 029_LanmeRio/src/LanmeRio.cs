@@ -245,7 +245,18 @@ namespace LanmeRio
 
         public void Dispose()
         {
-            // No finalizer is declared, so only SuppressFinalize is left to do.
+            // Unadvises every remaining sink and releases the connection point.
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__MessagingCenter_SinkHelper STempSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(STempSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -522,6 +533,17 @@ namespace LanmeRio
 
         public void Dispose()
         {
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__MessagingWizard_SinkHelper STempSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(STempSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -677,6 +699,17 @@ namespace LanmeRio
 
         public void Dispose()
         {
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__OneMessageWizard_SinkHelper STempSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(STempSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
