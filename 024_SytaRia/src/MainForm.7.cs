@@ -379,9 +379,9 @@ namespace SytaRia
                 SaveDialog.Filter = "Files(*.XML)|*.XML";
                 SaveDialog.AddExtension = true;
                 SaveDialog.DefaultExt = ".XML";
-                // "hh" is a 12-hour clock, so a morning and an afternoon export at the same minute
-                // get the same default name.
-                SaveDialog.FileName = "Exportação " + DateTime.Now.ToString("yyyy-MM-dd hh-mm") + ".XML";
+                // "HH" is the 24-hour clock, so a morning and an afternoon export at the same
+                // minute get different default names.
+                SaveDialog.FileName = "Exportação " + DateTime.Now.ToString("yyyy-MM-dd HH-mm") + ".XML";
 
                 // Cancelling the dialog leaves the export untouched and writes nothing.
                 if (SaveDialog.ShowDialog() != DialogResult.OK) return;
