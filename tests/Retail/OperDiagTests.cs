@@ -67,6 +67,36 @@ namespace Tests.Retail
         }
 
         [Fact]
+        public void DeleteByCreationDateKeepsRowsStampedAtMidnightAfterTheEndDate()
+        {
+            string catalog = db.NewCatalog();
+            db.AddOperation(catalog, 130, "", 2, new DateTime(2026, 3, 4, 23, 59, 0), "a");
+            long opKept = db.AddOperation(catalog, 130, "", 2, new DateTime(2026, 3, 5), "b");
+            db.AddLog(catalog, "dentro", new DateTime(2026, 3, 4, 23, 59, 0));
+            long logKept = db.AddLog(catalog, "meia-noite", new DateTime(2026, 3, 5));
+            SysOperations ops = new SysOperations();
+            SysDiagnostics diag = new SysDiagnostics();
+
+            ops.OperationsDeleteByCreationDate(new DateTime(2026, 3, 2), new DateTime(2026, 3, 4));
+            diag.LogDeleteByCreationDate(SysDiagnostics.DiagnosticsType.LogUser, new DateTime(2026, 3, 2), new DateTime(2026, 3, 4));
+
+            Assert.Equal(new[] { opKept }, Ids(ops.OperationsByIdGet(0, 0)));
+            Assert.Equal(new[] { logKept }, Ids(diag.LogByIdGet(SysDiagnostics.DiagnosticsType.LogUser, 0, 0)));
+        }
+
+        [Fact]
+        public void ReadWithAFilterAndAnOrderReturnsTheRows()
+        {
+            string catalog = db.NewCatalog();
+            long a = db.AddOperation(catalog, 130, "", 0, new DateTime(2026, 3, 2, 10, 0, 0), "a");
+            long b = db.AddOperation(catalog, 128, "", 0, new DateTime(2026, 3, 3, 10, 0, 0), "b");
+            long log = db.AddLog(catalog, "primeiro", new DateTime(2026, 3, 2, 10, 0, 0));
+
+            Assert.Equal(new[] { b, a }, Ids(HlpDb.OperationsGenericGet("[ComandoRes] IS NULL", "Id DESC", 0)));
+            Assert.Equal(new[] { log }, Ids(HlpDb.LogGenericGet(1, "[Mensagem] IS NOT NULL", "Id", 0)));
+        }
+
+        [Fact]
         public void LogsListCountAndDeleteByIdRange()
         {
             string catalog = db.NewCatalog();
