@@ -99,6 +99,21 @@ namespace Tests.Retail
         }
 
         [Fact]
+        public void DocumentLineQuantityAndPriceAreReadWithADecimalPoint()
+        {
+            RtlDocumentos docs = new RtlDocumentos();
+            // The short second record keeps the document from being sent, so its lines come back.
+            string fe = Strings.Chr(0xFE).ToString(), ff = Strings.Chr(0xFF).ToString();
+            string linhas = "A1" + fe + "ARM" + fe + "1.5" + fe + "2.25" + ff + "A2" + fe + "ARM" + ff;
+
+            RtlDocumentoComercial res = docs.DocumentoInserirEx("42", "2026-03-02", linhas);
+
+            RtlDocumentoComercialLin lin = Assert.Single(res.DocLines);
+            Assert.Equal(1.5, lin.Quantidade);
+            Assert.Equal(2.25, lin.PrecoUnitario);
+        }
+
+        [Fact]
         public void RtlSystemListsOperationsAndDeletesThem()
         {
             RtlSystem sys = new RtlSystem();
