@@ -50,6 +50,9 @@ namespace GalroVan.Shared
 
             try
             {
+                // A warning that an earlier command left is not this document's.
+                Engine.ClearEvents();
+
                 //* Create Complex Sage Items
                 JObject HeadObj = (JObject)Obj.DeepClone(); ; //* Independent Header
                 HeadObj.Remove("Taxes");

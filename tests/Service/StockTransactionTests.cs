@@ -71,11 +71,10 @@ namespace Tests.Service
         public StockTransactionRefusalTests(ServiceFixture service)
         {
             this.service = service;
+            SavedSaleDocument.Seed(service);
             service.Execute("INSERT INTO [Document] ([TransDocument], [Description], [TransDocType]) VALUES (N'TRF', N'Transferência', 2)");
-            service.Execute("INSERT INTO [Warehouse] ([WarehouseID], [Description]) VALUES (1, N'Armazém central')");
             service.Execute("INSERT INTO [Color] ([ColorID], [Description]) VALUES (0, N'')");
             service.Execute("INSERT INTO [Size] ([SizeID], [Description]) VALUES (0, N'')");
-            service.Execute("INSERT INTO [Item] ([ItemID], [Description], [TaxableGroupID], [UnitOfSaleID]) VALUES (N'PARAF10', N'Parafuso 10 mm', 2, N'UN')");
         }
 
         [Fact]
@@ -88,6 +87,10 @@ namespace Tests.Service
             Assert.StartsWith("Warning Error | Number: 0", row.Item2);
             Assert.Contains("Description: The outgoing warehouse and the receipt warehouse of a transfer must differ.", row.Item2);
             Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [StockTransaction]", service.Db).ExecuteScalar()));
+
+            // The next command, a temporary sale document, is not answered with the transfer's warning.
+            row = service.Run("CREATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"PartyID\":7,\"DocumentType\":0,\"Details\":[{\"ItemID\":\"PARAF10\",\"Quantity\":4,\"UnitPrice\":2.5}]}");
+            Assert.Contains("\"TransDocNumber\":1", row.Item2);
         }
     }
 }
