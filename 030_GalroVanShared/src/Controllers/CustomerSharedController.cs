@@ -63,7 +63,8 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj { Status = HttpStatusCode.NotFound, Message = "" };
 
 
-                JObject OldCustomerObj = JObject.FromObject(DSOCache.CustomerProvider.GetCustomer(ID, false, true, "", false));
+                var OldCustomer = DSOCache.CustomerProvider.GetCustomer(ID, false, true, "", false);
+                JObject OldCustomerObj = JObject.FromObject(OldCustomer);
                 string ValidationRes = Helpers.Json.Validate(ref OldCustomerObj, ref Obj);
                 if (!string.IsNullOrWhiteSpace(ValidationRes))
                     return new SmartResponseObj { Status = HttpStatusCode.BadRequest, Message = ValidationRes };
@@ -80,6 +81,9 @@ namespace GalroVan.Shared.Controllers
 
 
                 CustomerClass SageObj = OldCustomerObj.ToObject<CustomerClass>();
+                SageObj.ItemContractList = OldCustomer.ItemContractList;
+                SageObj.ContractList = OldCustomer.ContractList;
+                SageObj.ImputeList = OldCustomer.ImputeList;
 
                 //Complete the file
                 CompleteObj(ref SageObj, Obj);
