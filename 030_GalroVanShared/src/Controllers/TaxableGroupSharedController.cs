@@ -73,14 +73,16 @@ namespace GalroVan.Shared.Controllers
                 _ori["TaxableGroupID"] = ID;
 
                 // Clone Original Object
+                JToken _storedTaxableGroupRulesList = _ori["TaxableGroupRulesList"];
                 _ori.Property("TaxableGroupRulesList").Remove();
                 // TaxableGroupRulesList is removed above without a null check, so the merged
                 // record is expected to contain it; if absent the call throws and the handler
                 // answers 500.
                 TaxableGroupClass _newObj = _ori.ToObject<TaxableGroupClass>();
 
-                // Rules are replaced only when the patch sends a non-blank list; otherwise the
-                // stored rules are dropped from _newObj by the removal above.
+                // Rules are replaced only when the patch sends a non-blank list; when it sends
+                // none, the stored list is passed on so it is kept.
+                if (Obj["TaxableGroupRulesList"] == null && _storedTaxableGroupRulesList != null) Obj["TaxableGroupRulesList"] = _storedTaxableGroupRulesList;
                 CompleteObj(ref _newObj, Obj);
 
                 // Save Entity In BO
