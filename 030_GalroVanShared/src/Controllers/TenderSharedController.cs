@@ -63,7 +63,8 @@ namespace GalroVan.Shared.Controllers
 
                 // The stored tender is the base, so fields absent from the request keep their
                 // saved values.
-                JObject SageObj = JObject.FromObject(Engine.DSOCache.TenderProvider.GetTender(ID));
+                var Stored = Engine.DSOCache.TenderProvider.GetTender(ID);
+                JObject SageObj = JObject.FromObject(Stored);
 
                 // Json.Validate takes both objects by ref and a non-blank result means a 400 with
                 // nothing saved.
@@ -81,6 +82,8 @@ namespace GalroVan.Shared.Controllers
                 SageObj.Property("DebitedDocuments").Remove();
 
                 DranoTo.TenderClass SageObject = SageObj.ToObject<DranoTo.TenderClass>();
+                SageObject.SeriesBarcodeList = Stored.SeriesBarcodeList;
+                SageObject.DebitedDocuments = Stored.DebitedDocuments;
 
                 CompleteObj(ref SageObject, Obj);
 
