@@ -57,7 +57,8 @@ namespace GalroVan.Shared.Controllers
             {
                 if (!Engine.DSOCache.TillProvider.TillExists(ID)) return new SmartResponseObj { Status = HttpStatusCode.NotFound, Message = "" };
 
-                JObject SageObj = JObject.FromObject(Engine.DSOCache.TillProvider.GetTill(ID));
+                var Stored = Engine.DSOCache.TillProvider.GetTill(ID);
+                JObject SageObj = JObject.FromObject(Stored);
 
                 String Message = Json.Validate(ref SageObj, ref Obj);
                 if (!String.IsNullOrWhiteSpace(Message)) return new SmartResponseObj { Status = HttpStatusCode.BadRequest, Message = Message };
@@ -70,6 +71,7 @@ namespace GalroVan.Shared.Controllers
                 SageObj.Property("TillBankAccount").Remove();
 
                 DranoTo.TillClass SageObject = SageObj.ToObject<DranoTo.TillClass>();
+                SageObject.TillBankAccount = Stored.TillBankAccount;
 
                 CompleteObj(ref SageObject, Obj);
 
