@@ -170,12 +170,11 @@ namespace ZenteRio
         }
 
         /// <summary>
-        /// Runs the teardown in Finalize, then suppresses finalization so the collector does not
-        /// run it a second time.
+        /// Runs the teardown in ReleaseConnection, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -307,7 +306,7 @@ namespace ZenteRio
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -527,7 +526,7 @@ namespace ZenteRio
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -655,7 +654,7 @@ namespace ZenteRio
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -782,7 +781,7 @@ namespace ZenteRio
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -996,7 +995,7 @@ namespace ZenteRio
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -7,7 +7,7 @@ namespace DranoTo {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DatabaseCreator_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -28,7 +28,7 @@ namespace DranoTo {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__SysInfoGeneral_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -49,7 +49,7 @@ namespace DranoTo {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__UpdateServices_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -70,7 +70,7 @@ namespace DranoTo {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__BackupJob_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {

@@ -247,11 +247,11 @@ namespace DranoTo {
         }
         
         /// <summary>
-        /// Calls Finalize directly. SuppressFinalize then stops the garbage collector from running
-        /// it a second time.
+        /// Releases the connection now. SuppressFinalize then spares the collector the object's
+        /// finalization.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -414,11 +414,10 @@ namespace DranoTo {
         }
         
         /// <summary>
-        /// Calls Finalize and then suppresses it, so that cleanup does not run a second time at
-        /// collection.
+        /// Releases the connection and then suppresses the object's finalization.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -530,7 +529,7 @@ namespace DranoTo {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -793,11 +792,11 @@ namespace DranoTo {
         }
         
         /// <summary>
-        /// Calls Finalize directly. SuppressFinalize keeps the finalizer from running again at
-        /// collection.
+        /// Releases the connection now. SuppressFinalize spares the collector the object's
+        /// finalization.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -536,7 +536,7 @@ namespace ZenteRio
 
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

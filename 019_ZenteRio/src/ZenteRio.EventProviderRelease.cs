@@ -7,7 +7,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSOTaxes_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -28,7 +28,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSOSupplier_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -49,7 +49,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSOSystemInfo_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -70,7 +70,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSOItem_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -91,7 +91,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSORecalculate_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -112,7 +112,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSOItemTransaction_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {
@@ -133,7 +133,7 @@ namespace ZenteRio {
         /// provider is back where it started. Dispose calls this; it does nothing once the last
         /// handler has been removed.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (__DSOCustomer_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers) {

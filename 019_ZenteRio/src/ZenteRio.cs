@@ -164,11 +164,11 @@ namespace ZenteRio {
         }
         
         /// <summary>
-        /// SuppressFinalize after the explicit call stops the finalizer from running the same
-        /// cleanup a second time.
+        /// Releases the connection now; the provider has no finalizer, so SuppressFinalize only
+        /// spares the collector the object's finalization.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }
@@ -366,7 +366,7 @@ namespace ZenteRio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }
@@ -490,7 +490,7 @@ namespace ZenteRio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }
@@ -675,7 +675,7 @@ namespace ZenteRio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }
@@ -798,7 +798,7 @@ namespace ZenteRio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }
@@ -915,7 +915,7 @@ namespace ZenteRio {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }
