@@ -194,9 +194,9 @@ namespace GalroVan.Shared.Controllers
             if (Obj["PartyInfo"] != null)
             {
                 PartyInfoObj = PartyInfoJson.ToObject<PartyClass>();
-                // A fresh party ID is generated on every call, including patches, using type 4 and
-                // the contact's ID.
-                PartyInfoObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID((PartyTypeEnum)4, SageObj.OtherContactID);
+                // A fresh party ID is generated on every call, including patches, using the other
+                // contacts' party type and the contact's ID.
+                PartyInfoObj.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptOther, SageObj.OtherContactID);
 
                 if (!string.IsNullOrWhiteSpace(extraFieldsList))
                 {
