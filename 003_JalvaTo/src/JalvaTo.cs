@@ -3,7 +3,6 @@ namespace JalvaTo {
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Security.Permissions;
-using System.Reflection;
     
 
 /// <summary>
@@ -511,10 +510,28 @@ m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(po
 }
 public void Dispose()
         {
-            // Reflection dispatches Finalize virtually, so this runs the class's own finalizer
-            // override if it has one. SuppressFinalize then stops the collector from running it a
-            // second time.
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint != null))
+                {
+                    foreach (__clsReportFactory_SinkHelper pSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
 
