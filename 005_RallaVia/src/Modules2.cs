@@ -101,7 +101,16 @@ namespace DorlaVex {
     }
 
     public void Dispose() {
-      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
+      lock (this) {
+        if (this.m_ConnectionPoint != null) {
+          foreach (__ExpressionParser_SinkHelper sink_helper in this.m_aEventSinkHelpers) {
+            this.m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
+          this.m_aEventSinkHelpers = null;
+        }
+      }
       System.GC.SuppressFinalize(this);
     }
   }
