@@ -138,7 +138,19 @@ namespace S50cPrint18
 		public void Dispose()
 		{
 			System.GC.SuppressFinalize(this);
-			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			lock(this)
+			{
+				if ((this.m_ConnectionPoint != null))
+				{
+					foreach (__BSOPrintCustomDoc_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 		}
 	}
 	#endregion
