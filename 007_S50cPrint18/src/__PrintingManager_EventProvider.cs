@@ -520,12 +520,24 @@ namespace S50cPrint18
         }
         
         /// <summary>
-        /// Runs the finalizer's cleanup directly, then suppresses finalization so that cleanup does
-        /// not run a second time.
+        /// Unadvises every sink that is still advised and releases the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__PrintingManager_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     } 
