@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
-using System.Reflection;
 using System.Threading;
 namespace GartaRel
 {
@@ -525,9 +524,22 @@ this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropSer
 
 public void Dispose() 
 {
-// Finalize is protected and cannot be called directly from C#, so it is invoked by reflection.
-// SuppressFinalize keeps the runtime from finalizing this object afterwards.
-typeof(Object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+bool lockTaken = false;
+try {
+Monitor.Enter(this, ref lockTaken);
+if ((this.m_ConnectionPoint != null)) {
+foreach (__LicActivating_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+}
+Marshal.ReleaseComObject(this.m_ConnectionPoint);
+this.m_ConnectionPoint = null;
+this.m_aEventSinkHelpers = null;
+}
+}
+finally
+{
+if (lockTaken) { Monitor.Exit(this); }
+}
 System.GC.SuppressFinalize(this);
 }
 
