@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections;
-using System.Reflection;
 using System.Threading;
 namespace GartaRel
 {
@@ -260,9 +259,22 @@ this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropSer
 
 public void Dispose() 
 {
-// Finalize is protected, so reflection is used to run it. SuppressFinalize afterwards prevents a
-// second run by the runtime.
-typeof(Object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+bool lockTaken = false;
+try {
+Monitor.Enter(this, ref lockTaken);
+if ((this.m_ConnectionPoint != null)) {
+foreach (__LicSelecting_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+}
+Marshal.ReleaseComObject(this.m_ConnectionPoint);
+this.m_ConnectionPoint = null;
+this.m_aEventSinkHelpers = null;
+}
+}
+finally
+{
+if (lockTaken) { Monitor.Exit(this); }
+}
 System.GC.SuppressFinalize(this);
 }
 
