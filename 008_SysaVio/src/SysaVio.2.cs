@@ -113,6 +113,29 @@ namespace GartaRel
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)aCPC, false);
         }
 
+        ~__LicWelcoming_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (__LicWelcoming_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         public void Dispose()
         {
             // Dispose calls the non-public instance Finalize that reflection finds on this type,
@@ -476,6 +499,29 @@ namespace GartaRel
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)aCPC, false);
         }
 
+        ~__LicImporting_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (__LicImporting_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         /// <summary>
         /// Same pattern as the welcome-screen provider: the reflected Finalize runs first, then
         /// finalization is suppressed.
@@ -652,6 +698,29 @@ namespace GartaRel
         public __LicLicenses_EventProvider(object aCPC)
         {
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)aCPC, false);
+        }
+
+        ~__LicLicenses_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (__LicLicenses_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         public void Dispose()
@@ -889,6 +958,29 @@ namespace GartaRel
         public __LicAPI_EventProvider(object aCPC)
         {
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)aCPC, false);
+        }
+
+        ~__LicAPI_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (__LicAPI_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         public void Dispose()
