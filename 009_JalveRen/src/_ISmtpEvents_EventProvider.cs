@@ -1,7 +1,6 @@
 namespace JalveRen {
     using System;
     using System.Collections;
-    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Microsoft.Win32;
@@ -263,7 +262,20 @@ namespace JalveRen {
             m_wkConnectionPointContainer = new System.WeakReference(((COMTypes.IConnectionPointContainer)(container)), false);
         }
         public void Dispose() {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            try {
+                System.Threading.Monitor.Enter(this);
+                if ((m_ConnectionPoint != null)) {
+                    foreach (JalveRen._ISmtpEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
