@@ -1,7 +1,6 @@
 using GarvoRix;
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
@@ -478,12 +477,33 @@ namespace GarvoRix
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)ConnectionPointContainer_, false);
         }
         /// <summary>
-        /// Calls Finalize by reflection, which dispatches to any override, then suppresses the GC's
-        /// own call so it does not run a second time.
+        /// Unadvises every sink that is still advised and releases the connection point, then
+        /// suppresses the GC's own call.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__MaintenanceEvents_SinkHelper __MaintenanceEvents_SinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(__MaintenanceEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
