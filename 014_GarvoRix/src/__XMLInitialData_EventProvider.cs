@@ -1,7 +1,6 @@
 using GarvoRix;
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
@@ -324,12 +323,33 @@ namespace GarvoRix
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)ConnectionPointContainer_, false);
         }
         /// <summary>
-        /// Invokes Finalize through reflection, which dispatches virtually to this class's override
-        /// if there is one. It then suppresses the GC's own call so that cleanup runs once.
+        /// Unadvises every sink that is still advised and releases the connection point, then
+        /// suppresses the GC's own call.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__XMLInitialData_SinkHelper __XMLInitialData_SinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(__XMLInitialData_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
