@@ -726,6 +726,43 @@ namespace GartaRel
 
 		#region Implements
 		/// <summary>
+		/// Unadvises every remaining helper and releases the connection point.
+		/// </summary>
+		~__LicUpgrading_EventProvider()
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (this.m_ConnectionPoint != null)
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__LicUpgrading_SinkHelper helper = (__LicUpgrading_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Runs Finalize through reflection, then tells the GC not to finalize this instance again.
 		/// </summary>
 		public void Dispose()
