@@ -118,7 +118,19 @@ namespace S50cSC22
 		}
 		public void Dispose()
 		{
-			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__BSOSCLedgerAccount_SinkHelper tmp in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
