@@ -410,6 +410,26 @@ namespace BrariTix {
             m_wkConnectionPointContainer = new System.WeakReference((object)(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pObject, false);
         }
 
+        ~__BSOAccounting_EventProvider() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                if (m_ConnectionPoint != null) {
+                    foreach (__BSOAccounting_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+                    m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                }
+            } catch (System.Exception) {
+            } finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit((object)this);
+                }
+            }
+        }
+
         /// <summary>
         /// Runs the cleanup directly, then suppresses finalization so the cleanup does not run
         /// twice.
