@@ -262,6 +262,35 @@ namespace BrariTix
    m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
   }
 
+  ~__BSOVATUpdate_EventProvider()
+  {
+   bool lockTaken = false;
+   try
+   {
+    Monitor.Enter(this, ref lockTaken);
+    if (m_ConnectionPoint != null)
+    {
+     foreach (__BSOVATUpdate_SinkHelper instance in m_aEventSinkHelpers)
+     {
+      m_ConnectionPoint.Unadvise(instance.m_dwCookie);
+     }
+     Marshal.ReleaseComObject(m_ConnectionPoint);
+     m_ConnectionPoint = null;
+     m_aEventSinkHelpers = null;
+    }
+   }
+   catch (Exception)
+   {
+   }
+   finally
+   {
+    if (lockTaken)
+    {
+     Monitor.Exit(this);
+    }
+   }
+  }
+
   public void Dispose()
   {
    // Runs the type's Finalize method through reflection, then suppresses finalization so it does
@@ -1017,6 +1046,35 @@ namespace BrariTix
    // Weak reference without resurrection tracking; the cast throws before storing if the object is
    // not a connection point container.
    m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
+  }
+
+  ~__BSOCommonTransaction_EventProvider()
+  {
+   bool lockTaken = false;
+   try
+   {
+    Monitor.Enter(this, ref lockTaken);
+    if (m_ConnectionPoint != null)
+    {
+     foreach (__BSOCommonTransaction_SinkHelper instance in m_aEventSinkHelpers)
+     {
+      m_ConnectionPoint.Unadvise(instance.m_dwCookie);
+     }
+     Marshal.ReleaseComObject(m_ConnectionPoint);
+     m_ConnectionPoint = null;
+     m_aEventSinkHelpers = null;
+    }
+   }
+   catch (Exception)
+   {
+   }
+   finally
+   {
+    if (lockTaken)
+    {
+     Monitor.Exit(this);
+    }
+   }
   }
 
   public void Dispose()
