@@ -223,6 +223,22 @@ namespace BrariTix {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
 
+        ~__BSOFamilyController_EventProvider() {
+            try {
+                lock (this) {
+                    if (this.m_ConnectionPoint != null) {
+                        foreach (__BSOFamilyController_SinkHelper h in this.m_aEventSinkHelpers) {
+                            this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+            } catch (Exception) {
+            }
+        }
+
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
