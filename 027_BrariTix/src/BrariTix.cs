@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
@@ -923,14 +922,32 @@ namespace BrariTix
         }
 
         /// <summary>
-        /// Disposing runs the finalization path now instead of waiting for the garbage collector.
+        /// Disposing unadvises every sink still advised and releases the connection point.
         /// </summary>
         public void Dispose()
         {
-            // MethodInfo.Invoke dispatches virtually, so the Finalize that runs is the most
-            // derived one for this instance, not only the one declared on Object. SuppressFinalize
-            // comes after it so the collector does not run that same Finalize a second time.
-            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            bool flag = false;
+            try
+            {
+                Monitor.Enter(this, ref flag);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__ExtenderEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Monitor.Exit(this);
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
