@@ -168,6 +168,29 @@ namespace BrariTix
 			this.m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)theObj, false);
 		}
 
+		~__BSOStockCheckUp_EventProvider()
+		{
+			try
+			{
+				lock (this)
+				{
+					if (!(this.m_ConnectionPoint == null))
+					{
+						foreach (__BSOStockCheckUp_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers)
+						{
+							this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(this.m_ConnectionPoint);
+						this.m_ConnectionPoint = null;
+						this.m_aEventSinkHelpers = null;
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
 		public void Dispose()
 		{
 			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -934,6 +957,29 @@ namespace BrariTix
 		public __WireTransferTransactionManager_EventProvider(object theObj)
 		{
 			this.m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)theObj, false);
+		}
+
+		~__WireTransferTransactionManager_EventProvider()
+		{
+			try
+			{
+				lock (this)
+				{
+					if (!(this.m_ConnectionPoint == null))
+					{
+						foreach (__WireTransferTransactionManager_SinkHelper tmpEventSinkHelper in this.m_aEventSinkHelpers)
+						{
+							this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(this.m_ConnectionPoint);
+						this.m_ConnectionPoint = null;
+						this.m_aEventSinkHelpers = null;
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
 		}
 
 		public void Dispose()
