@@ -1498,6 +1498,31 @@ namespace BrariTix
 		#endregion
 
 		#region Implementation for System.IDisposable
+		~__BSOBankLedgerAccount_EventProvider()
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__BSOBankLedgerAccount_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			// C# does not allow a direct call to Finalize, so it is reached through reflection on
