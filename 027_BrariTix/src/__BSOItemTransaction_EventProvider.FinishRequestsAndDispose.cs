@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace BrariTix
@@ -1043,9 +1042,24 @@ namespace BrariTix
 
 		public void Dispose()
 		{
-			// C# code cannot call Finalize directly, so it is invoked through reflection to run
-			// the finalizer's cleanup now.
-			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__BSOItemTransaction_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			// With cleanup already run, the GC is told not to run the finalizer a second time.
 			GC.SuppressFinalize(this);
 		}
