@@ -1206,6 +1206,34 @@ namespace BrariTix
 			// expose IConnectionPointContainer, rather than failing on the first add.
 			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
 		}
+		~__BSOSecuritiesTransaction_EventProvider()
+		{
+			bool acquired = false;
+			try
+			{
+				Monitor.Enter(this, ref acquired);
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__BSOSecuritiesTransaction_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (acquired)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
 		public void Dispose()
 		{
 			// Runs the finalization path directly through reflection by looking up the non-public
