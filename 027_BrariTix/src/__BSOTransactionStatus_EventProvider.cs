@@ -270,6 +270,27 @@ internal sealed partial class __BSOTransactionStatus_EventProvider : __BSOTransa
         this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)punkCP, trackResurrection: false);
     }
 
+    ~__BSOTransactionStatus_EventProvider()
+    {
+        try
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint is not null)
+                {
+                    foreach (__BSOTransactionStatus_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }  // end of lock
+        }
+        catch (System.Exception)
+        {
+        }
+    }
+
     public void Dispose()
     {
         typeof(__BSOTransactionStatus_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
