@@ -1063,11 +1063,16 @@ namespace BrariTix {
         }
         
         public void Dispose() {
-            // C# code cannot call Finalize directly, so object's Finalize is invoked through
-            // reflection. The call dispatches to the most derived override for this instance.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            // Finalization has just been run by hand, so the GC is told not to run it a second
-            // time.
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (BrariTix.__TenderTransactionManager_SinkHelper helper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
