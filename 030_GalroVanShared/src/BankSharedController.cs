@@ -141,11 +141,11 @@ namespace GalroVan.Shared
                     partyJson.Remove("MessageList");
                 }
             }
-            PartyClass partyInfo = partyJson.ToObject<PartyClass>();
             // A party is built only when the request carries PartyInfo; the lists are still
             // filled only when their strings are non-blank.
             if (Obj["PartyInfo"] != null)
             {
+                PartyClass partyInfo = partyJson.ToObject<PartyClass>();
                 // A new party ID is asked for on both insert and update, keyed by the bank party
                 // type and this bank's ID.
                 partyInfo.PartyID = Engine.DSOCache.PartyProvider.GetNewPartyID(PartyTypeEnum.ptBank, sageObj.BankID);

@@ -147,9 +147,9 @@ namespace GalroVan.Shared.Controllers
             string commentListList = "";
             string messageListList = "";
 
-            // Starts empty so that without PartyInfo the check below still has an object to test.
+            // Filled, and read, only when the request carries PartyInfo.
             JObject PartyInfoJson =new JObject();
-            PartyClass PartyInfoObj =new PartyClass();
+            PartyClass PartyInfoObj;
 
             //---------- Getting (and Deleting in Original) Tables String
             if (Obj["PartyInfo"] != null)

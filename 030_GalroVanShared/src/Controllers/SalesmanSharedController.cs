@@ -137,7 +137,7 @@ namespace GalroVan.Shared.Controllers
 			string Messages = "";
 
 			JObject PartyInfo = new JObject();
-			PartyClass ObjPartyInfo = new PartyClass();
+			PartyClass ObjPartyInfo;
 
 			if (Obj["PartyInfo"] != null)
 			{
