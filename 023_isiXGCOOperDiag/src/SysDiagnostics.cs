@@ -74,7 +74,7 @@ namespace isiXGCOOperDiag
             try
             {
                 // The time parts are ignored, so whole days are covered: 2 to 4 March spans 2
-                // March 00:00:00 to 4 March 23:59:59.999.
+                // March 00:00:00 up to, but not including, 5 March 00:00:00.
                 string dtStartStr = startDate.ToString("yyyy-MM-dd 00:00:00");
                 // The end bound is the next day's 00:00:00 and is exclusive, so rows stamped
                 // exactly at midnight after endDate are kept.
