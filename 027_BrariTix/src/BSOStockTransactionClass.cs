@@ -84,11 +84,11 @@ namespace BrariTix {
         /// </summary>
         [DispId(1610809387)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void AddDetail([In()] [MarshalAs(UnmanagedType.Interface)] DorlaVex.ItemTransactionDetail objItemTransactionDetail, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool blnCalculate);
+        public virtual extern void AddDetail([In()] [MarshalAs(UnmanagedType.Interface)] DorlaVex.ItemTransactionDetail objItemTransactionDetail, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool blnCalculate);
         
         [DispId(1610809389)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void RemoveDetail([In()] int lngLineItemID, [In()] [Optional()] [DefaultParameterValue(((int)(0)))] [Out()] ref int lngLineItemSubID);
+        public virtual extern void RemoveDetail([In()] int lngLineItemID, [In()] [Optional()] [DefaultParameterValue(0)] [Out()] ref int lngLineItemSubID);
         
         [DispId(1610809390)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -100,7 +100,7 @@ namespace BrariTix {
         /// </summary>
         [DispId(1610809391)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void Calculate([In()] [Optional()] [DefaultParameterValue(((bool)(false)))] [Out()] ref bool blnGetNewTaxList, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] bool CalculateDiscount, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool CalculateOutgoingQuantities);
+        public virtual extern void Calculate([In()] [Optional()] [DefaultParameterValue(false)] [Out()] ref bool blnGetNewTaxList, [In()] [Optional()] [DefaultParameterValue(true)] bool CalculateDiscount, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool CalculateOutgoingQuantities);
         
         [DispId(1610809393)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -112,7 +112,7 @@ namespace BrariTix {
         
         [DispId(1610809396)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool SaveDocumentEx([In()] [Optional()] [DefaultParameterValue(((bool)(true)))] bool RaiseAbort, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool PrintDocument);
+        public virtual extern bool SaveDocumentEx([In()] [Optional()] [DefaultParameterValue(true)] bool RaiseAbort, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool PrintDocument);
         
         [DispId(1610809397)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -140,7 +140,7 @@ namespace BrariTix {
         /// </summary>
         [DispId(1610809403)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void InsertDetail([In()] int lngLineItemID, [In()] [Optional()] [DefaultParameterValue(((int)(0)))] [Out()] ref int lngLineItemSubID, [In()] bool InversePhysicalQtyRule = false);
+        public virtual extern void InsertDetail([In()] int lngLineItemID, [In()] [Optional()] [DefaultParameterValue(0)] [Out()] ref int lngLineItemSubID, [In()] bool InversePhysicalQtyRule = false);
         
         /// <summary>
         /// PhysicalQtyRule is Optional but has no DefaultParameterValue. When a C# caller omits it,
@@ -148,11 +148,11 @@ namespace BrariTix {
         /// </summary>
         [DispId(1610809405)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void InsertBulkDetailItemList([In()] [MarshalAs(UnmanagedType.Interface)] DorlaVex.SimpleItemDetailList objSimpleItemDetailList, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool blnLoadDefaultData, [In()] [Optional()] [DefaultParameterValue(((bool)(false)))] [Out()] ref bool blnShowProgressStatus, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool blnWarningBulkStock, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] bool CalculateDocument, [In()] [Optional()] DranoTo.StockQtyRuleEnum PhysicalQtyRule);
+        public virtual extern void InsertBulkDetailItemList([In()] [MarshalAs(UnmanagedType.Interface)] DorlaVex.SimpleItemDetailList objSimpleItemDetailList, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool blnLoadDefaultData, [In()] [Optional()] [DefaultParameterValue(false)] [Out()] ref bool blnShowProgressStatus, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool blnWarningBulkStock, [In()] [Optional()] [DefaultParameterValue(true)] bool CalculateDocument, [In()] [Optional()] DranoTo.StockQtyRuleEnum PhysicalQtyRule);
         
         [DispId(1610809406)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void InsertBulkDetailItemListEx([In()] [MarshalAs(UnmanagedType.Interface)] DorlaVex.ItemTransactionDetailList ItemDetailList, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool blnLoadDefaultData, [In()] [Optional()] [DefaultParameterValue(((bool)(false)))] [Out()] ref bool blnShowProgressStatus, [In()] [Optional()] [DefaultParameterValue(((bool)(true)))] [Out()] ref bool blnWarningBulkStock, [In()] bool CalculateDocument = true);
+        public virtual extern void InsertBulkDetailItemListEx([In()] [MarshalAs(UnmanagedType.Interface)] DorlaVex.ItemTransactionDetailList ItemDetailList, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool blnLoadDefaultData, [In()] [Optional()] [DefaultParameterValue(false)] [Out()] ref bool blnShowProgressStatus, [In()] [Optional()] [DefaultParameterValue(true)] [Out()] ref bool blnWarningBulkStock, [In()] bool CalculateDocument = true);
         
         [DispId(1610809409)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -178,7 +178,7 @@ namespace BrariTix {
         
         [DispId(1610809422)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool PermissionsCheck([In()] [MarshalAs(UnmanagedType.BStr)] string strPermission, [In()] [Optional()] [DefaultParameterValue(((bool)(false)))] [Out()] ref bool blnGenericPermission);
+        public virtual extern bool PermissionsCheck([In()] [MarshalAs(UnmanagedType.BStr)] string strPermission, [In()] [Optional()] [DefaultParameterValue(false)] [Out()] ref bool blnGenericPermission);
         
         [DispId(1610809423)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
