@@ -178,7 +178,7 @@ namespace BrariTix
         /// dblQuantity defaults to 0.0 when omitted, and being ref it may be updated on return.
         /// </summary>
         [DispId(0x60030040)]
-        bool CheckCreditLimit([In] int LineItemID, [In, Optional, Out, DefaultParameterValue((double)0.0)] ref double dblQuantity);
+        bool CheckCreditLimit([In] int LineItemID, [In, Optional, Out, DefaultParameterValue(0.0)] ref double dblQuantity);
         [DispId(0x60030041)]
         bool CheckHasPropertyIDs([In] int LineItemID);
         [DispId(0x60030042)]

@@ -112,7 +112,7 @@ namespace BrariTix
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(0x60070040)]
-    bool CheckCreditLimit([In] int LineItemID, [Optional, In, Out, DefaultParameterValue((double) 0.0)] ref double dblQuantity);
+    bool CheckCreditLimit([In] int LineItemID, [Optional, In, Out, DefaultParameterValue(0.0)] ref double dblQuantity);
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(0x60070041)]
     bool CheckHasPropertyIDs([In] int LineItemID);
