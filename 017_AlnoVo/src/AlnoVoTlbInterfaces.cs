@@ -8,7 +8,7 @@ namespace DranoTo {
     /// sends calls to the wrong native method. It is FDual, so it can also be late bound through
     /// IDispatch by DispId. It is FNonExtensible, so no members can be added at run time.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("A254917F-03F1-4502-9FE9-7322E48A647B")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("A254917F-03F1-4502-9FE9-7322E48A647B")]
     public interface _CardServiceFeeList : System.Collections.IEnumerable {
         
         /// <param name="objCardServiceFee">CardServiceFee</param>
@@ -30,7 +30,7 @@ namespace DranoTo {
         
         // The following method is marked as DISPID_NEWENUM.
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(((System.Runtime.InteropServices.TypeLibFuncFlags)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace DranoTo {
     /// Carrier object. ToXML builds an MSXML2 element for the given class name and returns it as an
     /// interface RCW owned by the caller.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("4B276F8B-247D-47DD-8E5A-3309996F813D")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("4B276F8B-247D-47DD-8E5A-3309996F813D")]
     public interface _Carrier {
         
         /// <summary>
@@ -78,7 +78,7 @@ namespace DranoTo {
     /// Collection of Carrier objects keyed by a short CarrierID. The same vtable-order rule
     /// applies: members map to native slots in declaration order.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("B4D24B16-E4FD-40A6-A710-8A6C9CF6ACED")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("B4D24B16-E4FD-40A6-A710-8A6C9CF6ACED")]
     public interface _CarrierList : System.Collections.IEnumerable {
         
         /// <param name="Value">Carrier</param>
@@ -91,7 +91,7 @@ namespace DranoTo {
         
         // The following method is marked as DISPID_NEWENUM.
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(((System.Runtime.InteropServices.TypeLibFuncFlags)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <param name="CarrierID">Int16</param>
@@ -103,7 +103,7 @@ namespace DranoTo {
     /// Only Clone appears here. Keep its position, because it occupies the first slot the runtime
     /// assigns for this interface.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("C3AF1647-51F7-4BD4-A3FE-8526F43723B4")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("C3AF1647-51F7-4BD4-A3FE-8526F43723B4")]
     public interface _ComissionBySalesman {
         
         /// <summary>
@@ -118,7 +118,7 @@ namespace DranoTo {
     /// Collection of ComissionBySalesman objects. The name keeps its spelling because the type
     /// library identifies the type by it.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("2CB77F65-563D-460E-87A8-6FAC90473A1C")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("2CB77F65-563D-460E-87A8-6FAC90473A1C")]
     public interface _ComissionBySalesmanList : System.Collections.IEnumerable {
         
         /// <param name="objNewMember">ComissionBySalesman</param>
@@ -131,7 +131,7 @@ namespace DranoTo {
         
         // The following method is marked as DISPID_NEWENUM.
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(((System.Runtime.InteropServices.TypeLibFuncFlags)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -148,7 +148,7 @@ namespace DranoTo {
     /// and IsActive take the same key. Strings are marshaled as BSTR, so a null string reaches the
     /// native side as a null BSTR rather than an empty one.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("9B5B1391-6D1F-4DBC-A255-3C4942D4DB3C")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("9B5B1391-6D1F-4DBC-A255-3C4942D4DB3C")]
     public interface _CompanyApplicationsList : System.Collections.IEnumerable {
         
         /// <param name="Value">CompanyApplications</param>
@@ -161,7 +161,7 @@ namespace DranoTo {
         
         // The following method is marked as DISPID_NEWENUM.
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(((System.Runtime.InteropServices.TypeLibFuncFlags)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <param name="ApplicationID">String</param>
@@ -178,7 +178,7 @@ namespace DranoTo {
     /// but SaveCompanyApplicationsList takes a whole CompanyType. The company key therefore has to
     /// be set on that object before saving.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("D9E792DD-0F2F-48B8-B047-38266482BA00")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("D9E792DD-0F2F-48B8-B047-38266482BA00")]
     public interface _CompanyApplicationsSettings {
         
         /// <param name="CompanyID">String</param>
@@ -195,7 +195,7 @@ namespace DranoTo {
     /// SetCompanyFolder takes the folder first and the company ID second. Both are BSTRs of the
     /// same type, so swapped arguments compile without error.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("CD53C6A9-905B-4113-9A73-C6E4E2CBDBB4")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("CD53C6A9-905B-4113-9A73-C6E4E2CBDBB4")]
     public interface _CompanyFolders {
         
         /// <param name="CompanyID">String</param>
@@ -214,7 +214,7 @@ namespace DranoTo {
     /// Collection of CompanyType objects. Items can be reached by string CompanyID through Remove
     /// and Exists, or by integer position through get_ItemByIndex.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("0A710B22-3E01-4630-83BC-7C88D9FB9F14")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("0A710B22-3E01-4630-83BC-7C88D9FB9F14")]
     public interface _CompanyList : System.Collections.IEnumerable {
         
         /// <param name="Company">CompanyType</param>
@@ -232,7 +232,7 @@ namespace DranoTo {
         
         // The following method is marked as DISPID_NEWENUM.
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(((System.Runtime.InteropServices.TypeLibFuncFlags)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -255,7 +255,7 @@ namespace DranoTo {
     /// CashAccountingSchemeActiveOnDate take DateTime values. These are marshaled as OLE Automation
     /// DATE, so only values that type can hold reach the native side.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("62683E51-1EF6-4EED-BEEB-963103812A3C")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("62683E51-1EF6-4EED-BEEB-963103812A3C")]
     public interface _CompanyType {
         
         /// <param name="Value">Date</param>
@@ -320,7 +320,7 @@ namespace DranoTo {
     /// Only Clone appears on this interface. Its single member still has to stay in its declared
     /// position for vtable binding.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("311B4D1B-D787-4682-875A-A3220CCA33FE")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("311B4D1B-D787-4682-875A-A3220CCA33FE")]
     public interface _ConfFunctionalAreasNoAction {
         
         /// <summary>
@@ -335,7 +335,7 @@ namespace DranoTo {
     /// Same one-member layout as the NoAction variant, but with its own GUID. The two interfaces
     /// are not interchangeable at the COM level.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("3F8E440D-1083-4CB1-8E1A-F323031081D5")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("3F8E440D-1083-4CB1-8E1A-F323031081D5")]
     public interface _ConfFunctionalAreasWithAction {
         
         /// <summary>
@@ -350,7 +350,7 @@ namespace DranoTo {
     /// Data-protection configuration object. Only Clone is declared, and its position fixes its
     /// vtable slot.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("90EE59AB-2961-45D8-9D77-AC3CB79BB708")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("90EE59AB-2961-45D8-9D77-AC3CB79BB708")]
     public interface _ConfGDPR {
         
         /// <summary>
@@ -364,7 +364,7 @@ namespace DranoTo {
     /// <summary>
     /// Single data-protection field configuration. Clone is its first declared member.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("8EDF8526-DC36-4D04-B8B2-9838E793ADBA")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("8EDF8526-DC36-4D04-B8B2-9838E793ADBA")]
     public interface _ConfGDPRField {
         
         /// <summary>
@@ -381,7 +381,7 @@ namespace DranoTo {
     /// and Exists methods here take VARIANTs by reference, so callers must pass an object variable,
     /// not a literal, and the callee may overwrite its contents.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("B36B19DF-588D-4846-9571-A09D637B35E1"), System.Reflection.DefaultMember("Item")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("B36B19DF-588D-4846-9571-A09D637B35E1"), System.Reflection.DefaultMember("Item")]
     public interface _ConfGDPRFieldList : System.Collections.IEnumerable {
         
         /// <param name="ConItem">ConfGDPRField</param>
@@ -428,7 +428,7 @@ namespace DranoTo {
     /// object, but HasPurpose looks up by an Int32 PurposeId. The id on the object passed in is
     /// therefore what later lookups match.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))), System.Runtime.InteropServices.Guid("2AB9261F-9FDC-4EF8-AA78-F1DEB00724AA")]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("2AB9261F-9FDC-4EF8-AA78-F1DEB00724AA")]
     public interface _ConfGDPRFieldPurpose {
         
         /// <param name="Purpose">ConfGDPRPurpose</param>
