@@ -7,8 +7,7 @@ namespace DranoTo
 {
 
     /// <summary>
-    /// Its Guid is the class id used for
-    /// creation, so changing it breaks CoClass activation.
+    /// Its Guid is the class id used for creation, so changing it breaks CoClass activation.
     /// </summary>
     [ComImport, Guid("53049015-214F-4628-A551-B30804BDE6D7"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ConfGDPRPurposeListClass : _ConfGDPRPurposeList, ConfGDPRPurposeList, IEnumerable
