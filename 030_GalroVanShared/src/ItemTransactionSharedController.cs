@@ -559,6 +559,8 @@ namespace GalroVan.Shared
                 if (Obj["PaymentID"] != null)
                     BSOIT.Transaction.Payment = SageObj.Payment;
                 SageObj.Tender.TenderID = tenderId;
+                if (Obj["TenderID"] != null)
+                    BSOIT.Transaction.Tender = Engine.DSOCache.TenderProvider.GetTender(tenderId, "");
                 // The tender line is added after Calculate below.
                 #endregion
 
@@ -591,6 +593,7 @@ namespace GalroVan.Shared
                 BSOIT.Calculate(ref recalculate);
 
             //* TENDER HAS TO BE DONE AFTER CALCULATE:
+                BSOIT.Transaction.TenderLineItem = new TenderLineItemListClass();
                 TenderComplete(BSOIT.Transaction.Tender, tenderInfo, amount, ref BSOIT);
 
                 Engine.ClearEvents();

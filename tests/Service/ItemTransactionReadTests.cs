@@ -144,6 +144,33 @@ namespace Tests.Service
         }
     }
 
+    /// <summary>UPDATE:ITEMTRANSACTION records the document's payment once, with the tender the body names.</summary>
+    public class ItemTransactionUpdateTenderTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public ItemTransactionUpdateTenderTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void UpdateReplacesTheSavedTenderLine()
+        {
+            SavedSaleDocument.Save(service);
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description]) VALUES (3, N'Cartão')");
+
+            service.Run("UPDATE:ITEMTRANSACTION", "{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"TransDocNumber\":1,\"TenderID\":3}");
+
+            var tenders = new SqlCommand("SELECT COUNT(*), MAX([TenderID]), SUM([Amount]) FROM [SaleTransactionTenders] WHERE [TransDocNumber] = 1", service.Db).ExecuteReader();
+            Assert.True(tenders.Read());
+            Assert.Equal(1, tenders.GetInt32(0));
+            Assert.Equal(3, Convert.ToInt32(tenders[1]));
+            Assert.Equal(16.605, tenders.GetDouble(2), 6);
+            tenders.Dispose();
+        }
+    }
+
     /// <summary>PATCH:V2/ITEMTRANSACTION with no CreateDate saves the document with its lines: an empty date is the engine's zero date.</summary>
     public class ItemTransactionPatchV2NoDateTests : IClassFixture<ServiceFixture>
     {
