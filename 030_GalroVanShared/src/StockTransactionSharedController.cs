@@ -294,7 +294,7 @@ namespace GalroVan.Shared
 
                 // variable BSOST.TransactionTaxIncluded
                 //	variable with the object BSOST loaded by the method LoadStockTransaction
-                BSOST.TransactionTaxIncluded = Obj["TransTaxIncluded"] != null ? Convert.ToBoolean(Obj["TransTaxIncluded"].ToString()) : false;
+                BSOST.TransactionTaxIncluded = Obj["TransTaxIncluded"] != null ? Convert.ToBoolean(Obj["TransTaxIncluded"].ToString()) : BSOST.TransactionTaxIncluded;
 
             BSOST.Transaction.TransDocType = DocumentTypeEnum.dcTypeStockTransfer;
 
