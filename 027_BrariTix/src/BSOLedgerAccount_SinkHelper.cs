@@ -586,10 +586,6 @@ namespace BrariTix
             }
         }
 
-        /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize stops the garbage collector from running
-        /// it a second time.
-        /// </summary>
         public void Dispose()
         {
             Cleanup();

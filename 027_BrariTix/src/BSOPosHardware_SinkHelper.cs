@@ -295,9 +295,6 @@ namespace BrariTix
             }
         }
 
-        /// <summary>
-        /// Calls Finalize directly, then stops the garbage collector from running it again.
-        /// </summary>
         public void Dispose()
         {
             Cleanup();

@@ -1037,7 +1037,6 @@ namespace BrariTix
 		public void Dispose() 
 		{
 			Cleanup(); 
-			// Called after Finalize so the runtime does not run this object's finalizer again.
 			System.GC.SuppressFinalize(this);
 		}
 	}

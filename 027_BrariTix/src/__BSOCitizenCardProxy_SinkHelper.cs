@@ -642,8 +642,6 @@ namespace BrariTix
 
             public void Dispose()
             {
-                // The cleanup in Finalize runs now. SuppressFinalize stops it from running a
-                // second time during garbage collection.
                 Cleanup();
                 GC.SuppressFinalize(this);
             }

@@ -358,10 +358,6 @@ namespace BrariTix
 			}
 		}
 
-		/// <summary>
-		/// After the explicit Finalize call, the finalizer is suppressed so the garbage collector
-		/// does not run it a second time.
-		/// </summary>
 		public void Dispose()
 		{
 			Cleanup();

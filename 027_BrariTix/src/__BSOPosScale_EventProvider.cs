@@ -226,9 +226,6 @@ namespace BrariTix
 			}
 		}
 
-		/// <summary>
-		/// Suppresses finalization so the Finalize call runs only once.
-		/// </summary>
 		public void Dispose()
 		{
 			Cleanup();

@@ -158,9 +158,6 @@ namespace BrariTix
 			}
 		}
 
-		/// <summary>
-		/// Suppresses finalization so the Finalize call does not run again.
-		/// </summary>
 		public void Dispose()
 		{
 			Cleanup();

@@ -942,8 +942,6 @@ namespace BrariTix
 
 		public void Dispose()
 		{
-			// Calls Finalize directly. SuppressFinalize then stops the GC from running the
-			// finalizer again.
 			Cleanup(); 
 			GC.SuppressFinalize(this);
 		}

@@ -418,8 +418,6 @@ namespace BrariTix
         ///
         public void Dispose()
         {
-            // The cleanup in Finalize runs now. SuppressFinalize stops the garbage collector from
-            // finalizing this object again later.
             Cleanup();
             GC.SuppressFinalize(this);
         }
