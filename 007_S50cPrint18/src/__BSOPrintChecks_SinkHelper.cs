@@ -273,7 +273,6 @@ namespace S50cPrint18
 
 		public void Dispose()
 		{
-			// Suppressed first so the garbage collector does not run Finalize a second time.
 			System.GC.SuppressFinalize(this);
 			lock(this)
 			{
