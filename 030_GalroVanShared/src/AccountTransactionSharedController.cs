@@ -454,7 +454,7 @@ namespace GalroVan.Shared
                         ADODB.Recordset partyBankAccountRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT pba.* FROM dbo.PartyBankAccount pba INNER JOIN dbo.Bank b ON pba.BankID = " + tender.TenderBillOfExchange.RemittanceBankID.ToString(), ref recordsAffected, ref options);
                         recordsAffected = 0;
                         options = -1;
-                        ADODB.Recordset stampTaxGroupRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT * FROM StampTaxGroup WHERE StampTaxGroupID ='" + tenderInfo["StampTaxGroupID"]?.ToString().Replace("'", "''") + "'", ref recordsAffected, ref options);
+                        ADODB.Recordset stampTaxGroupRset = Engines.Engine.DataManager.MainProvider.Execute("SELECT * FROM StampTaxGroup WHERE StampTaxGroupID ='" + tender.TenderBillOfExchange.StampTaxGroupID?.Replace("'", "''") + "'", ref recordsAffected, ref options);
 
                         double stampValue = tender.Amount * Convert.ToDouble(stampTaxGroupRset.Fields["StampTaxRate"].Value);
 
@@ -471,7 +471,7 @@ namespace GalroVan.Shared
                                 PartyAccountCheckDigit = myBankAccRset.Fields["PartyAccountCheckDigit"].Value.ToString(),
                                 PartyBranchCode = myBankAccRset.Fields["PartyBranchCode"].Value.ToString(),
                                 PartyCountryID = myBankAccRset.Fields["PartyCountryID"].Value.ToString(),
-                                RemittanceBankID = Convert.ToInt32(tenderInfo["BankID"]),
+                                RemittanceBankID = tender.TenderBillOfExchange.RemittanceBankID,
                                 RemittanceAccountID = Convert.ToInt32(partyBankAccountRset.Fields["BankAccountID"].Value),
                                 RemittanceBankCode = partyBankAccountRset.Fields["BankCode"].Value.ToString(),
                                 RemittanceBranchCode = partyBankAccountRset.Fields["BranchCode"].Value.ToString(),
@@ -479,8 +479,8 @@ namespace GalroVan.Shared
                                 RemittanceAccountNumber = partyBankAccountRset.Fields["AccountNumber"].Value.ToString(),
                                 RemittanceCountryID = Engines.Engine.SystemSettings.Company.CountryID,
                                 PartyTypeCode = trans.PartyTypeCode,
-                                Comments = tenderInfo["Comments"].ToString(),
-                                StampTaxGroupID = tenderInfo["StampTaxGroupID"].ToString(),
+                                Comments = tender.TenderBillOfExchange.Comments,
+                                StampTaxGroupID = tender.TenderBillOfExchange.StampTaxGroupID,
                                 StampTaxValue = stampValue / 100,
                                 TotalAmount = tender.Amount,
                                 StampTaxRate = Convert.ToDouble(stampTaxGroupRset.Fields["StampTaxRate"].Value),
@@ -510,7 +510,7 @@ namespace GalroVan.Shared
                             {
                                 BankAccount = Engines.Engine.DSOCache.PartyProvider.GetPartyBankAccount(Convert.ToDouble(partyBankAccountRset.Fields["PartyID"].Value), Convert.ToInt32(partyBankAccountRset.Fields["BankID"].Value)),
                                 PartyBankAccount = Engines.Engine.DSOCache.PartyProvider.GetPartyBankAccount(partyId, Convert.ToInt32(myBankAccRset.Fields["BankID"].Value)),
-                                ContractReferenceNumber = tenderInfo["ContractReferenceNumber"].ToString(),
+                                ContractReferenceNumber = tender.TenderWireTransfer.ContractReferenceNumber,
                                 AccountingDate = DateTime.Now
                             };
 
