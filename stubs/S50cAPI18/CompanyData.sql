@@ -162,7 +162,7 @@ IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'Bank
 CREATE TABLE [Bank] (BankID int NOT NULL PRIMARY KEY, Description nvarchar(50) NULL)
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'PartyBankAccount') BEGIN
-CREATE TABLE [PartyBankAccount] (PartyID float NOT NULL, BankAccountID int NOT NULL, BankID int NULL, BankCode nvarchar(10) NULL, BranchCode nvarchar(10) NULL, AccountNumber nvarchar(50) NULL, AccountCheckDigit nvarchar(10) NULL, PRIMARY KEY (PartyID, BankAccountID))
+CREATE TABLE [PartyBankAccount] (PartyID float NOT NULL, BankAccountID int NOT NULL, BankID int NULL, BankCode nvarchar(10) NULL, BranchCode nvarchar(10) NULL, AccountNumber nvarchar(50) NULL, AccountCheckDigit nvarchar(10) NULL, PartyBankAccountNumber nvarchar(50) NULL, PartyAccountCheckDigit nvarchar(10) NULL, PartyBranchCode nvarchar(10) NULL, PartyCountryID nvarchar(5) NULL, PRIMARY KEY (PartyID, BankAccountID))
 END
 IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = N'StampTaxGroup') BEGIN
 CREATE TABLE [StampTaxGroup] (StampTaxGroupID nvarchar(10) NOT NULL PRIMARY KEY, Description nvarchar(50) NULL, StampTaxRate float NULL)
