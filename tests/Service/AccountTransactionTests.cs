@@ -87,4 +87,38 @@ namespace Tests.Service
             Assert.Equal(24.6, Convert.ToDouble(new SqlCommand("SELECT [TotalPendingAmount] FROM [CustomerLedgerAccount] WHERE [Guid] = N'0F1C2D3E-FT-A-1'", service.Db).ExecuteScalar()), 6);
         }
     }
+
+    /// <summary>
+    /// A receipt paid with a bill of exchange: the bill's remittance bank, stamp tax group and
+    /// comments come from the tender line's own TenderBillOfExchange.
+    /// </summary>
+    public class AccountTransactionBillOfExchangeTests : IClassFixture<ServiceFixture>
+    {
+        readonly ServiceFixture service;
+
+        public AccountTransactionBillOfExchangeTests(ServiceFixture service)
+        {
+            this.service = service;
+            AccountTransactionTests.Seed(service);
+            service.Execute("INSERT INTO [Tender] ([TenderID], [Description], [TenderType], [TenderUse]) VALUES (2, N'Letra', 9, 2)");
+            service.Execute("INSERT INTO [Bank] ([BankID], [Description]) VALUES (1, N'Banco')");
+            service.Execute("INSERT INTO [PartyBankAccount] ([PartyID], [BankAccountID], [BankID], [BankCode], [BranchCode], [AccountNumber], [AccountCheckDigit]) VALUES (7, 1, 1, N'0033', N'0001', N'12345678', N'90')");
+            service.Execute("INSERT INTO [StampTaxGroup] ([StampTaxGroupID], [Description], [StampTaxRate]) VALUES (N'IS', N'Imposto do selo', 0.5)");
+        }
+
+        [Fact]
+        public void AReceiptPaidWithABillOfExchangeIsSaved()
+        {
+            var row = service.Run("CREATE:ACCOUNTTRANSACTION", "{\"TransDocument\":\"REC\",\"TransSerial\":\"A\",\"PartyID\":7,\"TotalAmount\":20,"
+                + "\"Details\":[{\"TransDocument\":\"FT\",\"TransSerial\":\"A\",\"TransDocNumber\":1,\"TotalAmount\":20}],"
+                + "\"TenderLineItems\":[{\"Tender\":{\"TenderID\":2},\"Amount\":20,\"TenderBillOfExchange\":{\"RemittanceBankID\":1,\"StampTaxGroupID\":\"IS\",\"Comments\":\"30 dias\"}}]}");
+
+            Assert.True(row.Item1);
+            Assert.Equal(JsonConvert.SerializeObject(new SuccessPost { TransDocument = "REC", TransSerial = "A", TransDocNumber = 1 }) + ";1", row.Item2);
+            var tender = new DataTable();
+            tender.Load(new SqlCommand("SELECT * FROM [AccountTransactionTenders] WHERE [TransSerial] = N'A' AND [TransDocument] = N'REC' AND [TransDocNumber] = 1", service.Db).ExecuteReader());
+            Assert.Equal(2, Convert.ToInt32(tender.Rows[0]["TenderID"]));
+            Assert.Equal(20, Convert.ToDouble(tender.Rows[0]["Amount"]), 6);
+        }
+    }
 }
