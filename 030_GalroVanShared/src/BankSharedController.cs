@@ -44,7 +44,8 @@ namespace GalroVan.Shared
             {
                 // Unlike account types, bank IDs are shorts, and a missing bank answers 404.
                 if (!Engine.DSOCache.BankProvider.BankExists(ID)) return new SmartResponseObj { Status = System.Net.HttpStatusCode.NotFound, Message = "" };
-                JObject sageJson = JObject.FromObject(Engine.DSOCache.BankProvider.GetBank(ID));
+                var stored = Engine.DSOCache.BankProvider.GetBank(ID);
+                JObject sageJson = JObject.FromObject(stored);
                 string validate = Json.Validate(ref sageJson, ref Obj);
                 if (!String.IsNullOrWhiteSpace(validate))
                     return new SmartResponseObj { Status = System.Net.HttpStatusCode.BadRequest, Message = validate };
@@ -55,8 +56,9 @@ namespace GalroVan.Shared
                 // Remove would throw and the request would answer 500.
                 sageJson.Property("PartyInfo").Remove();
                 BankClass sageObj = ((JToken)sageJson).ToObject<BankClass>();
-                // CompleteObj is given the raw request, so party data is rebuilt only from what
-                // the caller sent, not from the stored party.
+                // The stored party is kept unless the request carries PartyInfo, which CompleteObj
+                // then rebuilds from what the caller sent.
+                sageObj.PartyInfo = stored.PartyInfo;
                 CompleteObj(ref sageObj, Obj);
                 Engine.DSOCache.BankProvider.Save(sageObj, Convert.ToInt16(sageObj.BankID), false);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = sageObj };
