@@ -73,7 +73,8 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
 
                 //============== Reading Object
-                JObject jsonO = JObject.FromObject(Engine.DSOCache.OtherContactProvider.GetOtherContact(ID));
+                var Stored = Engine.DSOCache.OtherContactProvider.GetOtherContact(ID);
+                JObject jsonO = JObject.FromObject(Stored);
 
                 string Message = Json.Validate(ref jsonO, ref Obj);
                 if (!String.IsNullOrWhiteSpace(Message))
@@ -84,12 +85,13 @@ namespace GalroVan.Shared.Controllers
 
                 jsonO.Remove("PartyInfo");
                 jsonO.Remove("ExtendedProperties");
-                // The stored party data is dropped; if the request has no PartyInfo, the saved
-                // object carries none from this step.
+                // The stored party is carried over below; CompleteObj replaces it only if the
+                // request has PartyInfo.
                 jsonO.Remove("_IEntity_PartyInfo");
 
                 //============== Assign the values
                 var SageObj = jsonO.ToObject<OtherContactClass>();
+                SageObj.PartyInfo = Stored.PartyInfo;
                 CompleteObj(ref SageObj, Obj);
 
                 Engine.DSOCache.OtherContactProvider.Save(SageObj, (short)SageObj.OtherContactID, false);
