@@ -84,6 +84,7 @@ namespace GalroVan.Shared.Controllers
                 SageObj.ItemContractList = OldCustomer.ItemContractList;
                 SageObj.ContractList = OldCustomer.ContractList;
                 SageObj.ImputeList = OldCustomer.ImputeList;
+                SageObj.PartyInfo = OldCustomer.PartyInfo;
 
                 //Complete the file
                 CompleteObj(ref SageObj, Obj);
