@@ -82,10 +82,9 @@ namespace GalroVan.Shared.Controllers
 
                 //============== Assign the values
                 var SageObj = jsonO.ToObject<ItemPropertyClass>();
-                // Obj, not jsonO, holds the new PropertyTable; when the request omits it, the
-                // stored table is carried over from the record read above.
-                if (Obj["PropertyTable"] == null)
-                    SageObj.PropertyTable = StoredObj.PropertyTable;
+                // Obj, not jsonO, holds the new PropertyTable; the stored table is carried over
+                // from the record read above and replaced only if the request has a non-blank one.
+                SageObj.PropertyTable = StoredObj.PropertyTable;
                 CompleteObj(ref SageObj, Obj);
 
                 Engine.DSOCache.ItemPropertyProvider.Save(SageObj, false, true);
