@@ -62,7 +62,8 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj { Status = HttpStatusCode.NotFound, Message = "" };
 
                 // Get Original Record
-                JObject _ori = JObject.FromObject(Engine.DSOCache.TaxesProvider.GetTaxableGroup(ID));
+                var _stored = Engine.DSOCache.TaxesProvider.GetTaxableGroup(ID);
+                JObject _ori = JObject.FromObject(_stored);
 
                 // Merge Original & Patch
                 string _valid = Json.Validate(ref _ori, ref Obj);
@@ -73,16 +74,15 @@ namespace GalroVan.Shared.Controllers
                 _ori["TaxableGroupID"] = ID;
 
                 // Clone Original Object
-                JToken _storedTaxableGroupRulesList = _ori["TaxableGroupRulesList"];
                 _ori.Property("TaxableGroupRulesList").Remove();
                 // TaxableGroupRulesList is removed above without a null check, so the merged
                 // record is expected to contain it; if absent the call throws and the handler
                 // answers 500.
                 TaxableGroupClass _newObj = _ori.ToObject<TaxableGroupClass>();
+                _newObj.TaxableGroupRulesList = _stored.TaxableGroupRulesList;
 
-                // Rules are replaced only when the patch sends a non-blank list; when it sends
-                // none, the stored list is passed on so it is kept.
-                if (Obj["TaxableGroupRulesList"] == null && _storedTaxableGroupRulesList != null) Obj["TaxableGroupRulesList"] = _storedTaxableGroupRulesList;
+                // Rules are replaced only when the patch sends a non-blank list; otherwise the
+                // stored rules carried over above are kept.
                 CompleteObj(ref _newObj, Obj);
 
                 // Save Entity In BO
