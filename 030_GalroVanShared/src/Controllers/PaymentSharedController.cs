@@ -51,7 +51,8 @@ namespace GalroVan.Shared.Controllers
             try
             {
                 if (!Engine.DSOCache.PaymentProvider.PaymentExists(ID)) return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
-                var Original = JObject.FromObject((PaymentClass)Engine.DSOCache.PaymentProvider.GetPayment(ID));
+                var Stored = (PaymentClass)Engine.DSOCache.PaymentProvider.GetPayment(ID);
+                var Original = JObject.FromObject(Stored);
                 var jsonResult = Json.Validate(ref Original, ref Obj);
                 if (!string.IsNullOrWhiteSpace(jsonResult)) return new SmartResponseObj() { Status = HttpStatusCode.BadRequest, Message = jsonResult };
                 // The route ID is forced onto the merged object after validation.
@@ -61,8 +62,16 @@ namespace GalroVan.Shared.Controllers
                 Original.Remove("Installments");
                 Original.Remove("InstallmentsType");
                 var SageObj = Original.ToObject<PaymentClass>();
-                // Receives the raw request body, not the merged object, so the installment data
-                // comes only from the request.
+                // The installment fields are get/set methods, which the JSON does not hold, so the
+                // stored ones are carried over before CompleteObj reads the raw request body.
+                var PaymentDateType = Stored.get_PaymentDateType();
+                SageObj.set_PaymentDateType(ref PaymentDateType);
+                var Installments = Stored.get_Installments();
+                SageObj.set_Installments(ref Installments);
+                var InstallmentsType = Stored.get_InstallmentsType();
+                SageObj.set_InstallmentsType(ref InstallmentsType);
+                var InstallmentList = Stored.get_InstallmentList();
+                SageObj.set_InstallmentList(ref InstallmentList);
                 CompleteObj(ref SageObj, Obj);
                 Engine.DSOCache.PaymentProvider.Save(SageObj, SageObj.PaymentID, false);
                 return new SmartResponseObj() { Status = HttpStatusCode.OK, Message = SageObj };
