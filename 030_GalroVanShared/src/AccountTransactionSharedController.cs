@@ -207,8 +207,8 @@ namespace GalroVan.Shared
             string detailsObj = "";
             string tendersObj = "";
             string TaxObj = "";
-            string CestasObj = "";
-            string currentDocStyleObj = "";
+            string tillObj = "";
+            string workstationStampObj = "";
             string extraFieldsObj = "";
             string transIdObj = "";
             string accTypesObj = "";
@@ -235,10 +235,10 @@ namespace GalroVan.Shared
             { TaxObj = Obj.SelectToken("TaxValues").ToString(); Obj.Remove("TaxValues"); }
 
             if (Obj["Till"] != null)
-            { CestasObj = Obj.SelectToken("Till").ToString(); Obj.Remove("Till"); }
+            { tillObj = Obj.SelectToken("Till").ToString(); Obj.Remove("Till"); }
 
             if (Obj["WorkstationStamp"] != null)
-            { currentDocStyleObj = Obj.SelectToken("WorkstationStamp").ToString(); Obj.Remove("WorkstationStamp"); }
+            { workstationStampObj = Obj.SelectToken("WorkstationStamp").ToString(); Obj.Remove("WorkstationStamp"); }
 
             if (Obj["ExtraFieldList"] != null)
             { extraFieldsObj = Obj.SelectToken("ExtraFieldList").ToString(); Obj.Remove("ExtraFieldList"); }
@@ -303,18 +303,18 @@ namespace GalroVan.Shared
                 foreach (DorlaVex.TaxValueClass cposo in cposObj) { SageObj.TaxValues.Add(cposo); }
             }
 
-            if (!string.IsNullOrWhiteSpace(CestasObj))
+            if (!string.IsNullOrWhiteSpace(tillObj))
             {
-                DranoTo.TillClass finalTill = Newtonsoft.Json.JsonConvert.DeserializeObject<DranoTo.TillClass>(CestasObj);
+                DranoTo.TillClass finalTill = Newtonsoft.Json.JsonConvert.DeserializeObject<DranoTo.TillClass>(tillObj);
                 SageObj.Till = new DranoTo.TillClass();
                 SageObj.Till = finalTill;
             }
 
-            if (!string.IsNullOrWhiteSpace(currentDocStyleObj))
+            if (!string.IsNullOrWhiteSpace(workstationStampObj))
             {
-                DorlaVex.WorkstationStampClass finalwidgetDocStyle = Newtonsoft.Json.JsonConvert.DeserializeObject<DorlaVex.WorkstationStampClass>(currentDocStyleObj);
+                DorlaVex.WorkstationStampClass finalWorkstationStamp = Newtonsoft.Json.JsonConvert.DeserializeObject<DorlaVex.WorkstationStampClass>(workstationStampObj);
                 SageObj.WorkstationStamp = new DorlaVex.WorkstationStampClass();
-                SageObj.WorkstationStamp = finalwidgetDocStyle;
+                SageObj.WorkstationStamp = finalWorkstationStamp;
             }
 
             if (!string.IsNullOrWhiteSpace(extraFieldsObj))
@@ -349,10 +349,10 @@ namespace GalroVan.Shared
                     item = cposo;
                     string docId = item.TransDocument;
                     string docSeries = item.TransSerial;
-                    double docNomber = item.TransDocNumber;
+                    double docNumber = item.TransDocNumber;
                     double docTotal = item.TotalAmount;
 
-                    AccountTransAddDetail(ref ATM, ATM.AccountUsed, ATM.Transaction.AccountTypes.AccountTypes, docId, docSeries, docNomber, 0, docTotal, ref fullVal);
+                    AccountTransAddDetail(ref ATM, ATM.AccountUsed, ATM.Transaction.AccountTypes.AccountTypes, docId, docSeries, docNumber, 0, docTotal, ref fullVal);
 
                 }
             }
@@ -414,9 +414,9 @@ namespace GalroVan.Shared
             {
                 if (tender.Amount > 0)
                 {
-                    DranoTo.Tender finalValue = Engines.Engine.DSOCache.TenderProvider.GetTender(tender.Tender.TenderID, "");
+                    DranoTo.Tender finalTender = Engines.Engine.DSOCache.TenderProvider.GetTender(tender.Tender.TenderID, "");
                     DorlaVex.TenderLineItem lineValue = new DorlaVex.TenderLineItemClass();
-                    lineValue.Tender = finalValue;
+                    lineValue.Tender = finalTender;
                     lineValue.Amount = tender.Amount;
                     lineValue.TillId = Engines.Engine.SystemSettings.WorkstationInfo.DefaultMainTillID;
                     lineValue.TenderCurrency = trans.BaseCurrency;
@@ -424,7 +424,7 @@ namespace GalroVan.Shared
                     lineValue.PartyID = trans.Entity.PartyID;
                     lineValue.CreateDate = DateTime.Today;
 
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndCheck)
+                    if (finalTender.TenderType == DranoTo.TenderTypeEnum.tndCheck)
                     {
                         DranoTo.Tender chequeTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndCheck, DranoTo.TenderUseEnum.tndUsedOnBoth);
                         if (chequeTender != null)
@@ -442,9 +442,9 @@ namespace GalroVan.Shared
                             lineValue.Amount = tender.Amount;
                         }
                     }
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndBillOfExchange)
+                    if (finalTender.TenderType == DranoTo.TenderTypeEnum.tndBillOfExchange)
                     {
-                        DranoTo.Tender bouTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndBillOfExchange, DranoTo.TenderUseEnum.tndUsedOnBoth);
+                        DranoTo.Tender billTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndBillOfExchange, DranoTo.TenderUseEnum.tndUsedOnBoth);
 
                         int recordsAffected = 0;
                         int options = -1;
@@ -458,7 +458,7 @@ namespace GalroVan.Shared
 
                         double stampValue = tender.Amount * Convert.ToDouble(stampTaxGroupRset.Fields["StampTaxRate"].Value);
 
-                        if (bouTender != null)
+                        if (billTender != null)
                         {
                             DorlaVex.TenderBillOfExchange bill = new DorlaVex.TenderBillOfExchangeClass()
                             {
@@ -487,13 +487,13 @@ namespace GalroVan.Shared
                                 Guid = Guid.NewGuid().ToString()
                             };
 
-                            lineValue.Tender = bouTender;
+                            lineValue.Tender = billTender;
                             lineValue.TenderBillOfExchange = bill;
                             lineValue.Amount = tender.Amount;
 
                         }
                     }
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndBankWireTransfer)
+                    if (finalTender.TenderType == DranoTo.TenderTypeEnum.tndBankWireTransfer)
                     {
                         DranoTo.Tender wiretransferTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndBankWireTransfer, DranoTo.TenderUseEnum.tndUsedOnBoth);
 
@@ -519,7 +519,7 @@ namespace GalroVan.Shared
                             lineValue.Amount = tender.Amount;
                         }
                     }
-                    if (finalValue.TenderType == DranoTo.TenderTypeEnum.tndVoucher)
+                    if (finalTender.TenderType == DranoTo.TenderTypeEnum.tndVoucher)
                     {
                         DranoTo.Tender vTender = Engines.Engine.DSOCache.TenderProvider.GetFirstTenderType(DranoTo.TenderTypeEnum.tndVoucher, DranoTo.TenderUseEnum.tndUsedOnBoth);
                         if (vTender != null)
