@@ -99,26 +99,26 @@ namespace GalroVan.Shared.Controllers
         /// </summary>
         public static void CompleteObj (ref EntityFiscalStatusClass SageObj, JObject Obj)
         {
-            string ProfitRatesJson = "";
+            string TaxGroupFiscalStatusJson = "";
             if (Obj["TaxGroupFiscalStatusList"] != null)
             {
-                ProfitRatesJson = Obj["TaxGroupFiscalStatusList"].ToString();
+                TaxGroupFiscalStatusJson = Obj["TaxGroupFiscalStatusList"].ToString();
                 Obj.Property("TaxGroupFiscalStatusList").Remove();
             }
-            if (!string.IsNullOrWhiteSpace(ProfitRatesJson))
+            if (!string.IsNullOrWhiteSpace(TaxGroupFiscalStatusJson))
             {
-                var ProfitRates = JsonConvert.DeserializeObject<List<TaxGroupFiscalStatusClass>>(ProfitRatesJson);
+                var TaxGroupFiscalStatusEntries = JsonConvert.DeserializeObject<List<TaxGroupFiscalStatusClass>>(TaxGroupFiscalStatusJson);
                 var NewTaxGroupFiscalStatusEntries = new List<TaxGroupFiscalStatusClass>();
-                foreach (var ProfitRate in ProfitRates)
+                foreach (var Entry in TaxGroupFiscalStatusEntries)
                 {
                     // Each entry is bound to the parent ID already set on SageObj, so the ID must
                     // be assigned before this method is called.
-                    ProfitRate.EntityFiscalStatusID = SageObj.EntityFiscalStatusID;
-                    NewTaxGroupFiscalStatusEntries.Add (ProfitRate);
+                    Entry.EntityFiscalStatusID = SageObj.EntityFiscalStatusID;
+                    NewTaxGroupFiscalStatusEntries.Add (Entry);
                 }
                 // The list is replaced, not merged: the sent entries become the whole set.
                 SageObj.TaxGroupFiscalStatusList = new TaxGroupFiscalStatusListClass();
-                foreach (var ProfitRate in NewTaxGroupFiscalStatusEntries) SageObj.TaxGroupFiscalStatusList.Add(ProfitRate);
+                foreach (var Entry in NewTaxGroupFiscalStatusEntries) SageObj.TaxGroupFiscalStatusList.Add(Entry);
             }
         }
 
