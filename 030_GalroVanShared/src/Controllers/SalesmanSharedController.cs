@@ -84,6 +84,7 @@ namespace GalroVan.Shared.Controllers
 				var obj = SageObj.ToObject<SalesmanClass>();
 				obj.Groups = Stored.Groups;
 				obj.ComissionBySalesmanList = Stored.ComissionBySalesmanList;
+				obj.PartyInfo = Stored.PartyInfo;
 
 				CompleteObj(ref obj, Obj);
 
