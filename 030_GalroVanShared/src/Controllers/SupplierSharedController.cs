@@ -74,7 +74,8 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj { Status = HttpStatusCode.NotFound, Message = "" };
 
                 // Fetch Original Record
-                JObject _ori = JObject.FromObject(Engine.DSOCache.SupplierProvider.GetSupplier(ID, false));
+                var _stored = Engine.DSOCache.SupplierProvider.GetSupplier(ID, false);
+                JObject _ori = JObject.FromObject(_stored);
 
                 // Merge Original & Patch
                 string _valid = Json.Validate(ref _ori, ref Obj);
@@ -89,11 +90,12 @@ namespace GalroVan.Shared.Controllers
                 JToken _storedFamilyDiscountList = _ori["FamilyDiscountList"];
                 _ori.Remove("FamilyDiscountList");
                 // These are removed after the merge, so patched party data is not carried into
-                // SupplierClass; only FamilyDiscountList is restored below.
+                // SupplierClass; the stored party is carried over below.
                 _ori.Remove("PartyInfo");
                 _ori.Remove("_IEntity_PartyInfo");
                 _ori.Remove("ExtendedProperties");
                 SupplierClass _newObj = _ori.ToObject<SupplierClass>();
+                _newObj.PartyInfo = _stored.PartyInfo;
 
                 // Assign Fake OrganizationName (in case it hasn't been modified)
                 _newObj._IEntity_OrganizationName = _newObj.OrganizationName != _newObj._IEntity_OrganizationName ? _newObj.OrganizationName : _newObj._IEntity_OrganizationName;
