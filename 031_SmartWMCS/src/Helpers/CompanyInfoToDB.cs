@@ -55,9 +55,7 @@ namespace Smart_WM.CS.Helpers
             }
 
             // True is returned whenever no exception occurs.
-            bool ok = true;
-
-            return ok;
+            return true;
         }
     }
 }
