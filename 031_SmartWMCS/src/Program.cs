@@ -305,7 +305,7 @@ namespace Smart_WM.CS
 
                                         // On success the message gets "-.pdf" appended; on failure
                                         // the raw message is used as the response.
-                                        lastDocument = responseObj.Status == HttpStatusCode.OK ? lastDocument = responseObj.Message + "-.pdf" : responseObj.Message;
+                                        lastDocument = responseObj.Status == HttpStatusCode.OK ? responseObj.Message + "-.pdf" : responseObj.Message;
                                         record.Response = (string)(lastDocument != string.Empty ? lastDocument : JsonConvert.SerializeObject(responseObj.Message));
                                     }
                                     catch (Exception)
