@@ -604,19 +604,19 @@ namespace Smart_WM.CS
 
                         record.ExecutedAt = DateTime.Now;
 
-                        using (var command = new DatabaseConnection())
+                        using (var econ = new DatabaseConnection())
                         {
                             // The row is always marked executed here, even when the command threw
                             // or matched no case, so a failing command is not picked up again on
                             // the next pass; the response is sent as a parameter and the ID
                             // identifies the single row.
-                            command.Database.ExecuteSqlCommand("UPDATE [UX_SWM_CS] SET Executed = @executed, Response = @response, ExecutedAt = @executedAt WHERE [ID] = @id",
+                            econ.Database.ExecuteSqlCommand("UPDATE [UX_SWM_CS] SET Executed = @executed, Response = @response, ExecutedAt = @executedAt WHERE [ID] = @id",
                                 new SqlParameter("@executed", record.Executed),
                                 new SqlParameter("@response", record.Response ?? string.Empty),
                                 new SqlParameter("@executedAt", DateTime.Now),
                                 new SqlParameter("@id", record.ID));
 
-                            command.SaveChanges();
+                            econ.SaveChanges();
                         }
                     }
                 }
