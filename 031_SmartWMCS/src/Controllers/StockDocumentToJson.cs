@@ -64,9 +64,9 @@ namespace Smart_WM.CS.Controllers
                                                                                     "usi.TransDocNumber = " + SqlNumber(TransDocNumber);
                 ADODB.Recordset record;
                 int count = 0;
-                int total = -1;
+                int options = -1;
 
-                record = dp.Execute(strquery, ref count, ref total);
+                record = dp.Execute(strquery, ref count, ref options);
 
                 // The header comes from the source inventory, but the document and series are the
                 // destination ones, so the new transaction is filed under DestDocument/DestSerie.
@@ -115,8 +115,8 @@ namespace Smart_WM.CS.Controllers
 
             ADODB.Recordset record;
             int count = 0;
-            int total = -1;
-            record = dp.Execute(strquery, ref count, ref total);
+            int options = -1;
+            record = dp.Execute(strquery, ref count, ref options);
             while (!record.EOF)
             {
                 // A line with no ExistenceDate gets the date part 1899-12-30 and the current clock
