@@ -33,12 +33,12 @@ namespace Smart_WM.CS.Helpers
             // Created per call and only used within this method; each print runs on a fresh
             // business object.
             BrariTix.BSOItemTransaction BSOItemTransactionInstance = new BrariTix.BSOItemTransactionClass();
-            LanveTec.clsLArrayObject PrintSettings;
+            LanveTec.clsLArrayObject printSettingsList;
             S50cPrint18.PrintSettings prSettings = null;
             DranoTo.Document doc = null;
             DranoTo.PlaceHolders PH = new DranoTo.PlaceHoldersClass();
             PH = new DranoTo.PlaceHoldersClass();
-            string s = string.Empty;
+            string engineMessage = string.Empty;
 
             try
             {
@@ -48,11 +48,11 @@ namespace Smart_WM.CS.Helpers
                 // Printer output is chosen only when PrintTo is exactly 1; any other value exports
                 // a PDF into the workstation's PDF folder, with placeholders in that path resolved
                 // first.
-                PrintSettings = printingManager.GetTransactionPrintSettings(doc, transSerial, new PrintSettingsClass { AskForPrinter = false, UseIssuingOutput = false, PrintAction = PrintTo == 1 ? PrintActionEnum.itPTPrinter : PrintActionEnum.itPTExportToFile, ExportFileType = ExportFileTypeEnum.itExportTypePDF, ExportFileFolder = PH.GetPlaceHolderPath(SmartApp.Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder) }, SelectLayoutTypeEnum.itSLDefaultPrintSettings);
+                printSettingsList = printingManager.GetTransactionPrintSettings(doc, transSerial, new PrintSettingsClass { AskForPrinter = false, UseIssuingOutput = false, PrintAction = PrintTo == 1 ? PrintActionEnum.itPTPrinter : PrintActionEnum.itPTExportToFile, ExportFileType = ExportFileTypeEnum.itExportTypePDF, ExportFileFolder = PH.GetPlaceHolderPath(SmartApp.Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder) }, SelectLayoutTypeEnum.itSLDefaultPrintSettings);
 
                 // With no layouts returned nothing is printed, and the method still answers OK
                 // with an empty message.
-                if (PrintSettings.getCount() > 0)
+                if (printSettingsList.getCount() > 0)
                 {
                     // Engine messages are cleared first, so the check below reports only what this
                     // print raised.
@@ -61,16 +61,16 @@ namespace Smart_WM.CS.Helpers
                     {
                         // Printing goes through every returned layout, one copy each, ignoring
                         // each layout's own copy count.
-                        for (int index = 0; index < PrintSettings.getCount(); index++)
+                        for (int index = 0; index < printSettingsList.getCount(); index++)
                         {
-                            prSettings = (PrintSettings)PrintSettings.get_item(index);
+                            prSettings = (PrintSettings)printSettingsList.get_item(index);
                             BSOItemTransactionInstance.PrintTransaction(transSerial, transDoc, transDocNumber, PrintJobEnum.JobCheckIntegrity, (short)1, prSettings);
                         }
                     }
                     else
                     {
                         // Export uses only the first layout, with that layout's copy count.
-                        prSettings = (PrintSettings)PrintSettings.get_item(0);
+                        prSettings = (PrintSettings)printSettingsList.get_item(0);
                         BSOItemTransactionInstance.PrintTransaction(transSerial, transDoc, transDocNumber, PrintJobEnum.JobCheckIntegrity, prSettings.PrintCopies, prSettings);
                     }
 
@@ -102,8 +102,8 @@ namespace Smart_WM.CS.Helpers
                     }
                     // Only the highest-priority engine message is returned, and it is logged as an
                     // error; it still goes back with status OK.
-                    s = GalroVan.Shared.Engines.Engine.CheckEvents();
-                    if (s != null) SmartApp.Logger.Error(s);
+                    engineMessage = GalroVan.Shared.Engines.Engine.CheckEvents();
+                    if (engineMessage != null) SmartApp.Logger.Error(engineMessage);
                     GalroVan.Shared.Engines.Engine.ClearEvents();
                 }
             }
@@ -118,7 +118,7 @@ namespace Smart_WM.CS.Helpers
                 PH = null;
             }
 
-            return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = s };
+            return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = engineMessage };
         }
 
         /// <summary>
