@@ -120,7 +120,7 @@ namespace S50cAPI18
 			var field = Host.Create(typeof(ADODB.Field));
 			var target = Host.Of(field);
 			target.Bag["recordset"] = recordset;
-			target.Bag["column"] = index is string ? index : (object)Convert.ToInt32(index);
+			target.Bag["column"] = index is string ? index : Convert.ToInt32(index);
 			Column(target);
 			return field;
 		}
