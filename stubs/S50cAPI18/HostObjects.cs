@@ -156,8 +156,8 @@ namespace S50cAPI18
 			var real = RemotingServices.GetRealProxy(proxy) as InterfaceProxy;
 			if (real != null)
 				return real.Target;
-			var objRef = RemotingServices.IsTransparentProxy(proxy) ? RemotingServices.GetObjectUri((MarshalByRefObject)proxy) : null;
-			return objRef != null ? Find(objRef) : null;
+			var uri = RemotingServices.IsTransparentProxy(proxy) ? RemotingServices.GetObjectUri((MarshalByRefObject)proxy) : null;
+			return uri != null ? Find(uri) : null;
 		}
 
 		/// <summary>Creates a host object of a coclass, a coclass interface or a plain interface.</summary>
