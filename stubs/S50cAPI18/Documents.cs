@@ -88,10 +88,10 @@ namespace S50cAPI18
 				var sale = Table(transaction) == "SaleTransaction";
 				bag["PartyID"] = call.Args[0];
 				bag["PartyTypeCode"] = Records.Typed(Host.Of(transaction), "PartyTypeCode", (int)(sale ? PartyTypeEnum.ptCustomer : PartyTypeEnum.ptSupplier));
-				var customer = Records.Query(sale ? "SELECT * FROM [Customer] WHERE [CustomerID]=@p0" : "SELECT * FROM [Supplier] WHERE [SupplierID]=@p0", call.Args[0]);
-				if (customer.Rows.Count > 0)
+				var rows = Records.Query(sale ? "SELECT * FROM [Customer] WHERE [CustomerID]=@p0" : "SELECT * FROM [Supplier] WHERE [SupplierID]=@p0", call.Args[0]);
+				if (rows.Rows.Count > 0)
 				{
-					var row = customer.Rows[0];
+					var row = rows.Rows[0];
 					string[,] party =
 					{
 						{ "PartyOrganizationName", "OrganizationName" }, { "PartyFederalTaxID", "FederalTaxID" },
