@@ -95,7 +95,7 @@ namespace S50cAPI18
 			Host.Handle("ZenteRio.DSOItemTransaction.ItemTransactionExists", call =>
 			{
 				var type = Records.Query("SELECT [TransDocType] FROM [Document] WHERE [TransDocument]=@p0", call.Args[1]);
-				var table = type.Rows.Count > 0 && Convert.ToInt32(type.Rows[0][0]) != (int)DranoTo.DocumentTypeEnum.dcTypeSale ? "BuyTransaction" : "SaleTransaction";
+				var table = type.Rows.Count > 0 && Convert.ToInt32(type.Rows[0][0]) != (int)DocumentTypeEnum.dcTypeSale ? "BuyTransaction" : "SaleTransaction";
 				return Records.Exists("SELECT [TransDocNumber] FROM [" + table + "] WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2", call.Args[0], call.Args[1], call.Args[2]);
 			});
 		}
