@@ -32,12 +32,12 @@ namespace isiXGCO2020Connector
         public static DataTable ClientesGenericQuery(string where)
         {
             DataTable dt = new DataTable();
-            string m = "SELECT * FROM [Clientes]";
-            m = m + (string.IsNullOrEmpty(where) ? "" : " WHERE " + where);
+            string sql = "SELECT * FROM [Clientes]";
+            sql = sql + (string.IsNullOrEmpty(where) ? "" : " WHERE " + where);
             using (SqlConnection connection = new SqlConnection(ConnectionString()))
             {
                 connection.Open();
-                using (SqlDataAdapter ad = new SqlDataAdapter(m, connection))
+                using (SqlDataAdapter ad = new SqlDataAdapter(sql, connection))
                 {
                     ad.Fill(dt);
                 }
