@@ -234,7 +234,7 @@ namespace Tests.Retail
         public void MissingCountryIsAnError()
         {
             RtlPaises paises = new RtlPaises();
-            string catalog = db.NewCatalog();
+            db.NewCatalog();
 
             RtlPais pais = paises.PaisGet("XX");
 
