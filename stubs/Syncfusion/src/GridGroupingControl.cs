@@ -258,7 +258,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             else if (record >= 0 && record < records.Count)
             {
                 type = GridTableCellType.RecordRow;
-                element = new Record(this, records[record]);
+                element = new Record(records[record]);
                 if (field >= 0 && field < mGrid.TableDescriptor.Columns.Count)
                     style.CopyFrom(mGrid.TableDescriptor.Columns[field].Appearance.AnyRecordFieldCell);
             }
@@ -370,7 +370,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
             get
             {
                 DataGridViewRow row = mTableControl.CurrentRow;
-                return row == null || row.IsNewRow ? null : new Record(mTableControl, row);
+                return row == null || row.IsNewRow ? null : new Record(row);
             }
         }
 

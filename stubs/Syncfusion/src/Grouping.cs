@@ -41,12 +41,10 @@ namespace Syncfusion.Grouping
     /// </summary>
     public class Record : Element
     {
-        private readonly GridTableControl mTableControl;
         private readonly DataGridViewRow mRow;
 
-        internal Record(GridTableControl tableControl, DataGridViewRow row)
+        internal Record(DataGridViewRow row)
         {
-            mTableControl = tableControl;
             mRow = row;
         }
 
@@ -90,11 +88,6 @@ namespace Syncfusion.Grouping
         {
             return mRow.Selected;
         }
-
-        internal DataGridViewRow Row
-        {
-            get { return mRow; }
-        }
     }
 
     /// <summary>
@@ -134,7 +127,7 @@ namespace Syncfusion.Grouping
         public IEnumerator<Record> GetEnumerator()
         {
             foreach (DataGridViewRow row in mTableControl.RecordRows())
-                yield return new Record(mTableControl, row);
+                yield return new Record(row);
         }
 
         IEnumerator IEnumerable.GetEnumerator()
@@ -176,7 +169,7 @@ namespace Syncfusion.Grouping
         {
             foreach (DataGridViewRow row in mTableControl.RecordRows())
                 if (row.Selected)
-                    yield return new Record(mTableControl, row);
+                    yield return new Record(row);
         }
 
         IEnumerator IEnumerable.GetEnumerator()
