@@ -4,8 +4,9 @@
 // transaction manager starts a document for a party, takes the amount paid for each open
 // document, and saves it with the next number of its document type and series in
 // AccountTransaction, its lines in AccountTransactionDetails and its tenders in
-// AccountTransactionTenders (a cheque's details in TenderCheck), leaving in the ledger what each
-// document still has pending. A receipt settles the customer ledger, a payment the supplier's.
+// AccountTransactionTenders (a cheque's details in TenderCheck, a bill of exchange's in
+// TenderBillOfExchange), leaving in the ledger what each document still has pending. A receipt
+// settles the customer ledger, a payment the supplier's.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -117,14 +118,16 @@ namespace S50cAPI18
 					tender["LineItemID"] = i + 1;
 					Records.ReferenceID(tenders[i], "Tender", "TenderID", "TenderID");
 					Records.Save(tenders[i], "AccountTransactionTenders", "TransSerial", "TransDocument", "TransDocNumber", "LineItemID");
-					// A cheque is kept with the tender line it pays.
-					object check;
-					if (tender.TryGetValue("TenderCheck", out check) && check != null)
+					// A cheque or a bill of exchange is kept with the tender line it pays.
+					foreach (var kind in new[] { "TenderCheck", "TenderBillOfExchange" })
 					{
+						object details;
+						if (!tender.TryGetValue(kind, out details) || details == null)
+							continue;
 						var keys = new[] { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" };
 						foreach (var key in keys)
-							Host.Of(check).Bag[key] = tender[key];
-						Records.Save(check, "TenderCheck", keys);
+							Host.Of(details).Bag[key] = tender[key];
+						Records.Save(details, kind, keys);
 					}
 				}
 				return true;
