@@ -90,7 +90,8 @@ namespace Tests.Service
 
     /// <summary>
     /// A receipt paid with a bill of exchange: the bill's remittance bank, stamp tax group and
-    /// comments come from the tender line's own TenderBillOfExchange.
+    /// comments come from the tender line's own TenderBillOfExchange, and the bill is saved with
+    /// its group's stamp tax rate and the stamp tax on its own amount.
     /// </summary>
     public class AccountTransactionBillOfExchangeTests : IClassFixture<ServiceFixture>
     {
@@ -119,6 +120,11 @@ namespace Tests.Service
             tender.Load(new SqlCommand("SELECT * FROM [AccountTransactionTenders] WHERE [TransSerial] = N'A' AND [TransDocument] = N'REC' AND [TransDocNumber] = 1", service.Db).ExecuteReader());
             Assert.Equal(2, Convert.ToInt32(tender.Rows[0]["TenderID"]));
             Assert.Equal(20, Convert.ToDouble(tender.Rows[0]["Amount"]), 6);
+            var bill = new DataTable();
+            bill.Load(new SqlCommand("SELECT * FROM [TenderBillOfExchange] WHERE [TransDocument] = N'REC' AND [TransDocNumber] = 1", service.Db).ExecuteReader());
+            Assert.Equal(0.5, Convert.ToDouble(bill.Rows[0]["StampTaxRate"]), 6);
+            Assert.Equal(0.1, Convert.ToDouble(bill.Rows[0]["StampTaxValue"]), 6);
+            Assert.Equal(20, Convert.ToDouble(bill.Rows[0]["TotalAmount"]), 6);
         }
     }
 }
