@@ -290,7 +290,7 @@ namespace GalroVan.Shared
 
                 //variable BSOStockTransaction
                 BSOStockTransaction BSOST = new BSOStockTransactionClass();
-                BSOST.LoadStockTransaction(SageObj.TransDocType, SageObj.TransDocument, SageObj.TransSerial, SageObj.TransDocNumber);
+                BSOST.LoadStockTransaction(SageObj.TransDocType, SageObj.TransSerial, SageObj.TransDocument, SageObj.TransDocNumber);
 
                 // variable BSOST.TransactionTaxIncluded
                 //	variable with the object BSOST loaded by the method LoadStockTransaction
