@@ -19,14 +19,14 @@ namespace GalroVan.Shared
             {
                 // Works on a clone so removing PartyInfo here leaves Obj intact for CompleteObj,
                 // which reads it further down.
-                var smartObj = ((JObject)((JToken)Obj).DeepClone());
+                var smartObj = (JObject)Obj.DeepClone();
                 // PartyInfo is taken out before mapping to BankClass and is rebuilt separately by
                 // CompleteObj.
                 smartObj.Remove("PartyInfo");
-                var sageObj = ((JToken)smartObj).ToObject<BankClass>();
+                var sageObj = smartObj.ToObject<BankClass>();
                 // The generated ID goes on the object, while the save key is read from GetLastID
                 // straight after.
-                sageObj.BankID = (int)Engine.DSOCache.BankProvider.GetNewID();
+                sageObj.BankID = Engine.DSOCache.BankProvider.GetNewID();
                 var newKey = Engine.DSOCache.BankProvider.GetLastID();
                 CompleteObj(ref sageObj, Obj);
                 // Convert.ToInt16 throws once the key passes 32767, and that surfaces as a 500.
@@ -55,7 +55,7 @@ namespace GalroVan.Shared
                 // Property("PartyInfo") returns null when the stored bank has no such field, so
                 // Remove would throw and the request would answer 500.
                 sageJson.Property("PartyInfo").Remove();
-                BankClass sageObj = ((JToken)sageJson).ToObject<BankClass>();
+                BankClass sageObj = sageJson.ToObject<BankClass>();
                 // The stored party is kept unless the request carries PartyInfo, which CompleteObj
                 // then rebuilds from what the caller sent.
                 sageObj.PartyInfo = stored.PartyInfo;
@@ -157,7 +157,7 @@ namespace GalroVan.Shared
                     // A list present but given as JSON null gives the text "" and is skipped; an
                     // empty array "[]" still sets an empty ExtraFields list.
                     List<ExtraFieldClass> extraFieldsList = JsonConvert.DeserializeObject<List<ExtraFieldClass>>(extraFieldString);
-                    partyInfo.ExtraFields = (ExtraFieldList)new ExtraFieldListClass();
+                    partyInfo.ExtraFields = new ExtraFieldListClass();
                     foreach (var rel in extraFieldsList)
                     {
                         partyInfo.ExtraFields.Add(rel);
@@ -167,55 +167,55 @@ namespace GalroVan.Shared
                 if (!String.IsNullOrWhiteSpace(contactListString))
                 {
                     List<PersonClass> contactList = JsonConvert.DeserializeObject<List<PersonClass>>(contactListString);
-                    partyInfo.ContactList = (PersonList)new PersonListClass();
+                    partyInfo.ContactList = new PersonListClass();
                     foreach (var rel in contactList)
                     {
-                        partyInfo.ContactList.Add((Person)rel);
+                        partyInfo.ContactList.Add(rel);
                     }
                 }
                 //// ADDRESS LIST
                 if (!String.IsNullOrWhiteSpace(addressListString))
                 {
                     List<PartyAddressClass> addressList = JsonConvert.DeserializeObject<List<PartyAddressClass>>(addressListString);
-                    partyInfo.AddressList = (PartyAddressList)new PartyAddressListClass();
+                    partyInfo.AddressList = new PartyAddressListClass();
                     foreach (var rel in addressList)
                     {
-                        partyInfo.AddressList.Add((PartyAddress)rel);
+                        partyInfo.AddressList.Add(rel);
                     }
                 }
                 //// BANK ACCOUNT LIST
                 if (!String.IsNullOrWhiteSpace(accountListString))
                 {
                     List<PartyBankAccountClass> bankAccountList = JsonConvert.DeserializeObject<List<PartyBankAccountClass>>(accountListString);
-                    partyInfo.AccountList = (PartyBankAccountList)new PartyBankAccountListClass();
+                    partyInfo.AccountList = new PartyBankAccountListClass();
                     foreach (var rel in bankAccountList)
                     {
-                        partyInfo.AccountList.Add((PartyBankAccount)rel);
+                        partyInfo.AccountList.Add(rel);
                     }
                 }
                 //// COMMENT LIST
                 if (!String.IsNullOrWhiteSpace(commentListString))
                 {
                     List<PartyCommentClass> commentList = JsonConvert.DeserializeObject<List<PartyCommentClass>>(commentListString);
-                    partyInfo.CommentList = (PartyCommentList)new PartyCommentListClass();
+                    partyInfo.CommentList = new PartyCommentListClass();
                     foreach (var rel in commentList)
                     {
-                        partyInfo.CommentList.Add((PartyComment)rel);
+                        partyInfo.CommentList.Add(rel);
                     }
                 }
                 //// MESSAGE LIST
                 if (!String.IsNullOrWhiteSpace(messageListString))
                 {
                     List<PartyMessageClass> messageList = JsonConvert.DeserializeObject<List<PartyMessageClass>>(messageListString);
-                    partyInfo.MessageList = (PartyMessageList)new PartyMessageListClass();
+                    partyInfo.MessageList = new PartyMessageListClass();
                     foreach (var rel in messageList)
                     {
-                        partyInfo.MessageList.Add((PartyMessage)rel);
+                        partyInfo.MessageList.Add(rel);
                     }
                 }
                 // The remaining scalar fields in partyJson were mapped onto partyInfo; the ID and
                 // the lists are set here.
-                sageObj.PartyInfo = (Party)partyInfo;
+                sageObj.PartyInfo = partyInfo;
             }
         }
     }
