@@ -19,7 +19,7 @@ namespace GalroVan.Shared
         {
             try
             {
-                var accountType = ((JToken)Obj).ToObject<AccountTypesClass>();
+                var accountType = Obj.ToObject<AccountTypesClass>();
                 // The key comes from the request body, not from a generated ID, so the caller
                 // chooses it; the true flag marks this as an insert.
                 Engine.DSOCache.AccountTypesProvider.Save(accountType, accountType.AccountTypeID, true);
@@ -45,9 +45,9 @@ namespace GalroVan.Shared
                 string validate = Json.Validate(ref sageJson, ref Obj);
                 if (!String.IsNullOrWhiteSpace(validate))
                     return new SmartResponseObj { Status = System.Net.HttpStatusCode.BadRequest, Message = validate };
-                AccountTypesClass accountType = ((JToken)sageJson).ToObject<AccountTypesClass>();
+                AccountTypesClass accountType = sageJson.ToObject<AccountTypesClass>();
                 // The false flag saves over the existing record instead of inserting one.
-                Engine.DSOCache.AccountTypesProvider.Save((AccountTypes)accountType, accountType.AccountTypeID, false);
+                Engine.DSOCache.AccountTypesProvider.Save(accountType, accountType.AccountTypeID, false);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = accountType };
             }
             catch (Exception ex)

@@ -18,7 +18,7 @@ namespace GalroVan.Shared
         {
             try
             {
-                var sageObj = ((JToken)Obj).ToObject<CarrierClass>();
+                var sageObj = Obj.ToObject<CarrierClass>();
                 // A CarrierID sent in the body is overwritten, so callers cannot choose the key.
                 sageObj.CarrierID = Engine.DSOCache.CarrierProvider.GetNewID();
                 Engine.DSOCache.CarrierProvider.Save(sageObj, sageObj.CarrierID, true);
@@ -41,7 +41,7 @@ namespace GalroVan.Shared
                     return new SmartResponseObj { Status = System.Net.HttpStatusCode.BadRequest, Message = "" };
                 // The route ID is restored over any CarrierID merged in from the request.
                 sageJson["CarrierID"] = ID;
-                CarrierClass sageObj = ((JToken)sageJson).ToObject<CarrierClass>();
+                CarrierClass sageObj = sageJson.ToObject<CarrierClass>();
                 Engine.DSOCache.CarrierProvider.Save(sageObj, sageObj.CarrierID, false);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = sageObj };
             }

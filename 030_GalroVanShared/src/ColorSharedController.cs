@@ -18,7 +18,7 @@ namespace GalroVan.Shared
         {
             try
             {
-                var sageObj = ((JToken)Obj).ToObject<ColorClass>();
+                var sageObj = Obj.ToObject<ColorClass>();
                 // Any ColorID in the body is replaced by a freshly generated one.
                 sageObj.ColorID = Engine.DSOCache.ColorProvider.GetNewID();
                 Engine.DSOCache.ColorProvider.Save(sageObj, sageObj.ColorID, true);
@@ -41,7 +41,7 @@ namespace GalroVan.Shared
                     return new SmartResponseObj { Status = System.Net.HttpStatusCode.BadRequest, Message = validate };
                 // Forces the route ID over any ColorID merged in from the request.
                 sageJson["ColorID"] = ID;
-                ColorClass sageObj = ((JToken)sageJson).ToObject<ColorClass>();
+                ColorClass sageObj = sageJson.ToObject<ColorClass>();
                 Engine.DSOCache.ColorProvider.Save(sageObj, sageObj.ColorID, false);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = sageObj };
             }
@@ -57,10 +57,10 @@ namespace GalroVan.Shared
                 if (!Engine.DSOCache.ColorProvider.ColorExists(ID))
                     return new SmartResponseObj { Status = System.Net.HttpStatusCode.NotFound, Message = "" };
                 // A color still in use answers 409 and is left in place.
-                if (Engine.DSOCache.ColorProvider.HasRelatedRecords((short)ID))
+                if (Engine.DSOCache.ColorProvider.HasRelatedRecords(ID))
                     return new SmartResponseObj { Status = System.Net.HttpStatusCode.Conflict, Message = "" };
                 // The second argument is passed as a fixed zero.
-                Engine.DSOCache.ColorProvider.Delete(ID, (short)0);
+                Engine.DSOCache.ColorProvider.Delete(ID, 0);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = "" };
             }
             catch (Exception ex)

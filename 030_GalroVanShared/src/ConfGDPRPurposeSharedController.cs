@@ -19,7 +19,7 @@ namespace GalroVan.Shared
         {
             try
             {
-                var sageObj = ((JToken)Obj).ToObject<ConfGDPRPurposeClass>();
+                var sageObj = Obj.ToObject<ConfGDPRPurposeClass>();
                 // Any PurposeId in the body is replaced by a generated one.
                 sageObj.PurposeId = Engine.DSOCache.ConfGDPRProvider.GetNewPurposeId();
                 Engine.DSOCache.ConfGDPRProvider.SavePurpose(sageObj);
@@ -44,7 +44,7 @@ namespace GalroVan.Shared
                 // SavePurpose has no separate key argument, so the route ID written here is what
                 // decides which record the update reaches.
                 sageJson["PurposeId"] = ID;
-                ConfGDPRPurposeClass sageObj = ((JToken)sageJson).ToObject<ConfGDPRPurposeClass>();
+                ConfGDPRPurposeClass sageObj = sageJson.ToObject<ConfGDPRPurposeClass>();
                 Engine.DSOCache.ConfGDPRProvider.SavePurpose(sageObj);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = sageObj };
             }
