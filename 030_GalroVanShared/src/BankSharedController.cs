@@ -29,8 +29,7 @@ namespace GalroVan.Shared
                 sageObj.BankID = Engine.DSOCache.BankProvider.GetNewID();
                 var newKey = Engine.DSOCache.BankProvider.GetLastID();
                 CompleteObj(ref sageObj, Obj);
-                // Convert.ToInt16 throws once the key passes 32767, and that surfaces as a 500.
-                Engine.DSOCache.BankProvider.Save(sageObj, Convert.ToInt16(newKey), true);
+                Engine.DSOCache.BankProvider.Save(sageObj, newKey, true);
                 return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = sageObj };
             }
             catch (Exception ex)

@@ -22,9 +22,7 @@ namespace GalroVan.Shared.Controllers
                 // The new ID is assigned after conversion, so any ExtraFieldID in the body is
                 // overwritten.
                 ExtraField.ExtraFieldID = Engine.DSOCache.ConfExtraFieldsProvider.GetNewID();
-                // The save call takes a short key, so Convert.ToInt16 throws OverflowException for
-                // IDs outside the short range, and that surfaces as InternalServerError.
-                Engine.DSOCache.ConfExtraFieldsProvider.Save(ExtraField, Convert.ToInt16(ExtraField.ExtraFieldID), true);
+                Engine.DSOCache.ConfExtraFieldsProvider.Save(ExtraField, ExtraField.ExtraFieldID, true);
                 return new SmartResponseObj() { Status = System.Net.HttpStatusCode.OK, Message = ExtraField };
             }
             catch (Exception e)
@@ -46,7 +44,7 @@ namespace GalroVan.Shared.Controllers
                 // update to another key.
                 Exists["ExtraFieldID"] = ID;
                 var ExtraField = Exists.ToObject<ConfExtraFieldsClass>();
-                Engine.DSOCache.ConfExtraFieldsProvider.Save(ExtraField, Convert.ToInt16(ExtraField.ExtraFieldID), false);
+                Engine.DSOCache.ConfExtraFieldsProvider.Save(ExtraField, ExtraField.ExtraFieldID, false);
                 return new SmartResponseObj() { Status = System.Net.HttpStatusCode.OK, Message = ExtraField };
             }
             catch (Exception e)
