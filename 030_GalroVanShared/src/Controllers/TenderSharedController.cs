@@ -88,7 +88,7 @@ namespace GalroVan.Shared.Controllers
                 CompleteObj(ref SageObject, Obj);
 
                 // The false argument is passed only on update; Post saves without it.
-                Engine.DSOCache.TenderProvider.Save((DranoTo.Tender)SageObject, SageObject.TenderID, false);
+                Engine.DSOCache.TenderProvider.Save(SageObject, SageObject.TenderID, false);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObject };
 

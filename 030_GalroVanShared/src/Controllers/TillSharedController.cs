@@ -76,7 +76,7 @@ namespace GalroVan.Shared.Controllers
                 CompleteObj(ref SageObject, Obj);
 
                 // Saved under the route ID, which was also written into the object just above.
-                Engine.DSOCache.TillProvider.Save((DranoTo.Till)SageObject, ID, false);
+                Engine.DSOCache.TillProvider.Save(SageObject, ID, false);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObject };
 

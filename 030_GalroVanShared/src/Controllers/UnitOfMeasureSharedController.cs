@@ -59,7 +59,7 @@ namespace GalroVan.Shared.Controllers
                 DranoTo.UnitOfMeasureClass SageObject = SageObj.ToObject<DranoTo.UnitOfMeasureClass>();
 
                 // The false argument is passed only on update.
-                Engine.DSOCache.UnitOfMeasureProvider.Save((DranoTo.UnitOfMeasure)SageObject, SageObject.UnitOfMeasureID, false);
+                Engine.DSOCache.UnitOfMeasureProvider.Save(SageObject, SageObject.UnitOfMeasureID, false);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObject };
 

@@ -59,8 +59,6 @@ namespace GalroVan.Shared.Controllers
 
                 DranoTo.WarehouseClass SageObject = SageObj.ToObject<DranoTo.WarehouseClass>();
 
-                // Unlike the other Patch handlers, no cast to the base model type is made before
-                // saving.
                 Engine.DSOCache.WarehouseProvider.Save(SageObject, SageObject.WarehouseID, false);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObject };
