@@ -87,7 +87,7 @@ namespace GalroVan.Shared.Controllers
 
                 CompleteObj(ref SageObject, Obj);
 
-                // The false argument is passed only on update; Post saves without it.
+                // The false argument marks an update; Post passes true.
                 Engine.DSOCache.TenderProvider.Save(SageObject, SageObject.TenderID, false);
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObject };
