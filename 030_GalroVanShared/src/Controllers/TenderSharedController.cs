@@ -129,13 +129,13 @@ namespace GalroVan.Shared.Controllers
         /// </summary>
         public static void CompleteObj(ref DranoTo.TenderClass SageObj, JObject Obj)
         {
-            String SeriesNumberSearch = "";
+            String SeriesBarcodeList = "";
 
             String DebitedDocuments = "";
 
             if (Obj["SeriesBarcodeList"] != null)
             {
-                SeriesNumberSearch = Obj["SeriesBarcodeList"].ToString();
+                SeriesBarcodeList = Obj["SeriesBarcodeList"].ToString();
                 Obj.Remove("SeriesBarcodeList");
             }
 
@@ -145,9 +145,9 @@ namespace GalroVan.Shared.Controllers
                 Obj.Remove("DebitedDocuments");
             }
 
-            if (!String.IsNullOrWhiteSpace(SeriesNumberSearch))
+            if (!String.IsNullOrWhiteSpace(SeriesBarcodeList))
             {
-                List<DranoTo.TenderSeriesBarcodeClass> DetailObj = JsonConvert.DeserializeObject<List<DranoTo.TenderSeriesBarcodeClass>>(SeriesNumberSearch);
+                List<DranoTo.TenderSeriesBarcodeClass> DetailObj = JsonConvert.DeserializeObject<List<DranoTo.TenderSeriesBarcodeClass>>(SeriesBarcodeList);
 
                 SageObj.SeriesBarcodeList = new DranoTo.TenderSeriesBarcodeListClass();
 
