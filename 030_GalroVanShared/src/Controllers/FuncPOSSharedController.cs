@@ -23,10 +23,10 @@ namespace GalroVan.Shared.Controllers
             try
             {
                 // No ID is set here; the body is saved as sent.
-                var FuncList = Obj.ToObject<DorlaVex.FuncPOSClass>();
+                var posFunction = Obj.ToObject<DorlaVex.FuncPOSClass>();
                 ///returns response with generated SavedFunc POS
-                Engine.DSOCache.FuncPOSProvider.SaveFunction (FuncList, true);
-                return new SmartResponseObj() { Status = HttpStatusCode.OK, Message = FuncList };
+                Engine.DSOCache.FuncPOSProvider.SaveFunction (posFunction, true);
+                return new SmartResponseObj() { Status = HttpStatusCode.OK, Message = posFunction };
             }
             catch (Exception e)
             {
@@ -40,21 +40,21 @@ namespace GalroVan.Shared.Controllers
             if (Initialized.Status != HttpStatusCode.OK) return new SmartResponseObj() { Status = Initialized.Status, Message = Initialized };
             try
             {
-                string poss = "";
-                // IsPOSFunction fills poss by reference, so it is reset before the fetch below.
-                if (!Engine.DSOCache.FuncPOSProvider.IsPOSFunction (ID, ref poss)) return new SmartResponseObj() { Status = System.Net.HttpStatusCode.NotFound, Message = "" };
-                poss = "";
-                bool dna = true;
-                // GetPOSFunctionByID takes ID, poss and dna by reference, so locals are passed in;
-                // dna is set to true before the call.
-                var currentFunctionList = JObject.FromObject(Engine.DSOCache.FuncPOSProvider.GetPOSFunctionByID(ref ID, ref poss, ref dna));
+                string position = "";
+                // IsPOSFunction fills position by reference, so it is reset before the fetch below.
+                if (!Engine.DSOCache.FuncPOSProvider.IsPOSFunction (ID, ref position)) return new SmartResponseObj() { Status = System.Net.HttpStatusCode.NotFound, Message = "" };
+                position = "";
+                bool enabled = true;
+                // GetPOSFunctionByID takes ID, position and enabled by reference, so locals are
+                // passed in; enabled is set to true before the call.
+                var currentFunction = JObject.FromObject(Engine.DSOCache.FuncPOSProvider.GetPOSFunctionByID(ref ID, ref position, ref enabled));
                 // Validation compares the stored function with the body; any error text returns
                 // BadRequest before saving.
-                string errors = Json.Validate(ref currentFunctionList, ref Obj);
+                string errors = Json.Validate(ref currentFunction, ref Obj);
                 if (!string.IsNullOrWhiteSpace(errors)) return new SmartResponseObj() { Status = HttpStatusCode.BadRequest, Message = errors };
-                currentFunctionList["POSFunctionID"] = ID;///sage doenst update ID
+                currentFunction["POSFunctionID"] = ID;///sage doenst update ID
 
-                var fpinfo = currentFunctionList.ToObject<DorlaVex.FuncPOSClass>();
+                var fpinfo = currentFunction.ToObject<DorlaVex.FuncPOSClass>();
                 // False marks this save as an update of the existing function rather than an
                 // insert.
                 Engine.DSOCache.FuncPOSProvider.SaveFunction (fpinfo, false);
