@@ -26,7 +26,7 @@ namespace GalroVan.Shared.Controllers
                 var EntityFiscalStatus = Clone.ToObject<EntityFiscalStatusClass>();
                 // A fresh ID is taken from the provider before CompleteObj runs, because
                 // CompleteObj stamps this ID onto every tax group entry.
-                EntityFiscalStatus.EntityFiscalStatusID = (short)Engine.DSOCache.TaxesProvider.GetNewEntityFiscalStatusID();
+                EntityFiscalStatus.EntityFiscalStatusID = Engine.DSOCache.TaxesProvider.GetNewEntityFiscalStatusID();
                 CompleteObj(ref EntityFiscalStatus, Obj);
                 // The final true argument marks this save as an insert; Patch passes false for an
                 // update of the same record.

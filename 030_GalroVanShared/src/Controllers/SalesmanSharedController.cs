@@ -109,7 +109,7 @@ namespace GalroVan.Shared.Controllers
 			{
 				if (!Engine.DSOCache.SalesmanProvider.SalesmanExists(ID)) return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
 
-				if ((bool)Engine.DSOCache.SalesmanProvider.HasRelatedRecords(ID)) return new SmartResponseObj() { Status = HttpStatusCode.Conflict, Message = "" };
+				if (Engine.DSOCache.SalesmanProvider.HasRelatedRecords(ID)) return new SmartResponseObj() { Status = HttpStatusCode.Conflict, Message = "" };
 
 				Engine.DSOCache.SalesmanProvider.Delete(ID, 0);
 				return new SmartResponseObj() { Status = HttpStatusCode.OK, Message = "" };

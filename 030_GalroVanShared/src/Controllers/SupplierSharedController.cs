@@ -132,7 +132,7 @@ namespace GalroVan.Shared.Controllers
                     return new SmartResponseObj { Status = HttpStatusCode.Conflict, Message = "" };
                 
                 // Remove Record From Server
-                Engine.DSOCache.SupplierProvider.Delete(Convert.ToDouble(ID));
+                Engine.DSOCache.SupplierProvider.Delete(ID);
 
                 // Return Response
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = "" };

@@ -105,7 +105,7 @@ namespace GalroVan.Shared.Controllers
             {
                 // Checked in order: missing gives 404, in use gives 409; only then is the group
                 // deleted.
-                if (!Engine.DSOCache.TaxesProvider.TaxableGroupExists((int)ID))
+                if (!Engine.DSOCache.TaxesProvider.TaxableGroupExists(ID))
                     return new SmartResponseObj { Status = HttpStatusCode.NotFound, Message = "" };
                 if (Engine.DSOCache.TaxesProvider.TaxableGroupHasRelatedRecords(ID))
                     return new SmartResponseObj { Status = HttpStatusCode.Conflict, Message = "" };
