@@ -140,8 +140,6 @@ namespace GalroVan.Shared.Controllers
         /// </summary>
         public static void CompleteObj(ref OtherContactClass SageObj, JObject Obj)
         {
-            string PartyInfoStr="";
-
             string extraFieldsList = "";
             string contactListList = "";
             string addressListList = "";
