@@ -20,13 +20,10 @@ namespace GalroVan.Shared.Controllers
         public static SmartResponseObj GetV2(DocumentTypeEnum DocType, string Doc, string DocSerial, double DocNumber)
         {
             var Dso = SmartFramework.Sage50c.SmartApp.Engine.DSOCache.ItemTransactionProvider;
-            var Serial = DocSerial;
-            var DocName = Doc;
-            var Number = DocNumber;
             double xID = 0;//Objec to hold Transaction Id
             // xID receives the transaction ID from the lookup. A missing document returns 404
             // before any print setup.
-            if (!Dso.ItemTransactionExists(Serial, DocName, Number, ref xID)) return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
+            if (!Dso.ItemTransactionExists(DocSerial, Doc, DocNumber, ref xID)) return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
             clsLArrayObject xList;
             PrintSettings xSettings;
             Document xDoc;
@@ -35,10 +32,9 @@ namespace GalroVan.Shared.Controllers
             xSettings = null;
             xDoc = null;
             xPlaceholders = new PlaceHoldersClass();
-            xPlaceholders = new PlaceHoldersClass();
             try
             {
-                xDoc = SmartFramework.Sage50c.SmartApp.Engine.SystemSettings.WorkstationInfo.Document[DocName];
+                xDoc = SmartFramework.Sage50c.SmartApp.Engine.SystemSettings.WorkstationInfo.Document[Doc];
                 PrintSettings xPrintSettings = new PrintSettingsClass();
                 xPrintSettings.AskForPrinter = false;
                 xPrintSettings.UseIssuingOutput = false;
@@ -47,16 +43,15 @@ namespace GalroVan.Shared.Controllers
                 xPrintSettings.PrintAction = PrintActionEnum.patJustExportToFormat;
                 xPrintSettings.ExportFileType = ExportFileTypeEnum.eftPDF;
                 xPrintSettings.ExportFileFolder = xPlaceholders.GetPlaceHolderPath(SmartFramework.Sage50c.SmartApp.Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder);
-                var xPrintSettings1 = xPrintSettings;
                 SelectLayoutTypeEnum xAskDocPrinterEnum = SelectLayoutTypeEnum.sltDefaultLayout;
-                xList = SmartFramework.Sage50c.SmartApp.Engine.PrintingManager.GetTransactionPrintSettings(xDoc, DocSerial, ref xPrintSettings1, ref xAskDocPrinterEnum);
+                xList = SmartFramework.Sage50c.SmartApp.Engine.PrintingManager.GetTransactionPrintSettings(xDoc, DocSerial, ref xPrintSettings, ref xAskDocPrinterEnum);
                 // The export happens only when at least one print setting is returned, and only
                 // the first one is used.
                 if (xList.getCount() > 0)
                 {
                     xSettings = (PrintSettings)xList.get_item(0);
                     var x = new BSOItemTransactionClass();
-                    x.PrintTransaction(DocSerial, DocName, DocNumber, PrintJobEnum.pjFormPreview, xSettings.PrintCopies, xSettings);
+                    x.PrintTransaction(DocSerial, Doc, DocNumber, PrintJobEnum.pjFormPreview, xSettings.PrintCopies, xSettings);
                 }
             }
             catch (Exception ex)
@@ -70,7 +65,7 @@ namespace GalroVan.Shared.Controllers
             }
 
             var result = new SmartResponseObj() { Status = HttpStatusCode.OK };
-            result.Message = Newtonsoft.Json.Linq.JToken.FromObject(SmartFramework.Sage50c.SmartApp.Engine.DSOCache.ItemTransactionProvider.GetItemTransaction(DocType, DocSerial, DocName, DocNumber),SmartFramework.Sage50c.SmartApp.Engine.Serializer);
+            result.Message = Newtonsoft.Json.Linq.JToken.FromObject(SmartFramework.Sage50c.SmartApp.Engine.DSOCache.ItemTransactionProvider.GetItemTransaction(DocType, DocSerial, Doc, DocNumber),SmartFramework.Sage50c.SmartApp.Engine.Serializer);
             return result;
         }
     }
