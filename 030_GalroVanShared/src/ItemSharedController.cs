@@ -202,8 +202,7 @@ namespace GalroVan.Shared
             {
                 var VarPartyID = Convert.ToDouble(Obj["PartyID"]);
                 VarmpTransactionBS.PartyID = VarPartyID;
-                object VarDataset = Engine.DataManager.MainProvider;
-                var VarRecordSet = ((GarvoRix.DataProvider)VarDataset).Execute("SELECT c.DirectDiscount FROM dbo.Customer c WHERE c.CustomerID = " + VarPartyID.ToString(CultureInfo.InvariantCulture));
+                var VarRecordSet = Engine.DataManager.MainProvider.Execute("SELECT c.DirectDiscount FROM dbo.Customer c WHERE c.CustomerID = " + VarPartyID.ToString(CultureInfo.InvariantCulture));
                 double VarDiscount = Convert.ToInt32(VarRecordSet.Fields["DirectDiscount"].Value) / 100f;
                 VarPrice -= VarPrice * VarDiscount;
             }
