@@ -298,9 +298,9 @@ namespace GalroVan.Shared
 
             if (!string.IsNullOrWhiteSpace(TaxObj))
             {
-                List<DorlaVex.TaxValueClass> cposObj = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DorlaVex.TaxValueClass>>(TaxObj);
+                List<DorlaVex.TaxValueClass> taxValues = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DorlaVex.TaxValueClass>>(TaxObj);
                 SageObj.TaxValues = new DorlaVex.TaxValueListClass();
-                foreach (DorlaVex.TaxValueClass cposo in cposObj) { SageObj.TaxValues.Add(cposo); }
+                foreach (DorlaVex.TaxValueClass taxValue in taxValues) { SageObj.TaxValues.Add(taxValue); }
             }
 
             if (!string.IsNullOrWhiteSpace(tillObj))
@@ -319,10 +319,10 @@ namespace GalroVan.Shared
 
             if (!string.IsNullOrWhiteSpace(extraFieldsObj))
             {
-                List<DranoTo.ExtraFieldClass> cposObj = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DranoTo.ExtraFieldClass>>(extraFieldsObj);
+                List<DranoTo.ExtraFieldClass> extraFields = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DranoTo.ExtraFieldClass>>(extraFieldsObj);
                 SageObj.ExtraFieldList = new DranoTo.ExtraFieldListClass();
-                foreach (DranoTo.ExtraFieldClass cposo in cposObj)
-                { ATM.Transaction.ExtraFieldList.Add(cposo); }
+                foreach (DranoTo.ExtraFieldClass extraField in extraFields)
+                { ATM.Transaction.ExtraFieldList.Add(extraField); }
             }
 
             if (!string.IsNullOrWhiteSpace(entityObj))
@@ -342,11 +342,11 @@ namespace GalroVan.Shared
             #region :: FOR ARRAYS ::
             if (!string.IsNullOrWhiteSpace(detailsObj))
             {
-                List<DorlaVex.AccountTransactionClass> cposObj = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DorlaVex.AccountTransactionClass>>(detailsObj);
-                foreach (DorlaVex.AccountTransactionClass cposo in cposObj)
+                List<DorlaVex.AccountTransactionClass> details = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DorlaVex.AccountTransactionClass>>(detailsObj);
+                foreach (DorlaVex.AccountTransactionClass detail in details)
                 {
                     DorlaVex.AccountTransactionClass item = new DorlaVex.AccountTransactionClass();
-                    item = cposo;
+                    item = detail;
                     string docId = item.TransDocument;
                     string docSeries = item.TransSerial;
                     double docNumber = item.TransDocNumber;
