@@ -345,12 +345,10 @@ namespace GalroVan.Shared
                 List<DorlaVex.AccountTransactionClass> details = Newtonsoft.Json.JsonConvert.DeserializeObject<List<DorlaVex.AccountTransactionClass>>(detailsObj);
                 foreach (DorlaVex.AccountTransactionClass detail in details)
                 {
-                    DorlaVex.AccountTransactionClass item = new DorlaVex.AccountTransactionClass();
-                    item = detail;
-                    string docId = item.TransDocument;
-                    string docSeries = item.TransSerial;
-                    double docNumber = item.TransDocNumber;
-                    double docTotal = item.TotalAmount;
+                    string docId = detail.TransDocument;
+                    string docSeries = detail.TransSerial;
+                    double docNumber = detail.TransDocNumber;
+                    double docTotal = detail.TotalAmount;
 
                     AccountTransAddDetail(ref ATM, ATM.AccountUsed, ATM.Transaction.AccountTypes.AccountTypes, docId, docSeries, docNumber, 0, docTotal, ref fullVal);
 
