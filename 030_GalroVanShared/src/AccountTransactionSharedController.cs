@@ -123,7 +123,7 @@ namespace GalroVan.Shared
                 if (Obj["PartyID"] != null)
                     partyId = Convert.ToDouble(Obj["PartyID"]);
 
-                DranoTo.AccountUsedEnum accountUsed = 0;
+                DranoTo.AccountUsedEnum accountUsed = DranoTo.AccountUsedEnum.auCustomerLedgerAccount;
 
 
                 if (accountTransactionClass.TransDocument == "REC" || accountTransactionClass.TransDocument == "COB" || accountTransactionClass.TransDocument == "RTR")
