@@ -1319,15 +1319,15 @@ namespace GalroVan.Shared
                     i++;
                 }
                 i = 0;
-                foreach (var cor in Sizes)
+                foreach (var size in Sizes)
                 {
-                    SizesArray[i] = Convert.ToInt16(cor);
+                    SizesArray[i] = Convert.ToInt16(size);
                     i++;
                 }
                 i = 0;
-                foreach (var cor in UnitPrices)
+                foreach (var price in UnitPrices)
                 {
-                    UnitPricesArray[i] = Convert.ToDouble(cor);
+                    UnitPricesArray[i] = Convert.ToDouble(price);
                     i++;
                 }
 
@@ -1357,7 +1357,7 @@ namespace GalroVan.Shared
                     // change the deserialized row.
                     ObjDestructured = detailObj;
                     ObjDestructured.BaseCurrency = BSOIT.Transaction.BaseCurrency;
-                    double Quantity1 = ObjDestructured.Quantity;
+                    double quantity = ObjDestructured.Quantity;
 
                     #region Automatic Lookups
                     
@@ -1404,7 +1404,7 @@ namespace GalroVan.Shared
 
                     // The unit of sale passed here is the item's stored unit. The detail's own
                     // UnitOfSaleID can still override it inside TransAddDetail.
-                    TransAddDetail(ref BSOIT, item1, Quantity1, UnitOfSaleIDRec.Fields["UnitOfSaleID"].Value.ToString(), unit, tax, warehouse, color1, size1, "", ppvalue, ref ObjDestructured);
+                    TransAddDetail(ref BSOIT, item1, quantity, UnitOfSaleIDRec.Fields["UnitOfSaleID"].Value.ToString(), unit, tax, warehouse, color1, size1, "", ppvalue, ref ObjDestructured);
                     newRow++;
 
                 }
@@ -1625,14 +1625,14 @@ namespace GalroVan.Shared
         public static void CreateSubLineTransaction(ref BSOItemTransaction BSOIT, int LineItemIndex, short whareHouseId, string ComponentItemID, string ComponentColorID, string ComponentSizeID, int SequenceNumber, string Quantity, string HeaderItem, double OriginalQty)
         {
             Item item = Engine.DSOCache.ItemProvider.GetItem(ComponentItemID, BSOIT.Transaction.BaseCurrency);
-            Item HIT = (Item)Engine.DSOCache.ItemProvider.GetItem(HeaderItem, BSOIT.Transaction.BaseCurrency);
+            Item kitItem = (Item)Engine.DSOCache.ItemProvider.GetItem(HeaderItem, BSOIT.Transaction.BaseCurrency);
             var docWorkstation = Engine.SystemSettings.WorkstationInfo.Document[BSOIT.Transaction.TransDocument];
 
             //* ADDING NEW DETAIL WITH COLOR AND SIZE PROPS
             ItemTransactionDetailClass objd = new ItemTransactionDetailClass();
             objd.BaseCurrency = BSOIT.Transaction.BaseCurrency;
             // The component takes the product category of the kit, not its own.
-            objd.ProductCategory = HIT.ProductCategory;
+            objd.ProductCategory = kitItem.ProductCategory;
             objd.ItemID = item.ItemID;
             objd.Description = item.Description;
             objd.ItemType = ItemTypeEnum.itmStandard;
@@ -1662,19 +1662,19 @@ namespace GalroVan.Shared
                 objd.WarehouseID = docWorkstation.Defaults.Warehouse;
 
             #region PROPERTIES
-            var webApi = new DetailsToTransactionDetailsTable();
-            webApi.ItemID = item.ItemID;
+            var newObj = new DetailsToTransactionDetailsTable();
+            newObj.ItemID = item.ItemID;
             // This uses the static LineItem, which still holds the kit's line number here. For
             // that reason, no other line may be added between the kit header and its components.
-            webApi.LineItem = LineItem;
-            webApi.SubLineItem = SequenceNumber;
-            webApi.PartyID = BSOIT.Transaction.PartyID;
-            webApi.Qty = Convert.ToDouble(Quantity);
-            webApi.PackQuantity = objd.PackQuantity;
-            webApi.UnitOfMeasure = item.UnitOfSaleID;
-            webApi.Warehouse = objd.WarehouseID;
-            webApi.Currency = item.CurrencyID;
-            DetailsList.Add(webApi);
+            newObj.LineItem = LineItem;
+            newObj.SubLineItem = SequenceNumber;
+            newObj.PartyID = BSOIT.Transaction.PartyID;
+            newObj.Qty = Convert.ToDouble(Quantity);
+            newObj.PackQuantity = objd.PackQuantity;
+            newObj.UnitOfMeasure = item.UnitOfSaleID;
+            newObj.Warehouse = objd.WarehouseID;
+            newObj.Currency = item.CurrencyID;
+            DetailsList.Add(newObj);
             #endregion
 
             BSOIT.Transaction.Details.Add(objd);
@@ -1748,12 +1748,12 @@ namespace GalroVan.Shared
                     (Engine.DSOCache.CustomerProvider.GetCustomerIDFromEmail(SageObj.Email) > 0))
             {
 
-                var tempObdNIF = Engine.DSOCache.CustomerProvider.GetCustomerIDFromFederalTaxID(SageObj.FederalTaxID);
-                var tempObdEmail = Engine.DSOCache.CustomerProvider.GetCustomerIDFromEmail(SageObj.Email);
+                var nifCustomerID = Engine.DSOCache.CustomerProvider.GetCustomerIDFromFederalTaxID(SageObj.FederalTaxID);
+                var emailCustomerID = Engine.DSOCache.CustomerProvider.GetCustomerIDFromEmail(SageObj.Email);
 
                 // The tax-number match wins over the email match. The email match is used only
                 // when no customer has this tax number.
-                SageObj = (CustomerClass)Engine.DSOCache.CustomerProvider.GetCustomer(tempObdNIF == 0 ? tempObdEmail : tempObdNIF, false, true, "", false);
+                SageObj = (CustomerClass)Engine.DSOCache.CustomerProvider.GetCustomer(nifCustomerID == 0 ? emailCustomerID : nifCustomerID, false, true, "", false);
 
                 // * Em caso extremo de passar dados incompletos do customer, o Sage reescreve.. e para evitar usamos os existentes apenas se for nulos..
                 CompleteClientObj(ref SageObj, ClientObj);
@@ -1773,26 +1773,26 @@ namespace GalroVan.Shared
                 //** Finding out wich ID to use,
                 
 
-                if (tempObdNIF == tempObdEmail)
+                if (nifCustomerID == emailCustomerID)
                 {
-                    partyId = tempObdNIF; //* Simply
+                    partyId = nifCustomerID; //* Simply
                 }
                 else
-                    if (tempObdNIF != 0 && tempObdEmail != 0)
+                    if (nifCustomerID != 0 && emailCustomerID != 0)
                     {
                         // Two different customers matched. The email match is chosen when the
                         // merged record has no tax number; otherwise the tax-number match is
                         // chosen.
-                        partyId = SageObj.FederalTaxID == "" ? tempObdEmail : tempObdNIF;
+                        partyId = SageObj.FederalTaxID == "" ? emailCustomerID : nifCustomerID;
                     } //* Two was found - (Same one in two client - Let's try to find a different one - Sage Rule)
                 else
-                        if (tempObdNIF != 0 && SageObj.FederalTaxID != "")
+                        if (nifCustomerID != 0 && SageObj.FederalTaxID != "")
                 {
-                    partyId = tempObdNIF; //* Zero and not NIF
+                    partyId = nifCustomerID; //* Zero and not NIF
                 }
                 else
                 {
-                    partyId = tempObdEmail; //* Everything else
+                    partyId = emailCustomerID; //* Everything else
                 };
 
                 // The final argument is false here and true for the two new-customer paths, so
@@ -1926,15 +1926,15 @@ namespace GalroVan.Shared
                 doc= Engine.SystemSettings.WorkstationInfo.Document[transDoc];
                 
                 //* Confuguration Print RAW and no Copys:
-                PrintSettingsClass printportuguese = new PrintSettingsClass();
-                printportuguese.AskForPrinter = false;
-                printportuguese.UseIssuingOutput = false;
-                printportuguese.PrintAction = PrintActionEnum.RawPrintUsingForms;
+                PrintSettingsClass exportSettings = new PrintSettingsClass();
+                exportSettings.AskForPrinter = false;
+                exportSettings.UseIssuingOutput = false;
+                exportSettings.PrintAction = PrintActionEnum.RawPrintUsingForms;
 
                 //* END
 
                 //* Configurations PDF
-                PrintSettings printTransactionSetting = printportuguese;
+                PrintSettings printTransactionSetting = exportSettings;
                 // PdfFile replaces the raw-print action set just above on the same object.
                 printTransactionSetting.PrintAction = PrintActionEnum.PdfFile;
                 printTransactionSetting.ExportFileType = ExportFileTypeEnum.Pdf;
@@ -1984,10 +1984,10 @@ namespace GalroVan.Shared
 
                 if (tender.TenderType == TenderTypeEnum.tndCheck)
                 {
-                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndCheck, TenderUseEnum.tndUsedOnReceive);
+                var receiveTender = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndCheck, TenderUseEnum.tndUsedOnReceive);
 
                     //**Unused TransSerial, TransDocument,TransDocNumber
-                    if (tenderCome!=null)
+                    if (receiveTender!=null)
                     {
                     // For a cheque, tenderInfo must carry "BankID" and "CheckSequenceNumber". A
                     // missing key gives a null token and throws on ToString.
@@ -2001,7 +2001,7 @@ namespace GalroVan.Shared
                             Guid = System.Guid.NewGuid().ToString()
                         };
                         
-                        tli.Tender = tenderCome;
+                        tli.Tender = receiveTender;
                         tli.TenderCheck = checkTender;
                         tli.Amount = BSOIT.Transaction.TotalAmount;
                     }
@@ -2009,7 +2009,7 @@ namespace GalroVan.Shared
                 }
                 if (tender.TenderType == TenderTypeEnum.tndBillOfExchange)
                     {
-                    var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndBillOfExchange, TenderUseEnum.tndUsedOnReceive);
+                    var receiveTender = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndBillOfExchange, TenderUseEnum.tndUsedOnReceive);
                     // For a bill of exchange, each recordset must return at least one row. The
                     // field reads below fail on an empty result.
                     var partyBank = Engine.DataManager.MainProvider.Execute($"SELECT * FROM PartyBankAccount WHERE AccountNumber ='{SqlText(BSOIT.Transaction.PartyBankAccountNumber)}'", 0, -1);
@@ -2023,7 +2023,7 @@ namespace GalroVan.Shared
                     var stampTaxTemp = Amount * Convert.ToDouble(StampTax.Fields["StampTaxRate"].Value);
 
                     //**Unused BankCode, AccountCheckDigit, PartyBankAccountCheckDigit, RemittanceAccountCheckDigit
-                    if (tenderCome != null)
+                    if (receiveTender != null)
                     {
                         TenderBillOfExchange BOExchange = new TenderBillOfExchangeClass()
 
@@ -2054,7 +2054,7 @@ namespace GalroVan.Shared
                             
 
                         };
-                        tli.Tender = tenderCome;
+                        tli.Tender = receiveTender;
                         tli.TenderBillOfExchange = BOExchange;
                         tli.Amount = BSOIT.Transaction.TotalAmount;
 
@@ -2064,7 +2064,7 @@ namespace GalroVan.Shared
 
             if (tender.TenderType == TenderTypeEnum.tndBankWireTransfer)
             {
-                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndBankWireTransfer, TenderUseEnum.tndUsedOnReceive); 
+                var receiveTender = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndBankWireTransfer, TenderUseEnum.tndUsedOnReceive); 
                 
                 //**Unused IBANNumber, IBANCheckDigit, BankAccountSwift and BankAccountCheckDigit
                 var bankAccount = Engine.DataManager.MainProvider.Execute($"SELECT pba.* FROM dbo.PartyBankAccount pba INNER JOIN dbo.Bank b ON pba.BankID = {Convert.ToInt32(tenderInfo["BankID"])}", 0, -1);
@@ -2072,7 +2072,7 @@ namespace GalroVan.Shared
                 // first row's bank id selects the account that is used.
                 var partyBank = Engine.DataManager.MainProvider.Execute($"SELECT * FROM PartyBankAccount WHERE PartyID ={BSOIT.Transaction.PartyID}", 0, -1);
 
-                if (tenderCome != null)
+                if (receiveTender != null)
                 {
                     TenderWireTransfer WireTransferTender = new TenderWireTransferClass()
                     {
@@ -2082,7 +2082,7 @@ namespace GalroVan.Shared
                         AccountingDate =BSOIT.Transaction.ActualDeliveryDate
 
                     };
-                    tli.Tender = tenderCome;
+                    tli.Tender = receiveTender;
                     tli.TenderWireTransfer = WireTransferTender;
                     tli.Amount = BSOIT.Transaction.TotalAmount;
 
@@ -2091,8 +2091,8 @@ namespace GalroVan.Shared
             }
             if (tender.TenderType == TenderTypeEnum.tndVoucher)
             {
-                var tenderCome = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndVoucher, TenderUseEnum.tndUsedOnReceive);
-                if (tenderCome != null)
+                var receiveTender = Engine.DSOCache.TenderProvider.GetFirstTenderType(TenderTypeEnum.tndVoucher, TenderUseEnum.tndUsedOnReceive);
+                if (receiveTender != null)
                 {
                     TenderVoucher voucher = new TenderVoucherClass()
                     {
@@ -2103,7 +2103,7 @@ namespace GalroVan.Shared
                         SpentValueAmount = Convert.ToDouble(tenderInfo["CheckSequenceNumber"].ToString())
 
                     };
-                    tli.Tender = tenderCome;
+                    tli.Tender = receiveTender;
                     tli.TenderVoucher = voucher;
                     tli.Amount = BSOIT.Transaction.TotalAmount;
 
