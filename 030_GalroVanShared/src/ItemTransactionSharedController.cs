@@ -1625,7 +1625,7 @@ namespace GalroVan.Shared
         public static void CreateSubLineTransaction(ref BSOItemTransaction BSOIT, int LineItemIndex, short whareHouseId, string ComponentItemID, string ComponentColorID, string ComponentSizeID, int SequenceNumber, string Quantity, string HeaderItem, double OriginalQty)
         {
             Item item = Engine.DSOCache.ItemProvider.GetItem(ComponentItemID, BSOIT.Transaction.BaseCurrency);
-            Item kitItem = (Item)Engine.DSOCache.ItemProvider.GetItem(HeaderItem, BSOIT.Transaction.BaseCurrency);
+            Item kitItem = Engine.DSOCache.ItemProvider.GetItem(HeaderItem, BSOIT.Transaction.BaseCurrency);
             var docWorkstation = Engine.SystemSettings.WorkstationInfo.Document[BSOIT.Transaction.TransDocument];
 
             //* ADDING NEW DETAIL WITH COLOR AND SIZE PROPS
@@ -1941,7 +1941,7 @@ namespace GalroVan.Shared
                 printTransactionSetting.ExportFileFolder = PC.GetPlaceHolderPath(Engine.SystemSettings.WorkstationInfo.PDFDestinationFolder);
 
                 //* Function
-                printTransactionSettings = printingManager.GetTransactionPrintSettings(doc, transSerial, ref printTransactionSetting, 0);
+                printTransactionSettings = printingManager.GetTransactionPrintSettings(doc, transSerial, ref printTransactionSetting, SelectLayoutTypeEnum.sltDefaultLayout);
                 if (printTransactionSettings.getCount() > 0)
                 {
                     printSettings = (PrintSettings)printTransactionSettings.get_item(0);
