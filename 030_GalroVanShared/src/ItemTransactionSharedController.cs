@@ -377,8 +377,6 @@ namespace GalroVan.Shared
                     case 1:
                         Engine.ClearEvents();
 
-                        var plc = new PlaceHoldersClass();
-
                         BSOIT.PrintTransaction(BSOIT.Transaction.TransSerial, BSOIT.Transaction.TransDocument, BSOIT.Transaction.TransDocNumber, PrintJobEnum.Default, 1,null);
                         
                         var eventError = Engine.CheckEvents();
@@ -626,7 +624,6 @@ namespace GalroVan.Shared
                         break;
                     case 1:
                         Engine.ClearEvents();
-                        var plc = new PlaceHoldersClass();
                         BSOIT.PrintTransaction(BSOIT.Transaction.TransSerial, BSOIT.Transaction.TransDocument, BSOIT.Transaction.TransDocNumber, PrintJobEnum.Default, 1, null);
                         var eventError = Engine.CheckEvents();
                         break;
@@ -1399,7 +1396,6 @@ namespace GalroVan.Shared
                     var color1 = ColorsArray[newRow];
                     var size1 = SizesArray[newRow];
                     var ppvalue = "";
-                    DateTime datainf = DateTime.Today;
                     #endregion
 
                     // The unit of sale passed here is the item's stored unit. The detail's own
