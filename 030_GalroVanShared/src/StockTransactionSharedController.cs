@@ -567,11 +567,11 @@ namespace GalroVan.Shared
                 var TaxesList = JsonConvert.DeserializeObject<List<TaxValueClass>>(Taxes);
 
                 // creates a TaxValueList
-                SageObj.Taxes = new TaxValueListClass() as TaxValueList;
+                SageObj.Taxes = new TaxValueListClass();
 
                 //iterate the TaxesList
                 foreach (var item in TaxesList)
-                    SageObj.Taxes.Add(item as TaxValue);
+                    SageObj.Taxes.Add(item);
             }
 
             #endregion COMPLETING TAXES OBJECT
@@ -584,9 +584,9 @@ namespace GalroVan.Shared
                 // currency object
                 CurrencyDefinitionClass Currency = JsonConvert.DeserializeObject<CurrencyDefinitionClass>(BaseCurrency);
                 // insert the currency object into the SageObj BaseCurrency
-                SageObj.BaseCurrency = new CurrencyDefinitionClass() as CurrencyDefinition;
+                SageObj.BaseCurrency = new CurrencyDefinitionClass();
                 //BaseCurrency from JSON
-                SageObj.BaseCurrency = Currency as CurrencyDefinition;
+                SageObj.BaseCurrency = Currency;
             }
 
             #endregion COMPLETING BASECURRENCY OBJECT
@@ -599,9 +599,9 @@ namespace GalroVan.Shared
                 //warehouse object 
                 WarehouseClass WH = JsonConvert.DeserializeObject<WarehouseClass>(WarehouseReceipt);
                 // insert the warehouse object into the SageObj WarehouseReceipt
-                SageObj.WarehouseReceipt = new WarehouseClass() as Warehouse;
+                SageObj.WarehouseReceipt = new WarehouseClass();
                 //WarehouseReceipt from JSON
-                SageObj.WarehouseReceipt = WH as Warehouse;
+                SageObj.WarehouseReceipt = WH;
             }
 
             #endregion COMPLETING WAREHOUSE RECEIPT OBJECT
@@ -614,9 +614,9 @@ namespace GalroVan.Shared
                 //warehouse object
                 WarehouseClass WH = JsonConvert.DeserializeObject<WarehouseClass>(WarehouseOutgoing);
                 // insert the warehouse object into the SageObj WarehouseOutgoing
-                SageObj.WarehouseOutgoing = new WarehouseClass() as Warehouse;
+                SageObj.WarehouseOutgoing = new WarehouseClass();
                 //WarehouseOutgoing from JSON
-                SageObj.WarehouseOutgoing = WH as Warehouse;
+                SageObj.WarehouseOutgoing = WH;
             }
 
             #endregion COMPLETING WAREHOUSE OUTGOING OBJECT
@@ -634,7 +634,7 @@ namespace GalroVan.Shared
 
                 //iterate the extraFieldsList
                 foreach (var item in extraFieldsList)
-                    BSOST.Transaction.ExtraFieldList.Add(item as ExtraField);
+                    BSOST.Transaction.ExtraFieldList.Add(item);
             }
 
             #endregion COMPLETING EXTRA FIELDS OBJECT
@@ -845,7 +845,7 @@ namespace GalroVan.Shared
                 Detail.Description = ItemInfo.Description;
                 Detail.TaxableGroupID = ItemInfo.TaxableGroupID;
                 Detail.UnitPrice = unitPrice;
-                Detail.UnitList = (ItemUnitList)ItemInfo.UnitList.Clone();
+                Detail.UnitList = ItemInfo.UnitList.Clone();
                 Detail.WeightUnitOfMeasure = ItemInfo.WeightUnitOfMeasure;
                 Detail.WeightMeasure = ItemInfo.WeightMeasure;
                 Detail.Graduation = ItemInfo.Graduation;
