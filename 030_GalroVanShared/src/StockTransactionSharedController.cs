@@ -726,7 +726,7 @@ namespace GalroVan.Shared
 
                     #region SET VALUESRULE
 
-                    StockQtyRuleEnum TransSignCode = 0;
+                    StockQtyRuleEnum TransSignCode = StockQtyRuleEnum.stkQtyNone;
 
                     if (BSOST.Transaction.TransStockBehavior == StockBehaviorEnum.tbInput)
                     {
