@@ -645,13 +645,13 @@ namespace GalroVan.Shared
             if (!string.IsNullOrWhiteSpace(WorkstationStamp))
             {
                 //deserializes the WorkstationStamp with the class JsonConvert and the method DeserializeObject
-                var workstationStatmpsList = JsonConvert.DeserializeObject<WorkstationStampClass>(WorkstationStamp);
+                var finalWorkstationStamp = JsonConvert.DeserializeObject<WorkstationStampClass>(WorkstationStamp);
 
                 // creates a  workstationStamp
                 SageObj.WorkstationStamp = new WorkstationStampClass();
 
                 //WorkstationStamp from JSON
-                SageObj.WorkstationStamp = workstationStatmpsList;
+                SageObj.WorkstationStamp = finalWorkstationStamp;
             }
             #endregion COMPLETING THE WORKSTATION STAMP OBJECT
 
