@@ -82,9 +82,6 @@ namespace GalroVan.Shared
                 // variable SageObj that returns the object of the JSON object
                 StockTransactionClass SageObj = AuxObj.ToObject<StockTransactionClass>();
 
-                // variable DocNumber
-                TransactionID DocNumber = null;
-
                 // variable BSOStockTransaction
                 BSOStockTransaction BSOST = new BSOStockTransactionClass();
                 BSOST.InitNewTransaction(SageObj.TransDocument, SageObj.TransSerial);
@@ -284,9 +281,6 @@ namespace GalroVan.Shared
 
                 //variable SageObj that returns a objects of the JSON object
                 StockTransactionClass SageObj = AuxObj.ToObject<StockTransactionClass>();
-
-                //variable DocNumber
-                TransactionID DocNumber = null;
 
                 //variable BSOStockTransaction
                 BSOStockTransaction BSOST = new BSOStockTransactionClass();
