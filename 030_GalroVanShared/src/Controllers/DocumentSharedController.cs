@@ -42,8 +42,8 @@ namespace GalroVan.Shared.Controllers
                 CompleteObj(ref SageObj, Obj);
 
 
-                bool b = true;
-                DSOCache.DocumentProvider.Save(SageObj, SageObj.DocumentID, ref b, "");
+                bool newRec = true;
+                DSOCache.DocumentProvider.Save(SageObj, SageObj.DocumentID, ref newRec, "");
 
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
             }
@@ -102,8 +102,8 @@ namespace GalroVan.Shared.Controllers
                 //Complete the file
                 CompleteObj(ref SageObj, Obj);
 
-                bool b = false;
-                DSOCache.DocumentProvider.Save(SageObj, SageObj.DocumentID, ref b, "");
+                bool newRec = false;
+                DSOCache.DocumentProvider.Save(SageObj, SageObj.DocumentID, ref newRec, "");
                 return new SmartResponseObj { Status = HttpStatusCode.OK, Message = SageObj };
             }
             catch (Exception ex)

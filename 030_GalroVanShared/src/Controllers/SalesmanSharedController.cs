@@ -64,9 +64,9 @@ namespace GalroVan.Shared.Controllers
 			{
 				if (!Engine.DSOCache.SalesmanProvider.SalesmanExists(ID)) return new SmartResponseObj() { Status = HttpStatusCode.NotFound, Message = "" };
 
-				string PartyAditionalInfo = "";
-				SalesmanIDTypeEnum IDType_enum = new SalesmanIDTypeEnum();
-				var Stored = Engine.DSOCache.SalesmanProvider.GetSalesman(ID, ref PartyAditionalInfo, ref IDType_enum);
+				string SalesmanName = "";
+				SalesmanIDTypeEnum SalesmanIDType = new SalesmanIDTypeEnum();
+				var Stored = Engine.DSOCache.SalesmanProvider.GetSalesman(ID, ref SalesmanName, ref SalesmanIDType);
 				var SageObj = JObject.FromObject(Stored);
 
 				var Error = Json.Validate(ref SageObj, ref Obj);
