@@ -23,8 +23,7 @@ namespace fentaTia
         /// <summary>
         /// Windows services accept custom command codes only in the range 128–255, which is why
         /// these start at 128. The same number is written to ComandoId, so the service can match
-        /// the signal to the pending rows. The methods below pass the literal numbers, so any
-        /// change here must be mirrored at each call.
+        /// the signal to the pending rows.
         /// </summary>
         private enum RtlServiceCommands
         {
@@ -114,12 +113,12 @@ namespace fentaTia
                 // The GUID is stored as CallerId and is the only link between this request and its
                 // answer row, so it must be the same string in the insert, the polling query and
                 // the fault update.
-                this.ServiceOperationsInsert(130, "Codigo= " + sCodCliente + "|", guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.ClienteGet, "Codigo= " + sCodCliente + "|", guid.ToString());
             
                 ServiceController service = new ServiceController(this.mServiceController);
                 // ExecuteCommand only wakes the service. It returns before any work is done, so
                 // the answer has to come from polling the table.
-                service.ExecuteCommand(130);
+                service.ExecuteCommand((int)RtlServiceCommands.ClienteGet);
                 DataTable dataTable = null;
                 int loopcount;
                 int loopcountmax = 30;
@@ -129,7 +128,7 @@ namespace fentaTia
                     // Sleeping before the first read gives the service at least one second before
                     // it is queried.
                     Thread.Sleep(1000);
-                    dataTable = this.ServiceOperationsGet(130, guid.ToString());
+                    dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.ClienteGet, guid.ToString());
                     if (dataTable.Rows.Count <= 0)
                     {
                         // checked makes an overflow throw, but the loop bound keeps loopcount at
@@ -165,7 +164,7 @@ namespace fentaTia
                 {
                     // Marks the row 9999 so that a late service run can tell the caller has given
                     // up. The update skips rows already at status 1 or 2.
-                    this.ServiceOperationsFault(130, guid.ToString());
+                    this.ServiceOperationsFault((int)RtlServiceCommands.ClienteGet, guid.ToString());
                     rtlCliente.Type = EnumResultType.error;
                     // 9999 is set in Erro only on this timeout path. The other failure paths leave
                     // Erro untouched.
@@ -203,9 +202,9 @@ namespace fentaTia
                 // before the failure.
                 this.ClienteCopyEntidadeToBuffer(ref buf, cli);
                 Guid guid = Guid.NewGuid();
-                this.ServiceOperationsInsert(128, buf, guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.ClienteInsert, buf, guid.ToString());
                 ServiceController service = new ServiceController(this.mServiceController);
-                service.ExecuteCommand(128);
+                service.ExecuteCommand((int)RtlServiceCommands.ClienteInsert);
                 DataTable dataTable = null;
                 int loopcount;
                 int loopcountmax = 20;
@@ -214,7 +213,7 @@ namespace fentaTia
                 do
                 {
                     Thread.Sleep(1000);
-                    dataTable = this.ServiceOperationsGet(128, guid.ToString());
+                    dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.ClienteInsert, guid.ToString());
                     if (dataTable.Rows.Count <= 0)
                     {
                         loopcount = checked(loopcount + 1);
@@ -245,7 +244,7 @@ namespace fentaTia
                 }
                 else
                 {
-                    this.ServiceOperationsFault(128, guid.ToString());
+                    this.ServiceOperationsFault((int)RtlServiceCommands.ClienteInsert, guid.ToString());
                     rtlCliente.Type = EnumResultType.error;
                     rtlCliente.Message = "ClienteInsert Erro:: Não foi possivel ler cliente. Serviço não respondeu em tempo util.";
                 }
@@ -275,9 +274,9 @@ namespace fentaTia
             {
                 this.ClienteCopyEntidadeToBuffer(ref buf, cli);
                 Guid guid = Guid.NewGuid();
-                this.ServiceOperationsInsert(129, buf, guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.ClienteUpdate, buf, guid.ToString());
                 ServiceController service = new ServiceController(this.mServiceController);
-                service.ExecuteCommand(129);
+                service.ExecuteCommand((int)RtlServiceCommands.ClienteUpdate);
                 DataTable dataTable = null;
                 int loopcount;
                 int loopcountmax = 20;
@@ -285,7 +284,7 @@ namespace fentaTia
                 do
                 {
                     Thread.Sleep(1000);
-                    dataTable = this.ServiceOperationsGet(129, guid.ToString());
+                    dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.ClienteUpdate, guid.ToString());
                     if (dataTable.Rows.Count <= 0)
                     {
                         loopcount = checked(loopcount + 1);
@@ -313,7 +312,7 @@ namespace fentaTia
                 }
                 else
                 {
-                    this.ServiceOperationsFault(129, guid.ToString());
+                    this.ServiceOperationsFault((int)RtlServiceCommands.ClienteUpdate, guid.ToString());
                     rtlCliente.Type = EnumResultType.error;
                     rtlCliente.Message = "ClienteUpdate Erro:: Não foi possivel alterar cliente. Serviço não respondeu em tempo util.";
                 }
@@ -485,9 +484,9 @@ namespace fentaTia
                 guid = Guid.NewGuid();
                 // numero is a double, so its text comes from double.ToString in the current
                 // culture, for example "123" for 123.0.
-                this.ServiceOperationsInsert(134, "TpDoc= " + tpdoc + "|Serie= " + serie + "|Numero= " + numero.ToString() + "|", guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.DocumentoGet, "TpDoc= " + tpdoc + "|Serie= " + serie + "|Numero= " + numero.ToString() + "|", guid.ToString());
                 ServiceController service = new ServiceController(this.mServiceController);
-                service.ExecuteCommand(134);
+                service.ExecuteCommand((int)RtlServiceCommands.DocumentoGet);
                 DataTable dataTable = null;
                 int loopcount;
                 int loopcountmax = 20;
@@ -495,7 +494,7 @@ namespace fentaTia
                 do
                 {
                     Thread.Sleep(1000);
-                    dataTable = this.ServiceOperationsGet(134, guid.ToString());
+                    dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.DocumentoGet, guid.ToString());
                     if (dataTable.Rows.Count <= 0)
                     {
                         loopcount = checked(loopcount + 1);
@@ -567,9 +566,9 @@ namespace fentaTia
             try
             {
                 Guid guid = Guid.NewGuid();
-                this.ServiceOperationsInsert(133, "TpDoc= " + tpdoc + "|Serie= " + serie + "|Numero= " + numero.ToString() + "|", guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.DocumentoDelete, "TpDoc= " + tpdoc + "|Serie= " + serie + "|Numero= " + numero.ToString() + "|", guid.ToString());
                 ServiceController service = new ServiceController(this.mServiceController);
-                service.ExecuteCommand(133);
+                service.ExecuteCommand((int)RtlServiceCommands.DocumentoDelete);
                 DataTable dataTable = null;
                 int loopcount;
                 int loopcountmax = 20;
@@ -577,7 +576,7 @@ namespace fentaTia
                 do
                 {
                     Thread.Sleep(1000);
-                    dataTable = this.ServiceOperationsGet(133, guid.ToString());
+                    dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.DocumentoDelete, guid.ToString());
                     if (dataTable.Rows.Count <= 0)
                     {
                         loopcount = checked(loopcount + 1);
@@ -641,7 +640,7 @@ namespace fentaTia
                 // even if the buffer is incomplete.
                 this.DocumentoCopyEntidadeToBuffer(ref buf, doc);
                 Guid guid = Guid.NewGuid();
-                this.ServiceOperationsInsert(131, buf, guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.DocumentoInsert, buf, guid.ToString());
 
                 if(String.IsNullOrEmpty(this.mServiceControllerServer))
                 {
@@ -663,7 +662,7 @@ namespace fentaTia
                 }
                 if (executeCommand)
                 {
-                    service.ExecuteCommand(131);
+                    service.ExecuteCommand((int)RtlServiceCommands.DocumentoInsert);
                     DataTable dataTable = null;
                     int loopcount;
                     int loopcountmax = 50;
@@ -671,7 +670,7 @@ namespace fentaTia
                     do
                     {
                         Thread.Sleep(1000);
-                        dataTable = this.ServiceOperationsGet(131, guid.ToString());
+                        dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.DocumentoInsert, guid.ToString());
                         if (dataTable.Rows.Count <= 0)
                         {
                             loopcount = checked(loopcount + 1);
@@ -740,9 +739,9 @@ namespace fentaTia
             {
                 this.DocumentoCopyEntidadeToBuffer(ref buf, doc);
                 Guid guid = Guid.NewGuid();
-                this.ServiceOperationsInsert(132, buf, guid.ToString());
+                this.ServiceOperationsInsert((int)RtlServiceCommands.DocumentoUpdate, buf, guid.ToString());
                 ServiceController service = new ServiceController(this.mServiceController);
-                service.ExecuteCommand(132);
+                service.ExecuteCommand((int)RtlServiceCommands.DocumentoUpdate);
                 DataTable dataTable = null;
                 int loopcount;
                 int loopcountmax = 20;
@@ -750,7 +749,7 @@ namespace fentaTia
                 do
                 {
                     Thread.Sleep(1000);
-                    dataTable = this.ServiceOperationsGet(132, guid.ToString());
+                    dataTable = this.ServiceOperationsGet((int)RtlServiceCommands.DocumentoUpdate, guid.ToString());
                     if (dataTable.Rows.Count <= 0)
                     {
                         loopcount = checked(loopcount + 1);
