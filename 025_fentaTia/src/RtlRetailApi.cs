@@ -174,13 +174,12 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlCliente.Type = EnumResultType.error;
-                rtlCliente.Message = "ClienteGet Erro:::: " + e1.Message + e1.StackTrace;
+                rtlCliente.Message = "ClienteGet Erro:::: " + ex.Message + ex.StackTrace;
                 // Only one level of inner exception is appended.
-                if (Information.IsNothing(e1.InnerException))
+                if (Information.IsNothing(ex.InnerException))
                     return rtlCliente;
-                rtlCliente.Message = rtlCliente.Message + "\r\n" + e1.InnerException.Message;
+                rtlCliente.Message = rtlCliente.Message + "\r\n" + ex.InnerException.Message;
                 return rtlCliente;
             }
             return rtlCliente;
@@ -251,12 +250,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlCliente.Type = EnumResultType.error;
-                rtlCliente.Message = "ClienteInsert Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                rtlCliente.Message = "ClienteInsert Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return rtlCliente;
-                rtlCliente.Message = rtlCliente.Message + "\r\n" + e1.InnerException.Message;
+                rtlCliente.Message = rtlCliente.Message + "\r\n" + ex.InnerException.Message;
                 return rtlCliente;
             }
             return rtlCliente;
@@ -319,12 +317,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlCliente.Type = EnumResultType.error;
-                rtlCliente.Message = "ClienteUpdate Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                rtlCliente.Message = "ClienteUpdate Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return rtlCliente;
-                rtlCliente.Message = rtlCliente.Message + "\r\n" + e1.InnerException.Message;
+                rtlCliente.Message = rtlCliente.Message + "\r\n" + ex.InnerException.Message;
                 return rtlCliente;
             }
             return rtlCliente;
@@ -344,11 +341,10 @@ namespace fentaTia
                 cli.Codigo = Conversions.ToLong(this.OperationExtract(sBuffer, "Codigo= "));
                 cli.CodigoPostal = this.OperationExtract(sBuffer, "CodigoPostal= ");
                 text = this.OperationExtract(sBuffer, "DescontoCabecalho= ");
-                string s1 = text;
                 double num;
                 // TryParse sets num to 0 on failure, so the following else branch only repeats
                 // that value.
-                bool t1 = Double.TryParse(s1, out num);
+                bool t1 = Double.TryParse(text, out num);
                 cli.DescontoCabecalho = num;
                 if (t1)
                 {
@@ -365,9 +361,8 @@ namespace fentaTia
                 // The reply tag is "LinhaPreco= ". ClienteCopyEntidadeToBuffer does not send this
                 // field.
                 text = this.OperationExtract(sBuffer, "LinhaPreco= ");
-                string s2 = text;
                 int num2;
-                bool flag2 = Int32.TryParse(s2, out num2);
+                bool flag2 = Int32.TryParse(text, out num2);
                 cli.LinhaPrecos = num2;
                 if (flag2)
                 {
@@ -402,11 +397,10 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 cli.Type = EnumResultType.error;
-                cli.Message = "ClienteCopyBufferToEntidade Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException)) return;
-                cli.Message = cli.Message + "\r\n" + e1.InnerException.Message;
+                cli.Message = "ClienteCopyBufferToEntidade Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException)) return;
+                cli.Message = cli.Message + "\r\n" + ex.InnerException.Message;
             }
         }
 
@@ -459,12 +453,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 cli.Type = EnumResultType.error;
-                cli.Message = "ClienteCopyEntidadeToBuffer Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                cli.Message = "ClienteCopyEntidadeToBuffer Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return;
-                cli.Message = cli.Message + "\r\n" + e1.InnerException.Message;
+                cli.Message = cli.Message + "\r\n" + ex.InnerException.Message;
             }
         }
 
@@ -537,11 +530,10 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlDocumentoComercial.Type = EnumResultType.error;
-                rtlDocumentoComercial.Message = "DocumentoGet Erro:: " + e1.Message;
-                if (!Information.IsNothing(e1.InnerException))
-                    rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + e1.InnerException.Message;
+                rtlDocumentoComercial.Message = "DocumentoGet Erro:: " + ex.Message;
+                if (!Information.IsNothing(ex.InnerException))
+                    rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + ex.InnerException.Message;
                 // This runs inside the catch, so a failure of the update itself is ignored and the
                 // original error is still returned.
                 try
@@ -612,12 +604,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlResult.Type = EnumResultType.error;
-                rtlResult.Message = "DocumentoGet Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                rtlResult.Message = "DocumentoGet Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return rtlResult;
-                rtlResult.Message = rtlResult.Message + "\r\n" + e1.InnerException.Message;
+                rtlResult.Message = rtlResult.Message + "\r\n" + ex.InnerException.Message;
                 return rtlResult;
             }
             return rtlResult;
@@ -716,12 +707,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlDocumentoComercial.Type = EnumResultType.error;
-                rtlDocumentoComercial.Message = "DocumentoInsert Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                rtlDocumentoComercial.Message = "DocumentoInsert Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return rtlDocumentoComercial;
-                rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + e1.InnerException.Message;
+                rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + ex.InnerException.Message;
                 return rtlDocumentoComercial;
             }
             return rtlDocumentoComercial;
@@ -787,12 +777,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 rtlDocumentoComercial.Type = EnumResultType.error;
-                rtlDocumentoComercial.Message = "DocumentoUpdate Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                rtlDocumentoComercial.Message = "DocumentoUpdate Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return rtlDocumentoComercial;
-                rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + e1.InnerException.Message;
+                rtlDocumentoComercial.Message = rtlDocumentoComercial.Message + "\r\n" + ex.InnerException.Message;
                 return rtlDocumentoComercial;
             }
             return rtlDocumentoComercial;
@@ -812,8 +801,6 @@ namespace fentaTia
                 string s = this.OperationExtractBlock(sBuffer, "<LINHAS_BEG>", "<LINHAS_END>");
                 if (sBuffer1.Length > 0)
                 {
-                    RtlDocumentoComercialCab rtlDocumentoComercialCab;
-                    
                     // Each numeric header field is reset before its TryParse. A failed parse also
                     // yields 0, so a missing or malformed value always ends as 0.
                     doc.DocHeader.Ano = 0;
@@ -823,8 +810,7 @@ namespace fentaTia
                     string s1 = this.OperationExtract(sBuffer1, "Ano= ");
                     int num;
                     int.TryParse(s1, out num);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.Ano = num;
+                    doc.DocHeader.Ano = num;
                     doc.DocHeader.Anulado = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sBuffer1, "Anulado=  ")), "1", false) == 0, true, false));
                     // Conversions.ToDate throws on an empty or unparseable value. That aborts the
                     // whole parse through the catch, and the header fields after it and all lines
@@ -843,8 +829,7 @@ namespace fentaTia
                     string s2 = this.OperationExtract(sBuffer1, "Numero= ");
                     
                     int.TryParse(s2, out num);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.Numero = num;
+                    doc.DocHeader.Numero = num;
                     doc.DocHeader.Observacoes = this.OperationExtract(sBuffer1, "Observacoes=  ");
                     doc.DocHeader.Processo = this.OperationExtract(sBuffer1, "Processo=  ");
                     doc.DocHeader.Vendedor = this.OperationExtract(sBuffer1, "Vendedor=  ");
@@ -858,35 +843,29 @@ namespace fentaTia
                     string s3 = this.OperationExtract(sBuffer1, "TotalDescontosCab= ");
                     double num3;
                     double.TryParse(s3, out num3);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.DescontoGlobalEmValor = num3;
+                    doc.DocHeader.DescontoGlobalEmValor = num3;
                     doc.DocHeader.TotalIVA = 0.0;
                     string s4 = this.OperationExtract(sBuffer1, "TotalIVA= ");
                     
                     double.TryParse(s4, out num3);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.TotalIVA = num3;
+                    doc.DocHeader.TotalIVA = num3;
                     doc.DocHeader.TotalMercadoria = 0.0;
                     string s5 = this.OperationExtract(sBuffer1, "TotalMercadoria= ");
                     double.TryParse(s5, out num3);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.TotalMercadoria = num3;
+                    doc.DocHeader.TotalMercadoria = num3;
                     doc.DocHeader.TotalOutros = 0.0;
                     string s6 = this.OperationExtract(sBuffer1, "TotalOutros= ");
                     double.TryParse(s6, out num3);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.TotalOutros = num3;
+                    doc.DocHeader.TotalOutros = num3;
                     doc.DocHeader.TotalDocumento = 0.0;
                     string s7 = this.OperationExtract(sBuffer1, "TotalPagar= ");
                     double.TryParse(s7, out num3);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.TotalDocumento = num3;
+                    doc.DocHeader.TotalDocumento = num3;
                     // The reset targets ValorPortes but the parsed value goes into TotalPortes.
                     doc.DocHeader.ValorPortes = 0.0;
                     string s8 = this.OperationExtract(sBuffer1, "TotalPortes= ");
                     double.TryParse(s8, out num3);
-                    rtlDocumentoComercialCab = doc.DocHeader;
-                    rtlDocumentoComercialCab.TotalPortes = num3;
+                    doc.DocHeader.TotalPortes = num3;
                     doc.DocHeader.Convertida = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sBuffer1, "Convertida=  ")), "1", false) == 0, true, false));
                 }
                 if (s.Length <= 0)
@@ -896,8 +875,7 @@ namespace fentaTia
                 string[] lines = s.Split(new char[1] { '\r' });
                 foreach (string s9 in lines)
                 {
-                    string text2 = s9;
-                    string s10 = text2.Replace("\r\n", "");
+                    string s10 = s9.Replace("\r\n", "");
                     string s11 = s10.Replace("\n", "");
                     // This also skips blank lines, so the number of lines added equals the number
                     // of non-empty records.
@@ -965,12 +943,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 doc.Type = EnumResultType.error;
-                doc.Message = "DocumentoCopyBufferToEntidade Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                doc.Message = "DocumentoCopyBufferToEntidade Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return;
-                doc.Message = doc.Message + "\r\n" + e1.InnerException.Message;
+                doc.Message = doc.Message + "\r\n" + ex.InnerException.Message;
             }
         }
 
@@ -1031,12 +1008,11 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
                 doc.Type = EnumResultType.error;
-                doc.Message = "DocumentoCopyEntidadeToBuffer Erro:: " + e1.Message;
-                if (Information.IsNothing(e1.InnerException))
+                doc.Message = "DocumentoCopyEntidadeToBuffer Erro:: " + ex.Message;
+                if (Information.IsNothing(ex.InnerException))
                     return;
-                doc.Message = doc.Message + "\r\n" + e1.InnerException.Message;
+                doc.Message = doc.Message + "\r\n" + ex.InnerException.Message;
             }
         }
 
@@ -1086,10 +1062,9 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
-                // throw e1 rethrows the same exception object but resets its stack trace to this
+                // throw ex rethrows the same exception object but resets its stack trace to this
                 // method.
-                throw e1;
+                throw ex;
             }
         }
 
@@ -1118,8 +1093,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
-                throw e1;
+                throw ex;
             }
             return dataTable;
         }
@@ -1147,8 +1121,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
-                throw e1;
+                throw ex;
             }
         }
 
@@ -1172,8 +1145,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
-                throw e1;
+                throw ex;
             }
         }
 
@@ -1202,8 +1174,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
-                throw e1;
+                throw ex;
             }
             return str;
         }
@@ -1229,8 +1200,7 @@ namespace fentaTia
             }
             catch (Exception ex)
             {
-                Exception e1 = ex;
-                throw e1;
+                throw ex;
             }
             return str;
         }
