@@ -797,9 +797,9 @@ namespace fentaTia
         {
             try
             {
-                string sBuffer1 = this.OperationExtractBlock(sBuffer, "<HEADER_BEG>", "<HEADER_END>");
-                string s = this.OperationExtractBlock(sBuffer, "<LINHAS_BEG>", "<LINHAS_END>");
-                if (sBuffer1.Length > 0)
+                string sHeader = this.OperationExtractBlock(sBuffer, "<HEADER_BEG>", "<HEADER_END>");
+                string sLines = this.OperationExtractBlock(sBuffer, "<LINHAS_BEG>", "<LINHAS_END>");
+                if (sHeader.Length > 0)
                 {
                     // Each numeric header field is reset before its TryParse. A failed parse also
                     // yields 0, so a missing or malformed value always ends as 0.
@@ -807,103 +807,103 @@ namespace fentaTia
                     // Some tags here use one space after '=' and others use two. OperationExtract
                     // matches the tag text exactly, so each must match the spacing the service
                     // sends.
-                    string s1 = this.OperationExtract(sBuffer1, "Ano= ");
+                    string s1 = this.OperationExtract(sHeader, "Ano= ");
                     int num;
                     int.TryParse(s1, out num);
                     doc.DocHeader.Ano = num;
-                    doc.DocHeader.Anulado = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sBuffer1, "Anulado=  ")), "1", false) == 0, true, false));
+                    doc.DocHeader.Anulado = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sHeader, "Anulado=  ")), "1", false) == 0, true, false));
                     // Conversions.ToDate throws on an empty or unparseable value. That aborts the
                     // whole parse through the catch, and the header fields after it and all lines
                     // stay unset.
-                    doc.DocHeader.Data = Conversions.ToDate(this.OperationExtract(sBuffer1, "DataCriacao= "));
-                    doc.DocHeader.DescargaCodPostal = this.OperationExtract(sBuffer1, "DescargaCodPostal=  ");
-                    doc.DocHeader.DescargaData = Conversions.ToString(this.OperationExtract(sBuffer1, "DescargaData=  "));
-                    doc.DocHeader.DescargaHora = this.OperationExtract(sBuffer1, "DescargaHora=  ");
-                    doc.DocHeader.DescargaLocalidade = this.OperationExtract(sBuffer1, "DescargaLocalidade=  ");
-                    doc.DocHeader.DescargaMorada = this.OperationExtract(sBuffer1, "DescargaMorada=  ");
-                    doc.DocHeader.DescargaPais = this.OperationExtract(sBuffer1, "DescargaPais=  ");
-                    doc.DocHeader.IvaIncluido = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sBuffer1, "IvaIncluido=  ")), "1", false) == 0, true, false));
-                    doc.DocHeader.Liquidado = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sBuffer1, "Liquidado=  ")), "1", false) == 0, true, false));
+                    doc.DocHeader.Data = Conversions.ToDate(this.OperationExtract(sHeader, "DataCriacao= "));
+                    doc.DocHeader.DescargaCodPostal = this.OperationExtract(sHeader, "DescargaCodPostal=  ");
+                    doc.DocHeader.DescargaData = Conversions.ToString(this.OperationExtract(sHeader, "DescargaData=  "));
+                    doc.DocHeader.DescargaHora = this.OperationExtract(sHeader, "DescargaHora=  ");
+                    doc.DocHeader.DescargaLocalidade = this.OperationExtract(sHeader, "DescargaLocalidade=  ");
+                    doc.DocHeader.DescargaMorada = this.OperationExtract(sHeader, "DescargaMorada=  ");
+                    doc.DocHeader.DescargaPais = this.OperationExtract(sHeader, "DescargaPais=  ");
+                    doc.DocHeader.IvaIncluido = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sHeader, "IvaIncluido=  ")), "1", false) == 0, true, false));
+                    doc.DocHeader.Liquidado = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sHeader, "Liquidado=  ")), "1", false) == 0, true, false));
                     doc.DocHeader.Matricula = "";
                     doc.DocHeader.Numero = 0;
-                    string s2 = this.OperationExtract(sBuffer1, "Numero= ");
+                    string s2 = this.OperationExtract(sHeader, "Numero= ");
                     
                     int.TryParse(s2, out num);
                     doc.DocHeader.Numero = num;
-                    doc.DocHeader.Observacoes = this.OperationExtract(sBuffer1, "Observacoes=  ");
-                    doc.DocHeader.Processo = this.OperationExtract(sBuffer1, "Processo=  ");
-                    doc.DocHeader.Vendedor = this.OperationExtract(sBuffer1, "Vendedor=  ");
-                    doc.DocHeader.RegimeIva = this.OperationExtract(sBuffer1, "RegimeIva=  ");
-                    doc.DocHeader.Sector = this.OperationExtract(sBuffer1, "Sector=  ");
+                    doc.DocHeader.Observacoes = this.OperationExtract(sHeader, "Observacoes=  ");
+                    doc.DocHeader.Processo = this.OperationExtract(sHeader, "Processo=  ");
+                    doc.DocHeader.Vendedor = this.OperationExtract(sHeader, "Vendedor=  ");
+                    doc.DocHeader.RegimeIva = this.OperationExtract(sHeader, "RegimeIva=  ");
+                    doc.DocHeader.Sector = this.OperationExtract(sHeader, "Sector=  ");
                     // Serie is always set to "0" here and is not read from the buffer.
                     doc.DocHeader.Serie = Conversions.ToString(0);
-                    doc.DocHeader.Terceiro = this.OperationExtract(sBuffer1, "Terceiro=  ");
-                    doc.DocHeader.TipoDocumento = this.OperationExtract(sBuffer1, "Tipo=  ");
+                    doc.DocHeader.Terceiro = this.OperationExtract(sHeader, "Terceiro=  ");
+                    doc.DocHeader.TipoDocumento = this.OperationExtract(sHeader, "Tipo=  ");
                     doc.DocHeader.DescontoGlobalEmValor = 0.0;
-                    string s3 = this.OperationExtract(sBuffer1, "TotalDescontosCab= ");
+                    string s3 = this.OperationExtract(sHeader, "TotalDescontosCab= ");
                     double num3;
                     double.TryParse(s3, out num3);
                     doc.DocHeader.DescontoGlobalEmValor = num3;
                     doc.DocHeader.TotalIVA = 0.0;
-                    string s4 = this.OperationExtract(sBuffer1, "TotalIVA= ");
+                    string s4 = this.OperationExtract(sHeader, "TotalIVA= ");
                     
                     double.TryParse(s4, out num3);
                     doc.DocHeader.TotalIVA = num3;
                     doc.DocHeader.TotalMercadoria = 0.0;
-                    string s5 = this.OperationExtract(sBuffer1, "TotalMercadoria= ");
+                    string s5 = this.OperationExtract(sHeader, "TotalMercadoria= ");
                     double.TryParse(s5, out num3);
                     doc.DocHeader.TotalMercadoria = num3;
                     doc.DocHeader.TotalOutros = 0.0;
-                    string s6 = this.OperationExtract(sBuffer1, "TotalOutros= ");
+                    string s6 = this.OperationExtract(sHeader, "TotalOutros= ");
                     double.TryParse(s6, out num3);
                     doc.DocHeader.TotalOutros = num3;
                     doc.DocHeader.TotalDocumento = 0.0;
-                    string s7 = this.OperationExtract(sBuffer1, "TotalPagar= ");
+                    string s7 = this.OperationExtract(sHeader, "TotalPagar= ");
                     double.TryParse(s7, out num3);
                     doc.DocHeader.TotalDocumento = num3;
                     // The reset targets ValorPortes but the parsed value goes into TotalPortes.
                     doc.DocHeader.ValorPortes = 0.0;
-                    string s8 = this.OperationExtract(sBuffer1, "TotalPortes= ");
+                    string s8 = this.OperationExtract(sHeader, "TotalPortes= ");
                     double.TryParse(s8, out num3);
                     doc.DocHeader.TotalPortes = num3;
-                    doc.DocHeader.Convertida = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sBuffer1, "Convertida=  ")), "1", false) == 0, true, false));
+                    doc.DocHeader.Convertida = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.Trim(this.OperationExtract(sHeader, "Convertida=  ")), "1", false) == 0, true, false));
                 }
-                if (s.Length <= 0)
+                if (sLines.Length <= 0)
                     return;
                 // Splitting on '\r' leaves a leading '\n' on every line after the first. The
                 // Replace calls remove it, and the empty piece after the last "\r\n" is skipped.
-                string[] lines = s.Split(new char[1] { '\r' });
+                string[] lines = sLines.Split(new char[1] { '\r' });
                 foreach (string s9 in lines)
                 {
                     string s10 = s9.Replace("\r\n", "");
-                    string s11 = s10.Replace("\n", "");
+                    string sLine = s10.Replace("\n", "");
                     // This also skips blank lines, so the number of lines added equals the number
                     // of non-empty records.
-                    if (s11.Length <= 0)
+                    if (sLine.Length <= 0)
                         continue;
                     RtlDocumentoComercialLin rtlDocumentoComercialLin = new RtlDocumentoComercialLin();
-                    rtlDocumentoComercialLin.Armazem = this.OperationExtract(s11, "Armazem= ");
-                    rtlDocumentoComercialLin.ArtigoDescricao = this.OperationExtract(s11, "ArtigoDescricao= ");
-                    rtlDocumentoComercialLin.ArtigoId = Strings.Trim(this.OperationExtract(s11, "ArtigoId= "));
-                    rtlDocumentoComercialLin.ComposicaoDesconto = this.OperationExtract(s11, "ComposicaoDesconto= ");
-                    string s12 = this.OperationExtract(s11, "Linha= ");
+                    rtlDocumentoComercialLin.Armazem = this.OperationExtract(sLine, "Armazem= ");
+                    rtlDocumentoComercialLin.ArtigoDescricao = this.OperationExtract(sLine, "ArtigoDescricao= ");
+                    rtlDocumentoComercialLin.ArtigoId = Strings.Trim(this.OperationExtract(sLine, "ArtigoId= "));
+                    rtlDocumentoComercialLin.ComposicaoDesconto = this.OperationExtract(sLine, "ComposicaoDesconto= ");
+                    string s12 = this.OperationExtract(sLine, "Linha= ");
                     int num4;
                     if (int.TryParse(s12, out num4))
                         rtlDocumentoComercialLin.Linha = num4;
                     else
                         rtlDocumentoComercialLin.Linha = 0;
-                    string s13 = this.OperationExtract(s11, "PrecoUnitario= ");
+                    string s13 = this.OperationExtract(sLine, "PrecoUnitario= ");
                     double num5;
                     if (double.TryParse(s13, out num5))
                         rtlDocumentoComercialLin.PrecoUnitario = num5;
                     else
                         rtlDocumentoComercialLin.PrecoUnitario = 0.0;
-                    string s14 = this.OperationExtract(s11, "PrecoUnitarioComDesconto= ");
+                    string s14 = this.OperationExtract(sLine, "PrecoUnitarioComDesconto= ");
                     if (double.TryParse(s14, out num5))
                         rtlDocumentoComercialLin.PrecoUnitarioComDesconto = num5;
                     else
                         rtlDocumentoComercialLin.PrecoUnitarioComDesconto = 0.0;
-                    string s15 = this.OperationExtract(s11, "Quantidade= ");
+                    string s15 = this.OperationExtract(sLine, "Quantidade= ");
                     if (double.TryParse(s15, out num5))
                         rtlDocumentoComercialLin.Quantidade = num5;
                     else
@@ -911,33 +911,33 @@ namespace fentaTia
                     // Every parsed line is marked new_line, whatever state it had in the back
                     // office.
                     rtlDocumentoComercialLin.Status = RtlDocumentoComercialLin.enumLineStatus.Nova;
-                    string s16 = this.OperationExtract(s11, "TaxaDesconto= ");
+                    string s16 = this.OperationExtract(sLine, "TaxaDesconto= ");
                     if (double.TryParse(s16, out num5))
                         rtlDocumentoComercialLin.TaxaDesconto = num5;
                     else
                         rtlDocumentoComercialLin.TaxaDesconto = 0.0;
-                    string s17 = this.OperationExtract(s11, "TotalComDesconto= ");
+                    string s17 = this.OperationExtract(sLine, "TotalComDesconto= ");
                     if (double.TryParse(s17, out num5))
                         rtlDocumentoComercialLin.TotalComDesconto = num5;
                     else
                         rtlDocumentoComercialLin.TotalComDesconto = 0.0;
-                    string s18 = this.OperationExtract(s11, "TotalSemDesconto= ");
+                    string s18 = this.OperationExtract(sLine, "TotalSemDesconto= ");
                     if (double.TryParse(s18, out num5))
                         rtlDocumentoComercialLin.TotalSemDesconto = num5;
                     else
                         rtlDocumentoComercialLin.TotalSemDesconto = 0.0;
-                    string s19 = this.OperationExtract(s11, "ValorDesconto= ");
+                    string s19 = this.OperationExtract(sLine, "ValorDesconto= ");
                     if (double.TryParse(s19, out num5))
                         rtlDocumentoComercialLin.ValorDesconto = num5;
                     else
                         rtlDocumentoComercialLin.ValorDesconto = 0.0;
-                    string s20 = this.OperationExtract(s11, "ValorIva= ");
+                    string s20 = this.OperationExtract(sLine, "ValorIva= ");
                     if (double.TryParse(s20, out num5))
                         rtlDocumentoComercialLin.ValorIva = num5;
                     else
                         rtlDocumentoComercialLin.ValorIva = 0.0;
-                    rtlDocumentoComercialLin.CorId = this.OperationExtract(s11, "ColorId= ");
-                    rtlDocumentoComercialLin.TamanhoId = this.OperationExtract(s11, "SizeId= ");
+                    rtlDocumentoComercialLin.CorId = this.OperationExtract(sLine, "ColorId= ");
+                    rtlDocumentoComercialLin.TamanhoId = this.OperationExtract(sLine, "SizeId= ");
                     doc.DocLines.Add(rtlDocumentoComercialLin);
                 }
             }
