@@ -453,9 +453,8 @@ namespace fentaTia
                                 LastId = RtlHlpDb.ClientesZennoroLastIdExternal(ClienteIni, ClienteFim);
                                 if (LastId == 0)
                                 {
-                                    string temp = ClienteIni;
-                                    int iTemp = checked((int)LastId);
-                                    int.TryParse(temp, out iTemp);
+                                    int iTemp;
+                                    int.TryParse(ClienteIni, out iTemp);
                                     LastId = iTemp;
                                 }
                                 break;
@@ -607,9 +606,8 @@ namespace fentaTia
                             LastId = RtlHlpDb.ClientesZennoroLastIdExternal(ClienteIni, ClienteFim);
                             if (LastId == 0)
                             {
-                                string temp = ClienteIni;
-                                int iTemp = checked((int)LastId);
-                                int.TryParse(temp, out iTemp);
+                                int iTemp;
+                                int.TryParse(ClienteIni, out iTemp);
                                 LastId = iTemp;
                             }
                             break;
