@@ -49,14 +49,14 @@ namespace SytaRia
 			// field types. Enum values become their underlying number. C# casts are unchecked by
 			// default, so an out-of-range integer wraps instead of throwing, and a floating-point
 			// source would lose its fraction.
-			result.Cab.DefaultWarehouse = (int)obj.DefaultWarehouse;
-			result.Cab.PartyTypeCode = (int)obj.PartyTypeCode;
+			result.Cab.DefaultWarehouse = obj.DefaultWarehouse;
+			result.Cab.PartyTypeCode = obj.PartyTypeCode;
 			result.Cab.PartyID = (int)obj.PartyID;
 			result.Cab.PartyName = obj.PartyOrganizationName;
 			result.Cab.PartyAddress1 = obj.PartyAddressLine1;
 			result.Cab.PartyAddress2 = obj.PartyAddressLine2;
 			result.Cab.PartyPostalCode = obj.PartyPostalCode;
-			result.Cab.PartyAddressID = (int)obj.PartyAddressID;
+			result.Cab.PartyAddressID = obj.PartyAddressID;
 			result.Cab.PartyCountryID = obj.PartyCountryID;
 			result.Cab.PartyProvinceID = obj.PartyProvinceID;
 			result.Cab.PartyLocalityID = Convert.ToInt32(obj.PartyLocalityID);
@@ -66,13 +66,13 @@ namespace SytaRia
 			// Zone, Carrier, LoadPlace, UnloadPlace). A null at any of them throws
 			// NullReferenceException and aborts the whole conversion, including the detail lines.
 			result.Cab.SalesmanID = (int)obj.Salesman.getID();
-			result.Cab.PaymentID = (int)obj.Payment.PaymentID;
-			result.Cab.TenderID = (int)obj.Tender.TenderID;
-			result.Cab.ZoneID = (int)obj.Zone.ZoneID;
-			result.Cab.CarrierID = (int)obj.Carrier.CarrierID;
-			result.Cab.LoadPlaceID = (int)obj.LoadPlace.LoadUnloadPlaceID;
+			result.Cab.PaymentID = obj.Payment.PaymentID;
+			result.Cab.TenderID = obj.Tender.TenderID;
+			result.Cab.ZoneID = obj.Zone.ZoneID;
+			result.Cab.CarrierID = obj.Carrier.CarrierID;
+			result.Cab.LoadPlaceID = obj.LoadPlace.LoadUnloadPlaceID;
 			result.Cab.LoadPlaceDescription = obj.LoadPlace.Description;
-			result.Cab.UnloadPlaceID = (int)obj.UnloadPlace.LoadUnloadPlaceID;
+			result.Cab.UnloadPlaceID = obj.UnloadPlace.LoadUnloadPlaceID;
 			result.Cab.UnloadPlaceDescription = obj.UnloadPlace.Description;
 			result.Cab.TransactionTaxIncluded = obj.TransactionTaxIncluded;
 			result.Cab.TransactionCreditSale = obj.TransactionCreditSale;
@@ -94,7 +94,7 @@ namespace SytaRia
 			result.Cab.TotalFreightAmountWithTax = obj.TotalFreightAmountWithTax;
 			// This is the only field converted to double. The target field is typed as double even
 			// though the name is an ID.
-			result.Cab.FreightTaxableGroupID = (double)obj.FreightTaxableGroupID;
+			result.Cab.FreightTaxableGroupID = obj.FreightTaxableGroupID;
 			result.Cab.TotalAdjustmentAmount = obj.TotalAdjustmentAmount;
 			result.Cab.TotalAmount = obj.TotalAmount;
 			result.Cab.TotalAllowanceAmount = obj.TotalAllowanceAmount;
@@ -118,7 +118,7 @@ namespace SytaRia
 			// Signature goes through RtlHlpDb.NotNull with an explicit fallback. Every other
 			// string field, including the line Signature, is copied as is.
 			result.Cab.Signature = RtlHlpDb.NotNull(obj.Signature, "");
-			result.Cab.SignatureControl = (int)obj.SignatureControl;
+			result.Cab.SignatureControl = obj.SignatureControl;
 			result.Cab.SignatureInvoiceNo = obj.SignatureInvoiceNo;
 			result.Cab.SoftwareCertificateNumber = obj.SoftwareCertificateNumber;
 			result.Cab.OriginatingON = obj.OriginatingON;
@@ -127,7 +127,7 @@ namespace SytaRia
 			result.Cab.AccountingOperation = obj.AccountingOperation;
 			result.Cab.CurrentStatusID = obj.CurrentStatusID.ToString();
 			result.Cab.TransactionGuid = obj.TransactionGuid;
-			result.Cab.PrintedCopies = (int)obj.PrintedCopies;
+			result.Cab.PrintedCopies = obj.PrintedCopies;
 			// Till is read through a nested object as well, so a null Till aborts the conversion.
 			result.Cab.TillID = obj.Till.TillID;
 			result.Cab.ATDocCodeId = obj.ATDocCodeId;
@@ -137,10 +137,10 @@ namespace SytaRia
 			result.Cab.PlantProtectionActivityAuth = obj.PlantProtectionActivityAuth;
 			result.Cab.PlantProtectionApplicator = obj.PlantProtectionApplicator;
 			// Entity is dereferenced, so a null Entity aborts the conversion.
-			result.Cab.EntityFiscalStatusID = (int)((DranoTo._IEntity)obj.Entity).FiscalStatusID;
+			result.Cab.EntityFiscalStatusID = ((DranoTo._IEntity)obj.Entity).FiscalStatusID;
 			result.Cab.LoyaltyId = obj.LoyaltyId;
 			result.Cab.BalanceFreqShopperPoints = obj.BalanceFreqShopperPoints;
-			result.Cab.OnlineReceiptTagType = (int)obj.OnlineReceiptTagType;
+			result.Cab.OnlineReceiptTagType = obj.OnlineReceiptTagType;
 			result.Cab.OnlineReceiptTag = obj.OnlineReceiptTag;
 			result.Cab.OnlineReceiptToken = obj.OnlineReceiptToken;
 			result.Cab.OnlineReceiptEmail = obj.OnlineReceiptEmail;
@@ -176,7 +176,7 @@ namespace SytaRia
 				line.DatePhysicalBalanceCount = det.DatePhysicalBalanceCount;
 				line.Description = det.Description;
 				line.DestinationLineItemID = det.DestinationLineItemID;
-				line.DestinationLineItemSubID = (int)det.DestinationLineItemSubID;
+				line.DestinationLineItemSubID = det.DestinationLineItemSubID;
 				line.DestinationQuantity = det.DestinationQuantity;
 				line.DestinationTransDocNumber = det.DestinationTransDocNumber;
 				line.DestinationTransDocument = det.DestinationTransDocument;
@@ -188,7 +188,7 @@ namespace SytaRia
 				line.FamilyMaximumDiscount = det.FamilyMaximumDiscount;
 				line.FamilyName = det.FamilyName;
 				line.FrequentShopperPoints = det.FrequentShopperPoints;
-				line.Graduation = (int)det.Graduation;
+				line.Graduation = det.Graduation;
 				line.Guid = det.Guid;
 				line.HasComponents = det.HasComponents;
 				line.HasPropertiesOnComponents = det.HasPropertiesOnComponents;
@@ -206,14 +206,14 @@ namespace SytaRia
 				line.LastCostPrice = det.LastCostPrice;
 				line.LastCostStockValue = det.LastCostStockValue;
 				line.LineItemID = det.LineItemID;
-				line.LineItemSubID = (int)det.LineItemSubID;
+				line.LineItemSubID = det.LineItemSubID;
 				line.MandatoryCustomer = det.MandatoryCustomer;
 				line.OriginalDiscountPercent = det.OriginalDiscountPercent;
 				line.OriginalTaxIncludedPrice = det.OriginalTaxIncludedPrice;
 				line.OriginalUnitPrice = det.OriginalUnitPrice;
 				line.OriginCreateDate = det.OriginCreateDate;
 				line.OriginLineItemID = det.OriginLineItemID;
-				line.OriginLineItemSubID = (int)det.OriginLineItemSubID;
+				line.OriginLineItemSubID = det.OriginLineItemSubID;
 				line.OriginQuantity = det.OriginQuantity;
 				line.OriginTransDocNumber = det.OriginTransDocNumber;
 				line.OriginTransDocument = det.OriginTransDocument;
@@ -252,7 +252,7 @@ namespace SytaRia
 				line.Signature = det.Signature;
 				line.StockUnits = det.StockUnits;
 				line.SupplierItemID = det.SupplierItemID;
-				line.TaxableGroupID = (int)det.TaxableGroupID;
+				line.TaxableGroupID = det.TaxableGroupID;
 				line.TaxIncludedPrice = det.TaxIncludedPrice;
 				line.TempContractReferenceNumber = det.TempContractReferenceNumber;
 				line.TimeAdjustmentBalanceCount = det.TimeAdjustmentBalanceCount;
@@ -283,9 +283,9 @@ namespace SytaRia
 				line.UnitsWrAvailableBalanceCount = det.UnitsWrAvailableBalanceCount;
 				line.UnitsWrPhysicalBalanceCount = det.UnitsWrPhysicalBalanceCount;
 				line.VoucherGiftValue = det.VoucherGiftValue;
-				line.WarehouseID = (int)det.WarehouseID;
-				line.WarehouseOutgoing = (int)det.WarehouseOutgoing;
-				line.WarehouseReceipt = (int)det.WarehouseReceipt;
+				line.WarehouseID = det.WarehouseID;
+				line.WarehouseOutgoing = det.WarehouseOutgoing;
+				line.WarehouseReceipt = det.WarehouseReceipt;
 				line.WeightMeasure = det.WeightMeasure;
 				line.WeightUnitOfMeasure = det.WeightUnitOfMeasure;
 
