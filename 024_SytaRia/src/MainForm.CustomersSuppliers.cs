@@ -51,9 +51,7 @@ namespace SytaRia
                 cliente.CustomerGroupDescription = customer.CustomerGroupDescription;
                 cliente.CustomerID = customer.CustomerID;
                 cliente.CustomerKey = customer.CustomerKey;
-                // The back-office level and issuing-output values are enums, and the transfer
-                // record stores them as their integer values.
-                cliente.CustomerLevel = (int)customer.CustomerLevel;
+                cliente.CustomerLevel = customer.CustomerLevel;
                 cliente.CustomerPicturePath = customer.CustomerPicturePath;
                 cliente.CustomerPrintCopies = customer.CustomerPrintCopies;
                 cliente.DefaultBillToCustomerID = customer.DefaultBillToCustomerID;
@@ -87,7 +85,7 @@ namespace SytaRia
                 cliente.IntranetUsername = customer.IntranetUsername;
                 cliente.IntraStatPortID = customer.IntraStatPortID;
                 cliente.IsPublicAdministration = customer.IsPublicAdministration;
-                cliente.IssuingOutput = (int)customer.IssuingOutput;
+                cliente.IssuingOutput = customer.IssuingOutput;
                 cliente.LastTransDocNumber = customer.LastTransDocument;
                 cliente.LastTransSerial = customer.LastTransSerial;
                 cliente.LastUpdated = customer.LastUpdated;
@@ -307,7 +305,7 @@ namespace SytaRia
                 supplier.Email = fornecedor.Email;
                 // Supplier short-typed ids are widened to int here. The insert narrows them back
                 // with unchecked short casts.
-                supplier.EntityFiscalStatusID = (int)fornecedor.EntityFiscalStatusID;
+                supplier.EntityFiscalStatusID = fornecedor.EntityFiscalStatusID;
                 supplier.Fax = fornecedor.Fax;
                 supplier.FederalTaxId = fornecedor.FederalTaxId;
                 supplier.GDPRConsent = fornecedor.GDPRConsent;
@@ -335,16 +333,16 @@ namespace SytaRia
                 supplier.PaymentName = fornecedor.PaymentName;
                 supplier.PostalCode = fornecedor.PostalCode;
                 supplier.ProvinceID = fornecedor.ProvinceID;
-                supplier.RelationshipID = (int)fornecedor.RelationshipID;
+                supplier.RelationshipID = fornecedor.RelationshipID;
                 supplier.SendXMLMailAfterSave = fornecedor.SendXMLMailAfterSave;
                 supplier.Telephone1 = fornecedor.Telephone1;
                 supplier.Telephone2 = fornecedor.Telephone2;
                 supplier.Telephone3 = fornecedor.Telephone3;
                 supplier.Telephone4 = fornecedor.Telephone4;
-                supplier.TenderID = (int)fornecedor.TenderID;
+                supplier.TenderID = fornecedor.TenderID;
                 supplier.UseIntraStat = fornecedor.UseIntraStat;
                 supplier.WebAddress = fornecedor.WebAddress;
-                supplier.ZoneID = (int)fornecedor.ZoneID;
+                supplier.ZoneID = fornecedor.ZoneID;
                 supplier.ZoneName = fornecedor.ZoneName;
             }
             return supplier;
