@@ -177,7 +177,7 @@ namespace SytaRia
                 artigo.TagAlongItem = item.TagAlongItem;
                 artigo.TagAlongQuantity = item.TagAlongQuantity;
                 artigo.TareValue = item.TareValue;
-                artigo.TaxableGroupID = (int)item.TaxableGroupID;
+                artigo.TaxableGroupID = item.TaxableGroupID;
                 artigo.UID = item.UID;
                 artigo.UnitConversion = item.UnitConversion;
                 artigo.UnitOfSaleID = item.UnitOfSaleID;
