@@ -128,7 +128,7 @@ namespace SytaRia
                     TR.DefaultWarehouse = (short)indoc.Cab.DefaultWarehouse;
                     string salesmanName = "";
                     SalesmanIDTypeEnum salesmanIDType = SalesmanIDTypeEnum.sidtSalesmanID;
-                    TR.Salesman = this.dsoCache.SalesmanProvider.GetSalesman((double)indoc.Cab.SalesmanID, ref salesmanName, ref salesmanIDType);
+                    TR.Salesman = this.dsoCache.SalesmanProvider.GetSalesman(indoc.Cab.SalesmanID, ref salesmanName, ref salesmanIDType);
                     TR.Payment = this.dsoCache.PaymentProvider.GetPayment((short)indoc.Cab.PaymentID);
                     TR.Tender = this.dsoCache.TenderProvider.GetTender((short)indoc.Cab.TenderID, "");
                     TR.Zone = this.dsoCache.ZoneProvider.GetZone((short)indoc.Cab.ZoneID);
