@@ -61,10 +61,9 @@ namespace SytaRia
         {
             get
             {
-                // Casts DSOCache to _DSOFactory because ItemProvider is reached through that type.
                 // Every access goes through the live APIEngine, so a value is never held between
                 // calls.
-                return ((_DSOFactory)Callevan.API.APIEngine.DSOCache).ItemProvider;
+                return Callevan.API.APIEngine.DSOCache.ItemProvider;
             }
         }
 
@@ -504,9 +503,9 @@ namespace SytaRia
         /// </summary>
         public void DocInfo(ref string serie, ref string tpdoc, ref string numero, ref string data, ref string vref)
         {
-            // This throws if no record is current, because CurrentRecord would be null before the
-            // cast and GetData.
-            System.Data.DataRowView currentRow = ((Element)gridGroupingControl2.Table.CurrentRecord).GetData() as System.Data.DataRowView;
+            // This throws if no record is current, because CurrentRecord would be null before
+            // GetData.
+            System.Data.DataRowView currentRow = gridGroupingControl2.Table.CurrentRecord.GetData() as System.Data.DataRowView;
             if (currentRow != null)
             {
                 tpdoc = currentRow["OrTransDocument"].ToString();
