@@ -439,17 +439,17 @@ namespace SytaRia
                 DiagnosticosSave();
 
 
-                OpenFileDialog SaveDialog = new OpenFileDialog();
-                SaveDialog.Title = "Selecione ficheiro a importar";
-                SaveDialog.Filter = "Files(*.XML)|*.XML";
-                SaveDialog.AddExtension = true;
-                SaveDialog.DefaultExt = ".XML";
+                OpenFileDialog OpenDialog = new OpenFileDialog();
+                OpenDialog.Title = "Selecione ficheiro a importar";
+                OpenDialog.Filter = "Files(*.XML)|*.XML";
+                OpenDialog.AddExtension = true;
+                OpenDialog.DefaultExt = ".XML";
 
-                if (SaveDialog.ShowDialog() != DialogResult.OK) return;
+                if (OpenDialog.ShowDialog() != DialogResult.OK) return;
 
-                if (!SaveDialog.CheckPathExists) return;
+                if (!OpenDialog.CheckPathExists) return;
 
-                string file = SaveDialog.FileName;
+                string file = OpenDialog.FileName;
 
                 // Mode 2 imports through the L50 routine and mode 3 through
                 // L100DocVendasImportMelmevan. Any other mode selects a file and does nothing with
