@@ -222,13 +222,13 @@ namespace SytaRia
                                 if (dtDocTrf.Rows.Count > 0)
                                 {
                                     var drTD = dtDocTrf.Rows[0];
-                                    var tmpInt = (double)0;
+                                    double originDocNumber = 0;
 
                                     // If the stored number does not parse, the origin number stays
                                     // 0.
-                                    double.TryParse(drTD["TransDocNumber"].ToString(), out tmpInt);
+                                    double.TryParse(drTD["TransDocNumber"].ToString(), out originDocNumber);
 
-                                    ITD.OriginTransDocNumber = tmpInt;
+                                    ITD.OriginTransDocNumber = originDocNumber;
                                     ITD.OriginTransSerial = drTD["TransSerial"].ToString();
                                     ITD.OriginTransDocument = drTD["TransDocument"].ToString();
                                     // The sign of the origin line number is dropped, so -3 and 3
