@@ -473,7 +473,7 @@ namespace Callevan.API.FennoFen
 
             // The item is read again at save time, and the text in TextBoxRef decides which record
             // is written. Only the two descriptions are changed on that fresh copy.
-            item = (DorlaVex.Item)APIEngine.DSOCache.ItemProvider.GetItem(TextBoxRef.Text, systemSettings.BaseCurrency, ref exceptionIfNotFound, "");
+            item = APIEngine.DSOCache.ItemProvider.GetItem(TextBoxRef.Text, systemSettings.BaseCurrency, ref exceptionIfNotFound, "");
             if (item != null)
             {
                 item.Description = TextBoxDescription.Text;
