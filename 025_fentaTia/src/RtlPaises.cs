@@ -55,8 +55,7 @@ namespace fentaTia
         /// <returns>País encontrado na estrutura RtlPais</returns>
         public RtlPais PaisGet(string Codigo)
         {
-            RtlPais WR_PAIS = default(RtlPais);
-            WR_PAIS = new RtlPais();
+            RtlPais WR_PAIS = new RtlPais();
             try
             {
 
