@@ -124,10 +124,9 @@ namespace S50cAPI18
 						object details;
 						if (!tender.TryGetValue(kind, out details) || details == null)
 							continue;
-						var keys = new[] { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" };
-						foreach (var key in keys)
+						foreach (var key in ItemTransactions.tenderKeys)
 							Host.Of(details).Bag[key] = tender[key];
-						Records.Save(details, kind, keys);
+						Records.Save(details, kind, ItemTransactions.tenderKeys);
 					}
 				}
 				return true;

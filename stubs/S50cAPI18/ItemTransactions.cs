@@ -104,7 +104,7 @@ namespace S50cAPI18
 		static readonly string[] tenderKinds = { "TenderCheck", "TenderBillOfExchange", "TenderWireTransfer", "TenderVoucher" };
 		static readonly TenderTypeEnum[] tenderTypes = { TenderTypeEnum.tndCheck, TenderTypeEnum.tndBillOfExchange, TenderTypeEnum.tndBankWireTransfer, TenderTypeEnum.tndVoucher };
 
-		static readonly string[] tenderKeys = { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" };
+		internal static readonly string[] tenderKeys = { "TransSerial", "TransDocument", "TransDocNumber", "LineItemID" };
 
 		const string OfDocument = " WHERE [TransSerial]=@p0 AND [TransDocument]=@p1 AND [TransDocNumber]=@p2";
 
