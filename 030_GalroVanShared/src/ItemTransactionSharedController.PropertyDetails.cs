@@ -14,6 +14,15 @@ namespace GalroVan.Shared
         /// </summary>
         public static void AddTransactionPropDetails(ref BSOItemTransaction BSOIT, int LineItem, int SubLineItem, string ItemID, double PartyID, double Qty, double PackQuantity, string UnitOfMeasure, int Warehouse, string Currency, DetailsToTransactionDetailsTable Details)
         {
+            ItemTransactionDetail detail = PropertyDetail(LineItem, SubLineItem, ItemID, PartyID, Qty, PackQuantity, UnitOfMeasure, Warehouse, Currency, Details);
+            Engine.DSOCache.StockProvider.StockPropertyCreate(BSOIT.Transaction.TransDocType, BSOIT.Transaction.TransSerial, BSOIT.Transaction.TransDocument, BSOIT.Transaction.TransDocNumber, detail, BSOIT.Transaction.WorkstationStamp, null);
+        }
+
+        /// <summary>
+        /// The line whose property stock is written, for a sale or a stock document alike.
+        /// </summary>
+        internal static ItemTransactionDetail PropertyDetail(int LineItem, int SubLineItem, string ItemID, double PartyID, double Qty, double PackQuantity, string UnitOfMeasure, int Warehouse, string Currency, DetailsToTransactionDetailsTable Details)
+        {
             ItemTransactionDetail detail = new ItemTransactionDetailClass()
             {
                 ItemID = ItemID,
@@ -31,8 +40,7 @@ namespace GalroVan.Shared
             detail.ItemProperties.PropertyValue3 = Details.PropertyValue3;
             detail.ItemProperties.ExpirationDate = PropertyDate(Details.ExpirationDate);
             detail.ItemProperties.ProductionDate = PropertyDate(Details.ProductionDate);
-
-            Engine.DSOCache.StockProvider.StockPropertyCreate(BSOIT.Transaction.TransDocType, BSOIT.Transaction.TransSerial, BSOIT.Transaction.TransDocument, BSOIT.Transaction.TransDocNumber, detail, BSOIT.Transaction.WorkstationStamp, null);
+            return detail;
         }
 
         /// <summary>
