@@ -530,6 +530,11 @@ namespace fentaTia
                     retval.Type = CliRet.Type;
                     retval.Message = CliRet.Message;
                 }
+                else
+                {
+                    retval.Type = Cli.Type;
+                    retval.Message = Cli.Message;
+                }
             }
             catch (Exception ex)
             {

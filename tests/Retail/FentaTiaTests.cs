@@ -217,7 +217,7 @@ namespace Tests.Retail
         }
 
         [Fact]
-        public void AuthenticationUpdateOfACustomerThatClienteGetCannotReadAnswersItsError()
+        public void UpdatesOfACustomerThatClienteGetCannotReadAnswerItsError()
         {
             RtlClientes clientes = new RtlClientes();
             db.NewCatalog();
@@ -225,6 +225,11 @@ namespace Tests.Retail
             // The test settings name no server for the back office's connection, so ClienteGet fails
             // and nothing is sent.
             RtlResult res = clientes.ClienteAutenticacaoUpdate("42", "user42", "pw42");
+
+            Assert.Equal(EnumResultType.error, res.Type);
+            Assert.StartsWith("ClienteGet Erro::", res.Message);
+
+            res = clientes.ClienteUpdateEx("42", "Cliente 42", "Rua A 1", "Lisboa", "1000-001", "210000000", "500000042", "c42@example.com");
 
             Assert.Equal(EnumResultType.error, res.Type);
             Assert.StartsWith("ClienteGet Erro::", res.Message);
