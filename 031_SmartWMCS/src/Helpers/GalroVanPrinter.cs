@@ -135,9 +135,8 @@ namespace Smart_WM.CS.Helpers
             BrariTix.AccountTransactionManager accountTransactionManagerInstance = new BrariTix.AccountTransactionManagerClass();
 
             bool loaded = accountTransactionManagerInstance.LoadTransaction(transSerial, transDoc, transDocNumber);
-            // A failed load answers with status OK and a message naming the document, not an error
-            // status.
-            if (!loaded) return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = string.Format("Não foi possivel carregar o documento {0} {1}/{2}.", transDoc, transSerial, transDocNumber) };
+            // A failed load answers NotFound with a message naming the document.
+            if (!loaded) return new SmartResponseObj { Status = System.Net.HttpStatusCode.NotFound, Message = string.Format("Não foi possivel carregar o documento {0} {1}/{2}.", transDoc, transSerial, transDocNumber) };
 
             try
             {
@@ -149,9 +148,8 @@ namespace Smart_WM.CS.Helpers
             }
             catch (Exception e)
             {
-                // Exceptions also come back with status OK, carrying the exception object as the
-                // message.
-                return new SmartResponseObj { Status = System.Net.HttpStatusCode.OK, Message = e };
+                // Exceptions come back as an error, carrying the exception object as the message.
+                return new SmartResponseObj { Status = System.Net.HttpStatusCode.InternalServerError, Message = e };
             }
         }
     }
