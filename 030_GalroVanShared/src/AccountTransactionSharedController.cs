@@ -135,7 +135,7 @@ namespace GalroVan.Shared
                 atm.InitManager(accountUsed);
                 atm.InitNewTransaction(accountTransactionClass.TransSerial, accountTransactionClass.TransDocument, 0);
                 atm.SetPartyID(partyId);
-                atm.Transaction.LedgerAccounts = Engines.Engine.DSOCache.LedgerAccountProvider.GetLedgerAccountList(accountUsed, accountTransactionClass.AccountTypes.AccountTypes, partyId, Engines.Engine.SystemSettings.BaseCurrency, false, false);
+                atm.Transaction.LedgerAccounts = Engines.Engine.DSOCache.LedgerAccountProvider.GetLedgerAccountList(accountUsed, Convert.ToString(Obj["AccountTypes"]), partyId, Engines.Engine.SystemSettings.BaseCurrency, false, false);
 
                 if (Obj["AccountTypes"] != null) { atm.SetAccountID((Obj["AccountTypes"].ToString())); }
                 atm.SetBaseCurrencyID(Engines.Engine.SystemSettings.BaseCurrency.CurrencyID);
