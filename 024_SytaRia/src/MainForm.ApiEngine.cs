@@ -268,6 +268,10 @@ namespace SytaRia
         /// </summary>
         private void L50ApiStartUp()
         {
+            // Each import starts the API again, so the handlers of an earlier import are removed
+            // first and each event reaches this form once.
+            APIEngine.APIStarted -= S50cAPIEngine_APIStarted;
+            APIEngine.APIStopped -= S50cAPIEngine_APIStopped;
             APIEngine.APIStarted += S50cAPIEngine_APIStarted;
             APIEngine.APIStopped += S50cAPIEngine_APIStopped;
         }
@@ -279,6 +283,9 @@ namespace SytaRia
                 this.Cursor = Cursors.WaitCursor;
 
                 //Registar o evento das mensagens e erros
+                APIEngine.WarningError -= S50cAPIEngine_WarningError;
+                APIEngine.WarningMessage -= S50cAPIEngine_WarningMessage;
+                APIEngine.Message -= S50cAPIEngine_Message;
                 APIEngine.WarningError += S50cAPIEngine_WarningError;
                 APIEngine.WarningMessage += S50cAPIEngine_WarningMessage;
 

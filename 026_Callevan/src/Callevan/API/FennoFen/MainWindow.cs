@@ -236,6 +236,10 @@ namespace Callevan.API.FennoFen
                 {
                     Cursor = Cursors.Wait;
 
+                    // Removed first: an earlier connect, or the auto-connect, attached them already.
+                    APIEngine.WarningError -= this.S50cAPIEngine_WarningError;
+                    APIEngine.WarningMessage -= this.S50cAPIEngine_WarningMessage;
+                    APIEngine.Message -= this.S50cAPIEngine_Message;
                     APIEngine.WarningError += this.S50cAPIEngine_WarningError;
                     APIEngine.WarningMessage += this.S50cAPIEngine_WarningMessage;
                     APIEngine.Message += this.S50cAPIEngine_Message;
