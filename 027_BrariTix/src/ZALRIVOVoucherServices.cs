@@ -19,7 +19,8 @@ namespace BrariTix
     public interface _ZALRIVOVoucherServices
     {
         [DispId(1610809349)]
-        void GetVoucher([In] [MarshalAs(UnmanagedType.BStr)] string TransSerial, [In] [MarshalAs(UnmanagedType.BStr)] string TransDocument, [In] double TransDocNumber);
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetVoucher([In] [MarshalAs(UnmanagedType.BStr)] string TransSerial, [In] [MarshalAs(UnmanagedType.BStr)] string TransDocument, [In] double TransDocNumber);
     }
 
     /// <summary>
@@ -28,11 +29,10 @@ namespace BrariTix
     [System.Runtime.InteropServices.ComVisible(true)]
     public class ZALRIVOVoucherServices : VoucherServices
     {
-        public void GetVoucher(string TransSerial, string TransDocument, double TransDocNumber)
+        public object GetVoucher(string TransSerial, string TransDocument, double TransDocNumber)
         {
-            // The fetched transaction is discarded; any effect comes only from what GetTransaction
-            // does inside the base service.
-            GetTransaction(TransSerial, TransDocument, TransDocNumber);
+            // The voucher is the stored document that the base service finds, or null.
+            return GetTransaction(TransSerial, TransDocument, TransDocNumber);
         }
     }
 }
