@@ -58,7 +58,7 @@ namespace S50cAPI18
 			});
 			Host.Handle(Manager + "SetCreateDate", call => { Host.Of(Transaction(call.Target)).Bag["CreateDate"] = call.Args[0]; return true; });
 			Host.Handle(Manager + "SetTotalDiscountAmount", call => { Host.Of(Transaction(call.Target)).Bag["TotalDiscountAmount"] = call.Args[0]; return true; });
-			// The document's account type, which its lines are given.
+			// The account type that the document is for, kept in its AccountTypes.
 			Host.Handle(Manager + "SetAccountID", call => { Host.Of(Held(Transaction(call.Target), "AccountTypes")).Bag["AccountTypes"] = call.Args[0]; return true; });
 
 			// The amount paid for one of the party's open documents, at most what it has pending.
